@@ -115,7 +115,7 @@ namespace ZENDETOR
                     }
                     else
                     { /* phase 2 */
-                        p = 2001;
+                        p += 2;
                         int start_phase2 = (int)(p % MULT);
                         if (start_phase2 > MULT / 2)
                             start_phase2 = giant_step();
@@ -160,7 +160,7 @@ namespace ZENDETOR
                         }
                     }
                 }
-                if (al > NCURVES)
+                if (i - 5 >= NCURVES)
                     break;
             }
             Factors.Add(n);

@@ -18,13 +18,15 @@ namespace ZENDETOR
         /// </summary>
         public static BigIntegerEx FindFirstPrimeFactor(BigIntegerEx n, BigIntegerEx max)
         {
+            // 1 has no prime factor: 0 is returned, so it is not taken for a prime.
+            if (n == 1) return 0;
             foreach (int i in BigIntegerEx.primesBelow2000)
             {
                 if ((n % i) == 0)
                     return i;
             }
 
-            BigIntegerEx fin = (n.sqrt() - 1) / 6;
+            BigIntegerEx fin = (n.sqrt() + 1) / 6;
             for (BigIntegerEx k = 334; k <= fin; k++)
             {
                 // The search is capped by max, so a returned n is not proven prime.

@@ -39,7 +39,7 @@ namespace ZENDETOR
 			//
 			// Paso 3: busca un primo p de la forma p1 + 2·j·p0·s
 			//
-			BigIntegerEx p1 = 2 * ((s*p0 - 2) % p0) * s - 1;
+			BigIntegerEx p1 = 2 * s.modPow(p0 - 2, p0) * s - 1;
 
 			int ra = NextInt(r, 512, 1024);
 			int j2 = ra - 1;
