@@ -274,7 +274,7 @@ namespace ZENDETOR
             populating = true;
             this.BeginUpdate();
             // The scroll position and selection are saved so recolouring does not move the view.
-            Point prev_pos = GetScrollPos();
+            Point prev_pos = GetScrollPosition();
             int i1 = SelectionStart;
             int length = SelectionLength;
             string LastToken = "";

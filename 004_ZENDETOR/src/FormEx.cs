@@ -45,6 +45,8 @@ namespace ZENDETOR
       base.OnHandleCreated(e);
       // The menu text is in Spanish only and is not part of the language switching.
       const string ONTOP = "Siempre en primer plano (si/no)";
+      // The system menu belongs to user32, which only Windows has.
+      if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
 
       IntPtr hSysMenu = GetSystemMenu(Handle, false);
       // GetSystemMenu(..., false) returns the window's own copy of the menu. The items are added
@@ -331,6 +333,8 @@ namespace ZENDETOR
     }
     protected override void OnClosed(EventArgs e)
     {
+      // A closed form no longer follows the language; its handler would run on disposed controls.
+      LanguageManager.LanguageChanged -= LanguageManager_LanguageChange;
       --FormExCount;
       if (FormExCount == 0)
       {
@@ -456,6 +460,8 @@ namespace ZENDETOR
     }
 
   }
+
+  public delegate void ReturnEventHandler(object sender, ReturnEventArgs e);
 
   public class ReturnEventArgs : EventArgs
   {

@@ -67,7 +67,7 @@ namespace ZENDETOR
         public static string GetUser()
         {
             string ordenador = Environment.MachineName;
-            string usuario = System.Security.Principal.WindowsIdentity.GetCurrent().Name.Split('\\')[1];
+            string usuario = System.Security.Principal.WindowsIdentity.GetCurrent().Name.Split('\\').Last();
             var lab = Utils.GetLab();
             // In a known room the machine name identifies the user. Elsewhere the part of the
             // Windows account name after the backslash is used.
@@ -363,7 +363,9 @@ namespace ZENDETOR
             {
                     if (Control.ModifierKeys == (Keys.Alt | Keys.Control))
                     {
-                        var filename = InputDialog.Show("Nombre de las imágenes", "Guarda imágenes", 300, 200);
+                        var frmInput = new FormInputText("Guarda imágenes", "Nombre de las imágenes") { Width = 300, Height = 200 };
+                        frmInput.ShowDialog();
+                        var filename = frmInput.InputText;
                         if (!string.IsNullOrEmpty(filename))
                         {
                             if (ImageOn != null)
@@ -409,4 +411,11 @@ namespace ZENDETOR
             gp.Dispose();
         }
     }
+
+    public enum ResultadosMoneda { Cara, Cruz }
+
+    /// <summary>
+    /// Recursos de texto que devuelve Utils.GetResourceString.
+    /// </summary>
+    public enum EnumNombreRecurso { Funciones, PalabrasClave }
 }

@@ -1,4 +1,3 @@
-using Ninja;
 using System;
 using System.Diagnostics;
 using System.IO;

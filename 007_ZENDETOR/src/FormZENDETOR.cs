@@ -426,8 +426,9 @@ namespace ZENDETOR {
       }
 
       private void FormZENDETOR_FormClosing(object sender, FormClosingEventArgs e) {
-         // Closing this window ends the whole application, including any open tool windows.
-         Application.Exit();
+         // Closing this window ends the whole application, including any open tool windows;
+         // Application.Exit closes this window again, which must not call it once more.
+         if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
       }
 
       protected override void Dispose(bool disposing) {

@@ -49,7 +49,7 @@ namespace ZENDETOR
             // only this image and leaves the rest of the gallery building.
             try
             {
-                string fn = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Gallery), node.Attributes["filename"].Value);
+                string fn = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Galeria), node.Attributes["filename"].Value);
                 Image image = Image.FromFile(fn);
                 PictureBoxEx pic = new PictureBoxEx();
 
@@ -196,7 +196,7 @@ namespace ZENDETOR
                     {
                         FromNode = node;
                         Id = node.Attributes["id"].Value;
-                        FileName = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Gallery), node.Attributes["filename"].InnerText);
+                        FileName = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Galeria), node.Attributes["filename"].InnerText);
                         XmlAttribute at = node.Attributes["author"];
                         if (at != null) Author = at.Value;
                         else Author = string.Empty;
@@ -204,7 +204,7 @@ namespace ZENDETOR
                         // The file is looked up again by file name only, under the gallery folder,
                         // and is loaded only if it exists; otherwise Image stays null with no
                         // message.
-                        string fn = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Gallery), Path.GetFileName(FileName));
+                        string fn = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Galeria), Path.GetFileName(FileName));
                         if (File.Exists(fn)) Image = Image.FromFile(fn);
                     }
                 }

@@ -1,0 +1,39 @@
+using System;
+using System.Reflection;
+using Xunit;
+
+// The forms share static state (language, current folder, configuration file): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZENDETOR.Tests
+{
+    /// <summary>
+    /// Reaches the private controls and handlers of a form, as its own events would.
+    /// </summary>
+    static class Priv
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, All);
+                if (f != null) return (T)f.GetValue(o);
+                PropertyInfo p = t.GetProperty(name, All);
+                if (p != null) return (T)p.GetValue(o);
+            }
+            throw new MissingMemberException(o.GetType().Name, name);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(name, All);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, name);
+        }
+    }
+}
