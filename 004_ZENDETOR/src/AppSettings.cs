@@ -71,7 +71,9 @@ namespace ZENDETOR
             [StringValue("Actividades")]
             Actividades,
             [StringValue("Mensajes")]
-            Mensajes
+            Mensajes,
+            [StringValue("Cifrados")]
+            Cifrados
         }
 
         /// <summary>
