@@ -411,14 +411,13 @@ namespace ZENDETOR
 
 		public bool isProbablePrime()
 		{
-			return isProbablePrime(40);
+			return isProbablePrime(20);
 		}
 
 		/// <summary>
-		/// La probabilidad de error es menor que 2^-certeza: divisiones por los primos menores
-		/// que 2000 y certeza/2 rondas de Miller-Rabin.
+		/// Divisiones por los primos menores que 2000 y después rondas de Miller-Rabin.
 		/// </summary>
-		public bool isProbablePrime(int certeza)
+		public bool isProbablePrime(int rondas)
 		{
 			if (valor < 2) return false;
 			foreach (int p in primesBelow2000)
@@ -426,7 +425,7 @@ namespace ZENDETOR
 				if (valor == p) return true;
 				if (valor % p == 0) return false;
 			}
-			return RabinMillerTest(Math.Max(1, (certeza + 1) / 2));
+			return RabinMillerTest(Math.Max(1, rondas));
 		}
 
 		public bool RabinMillerTest(int rondas)
