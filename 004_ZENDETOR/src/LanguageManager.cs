@@ -12,8 +12,8 @@ namespace ZENDETOR
     public class LanguageManager
     {
         /// <summary>
-        /// Holds the merged string tables; Add needs a /config/strings node here, which the
-        /// constructor does not create.
+        /// Holds the merged string tables under /config/strings, one node per assembly (Add);
+        /// FormNuevaActividad adds the names of new activities under Actividades/FormActividades.
         /// </summary>
         public static XmlDocument strings = null;
 
@@ -30,6 +30,7 @@ namespace ZENDETOR
         {
             Languages = new ListDictionary();
             strings = new XmlDocument();
+            strings.LoadXml("<config><strings><Actividades><FormActividades /></Actividades></strings></config>");
             LoadLanguages();
         }
 

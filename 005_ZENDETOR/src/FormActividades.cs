@@ -32,7 +32,7 @@ namespace ZENDETOR
             try
             {
                 string assemblyName = ZENDETOR.Utils.AssemblyNameOf(this);
-                string fileXmlDocument = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documents), $"{assemblyName}.config.xml");
+                string fileXmlDocument = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documentos), $"{assemblyName}.config.xml");
                 XmlDocument xmlDocument = new XmlDocument();
                 xmlDocument.Load(fileXmlDocument);
 
@@ -80,7 +80,7 @@ namespace ZENDETOR
                 Application.DoEvents();
 
                 string assemblyName = ZENDETOR.Utils.AssemblyNameOf(this);
-                string rootPath = AppSettings.DirPath(AppSettings.PathEnum.Documents);
+                string rootPath = AppSettings.DirPath(AppSettings.PathEnum.Documentos);
                 string filePathActividad = string.Format(@"{0:s}\{1:s}.pdf", rootPath, fileKey);
                 string filePathActividadEN = string.Format(@"{0:s}\{1:s}-EN.pdf", rootPath, fileKey);
 
@@ -104,6 +104,13 @@ namespace ZENDETOR
                     Process proc = new Process();
                     proc.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
                     proc.StartInfo.FileName = filePathActividad;
+                    // Mono en Linux no pasa el documento al abridor del escritorio: se llama a xdg-open con la ruta.
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    {
+                        proc.StartInfo.FileName = "xdg-open";
+                        proc.StartInfo.Arguments = "\"" + filePathActividad.Replace('\\', '/') + "\"";
+                        proc.StartInfo.UseShellExecute = false;
+                    }
                     proc.Start();
                 }
                 else

@@ -49,7 +49,7 @@ namespace ZENDETOR
                 // Ver si podemos añadir
                 // ********************
                 string assemblyName = ZENDETOR.Utils.AssemblyNameOf(this);
-                string fileConfigXmlDocument = System.IO.Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documents), $"{assemblyName}.config");
+                string fileConfigXmlDocument = System.IO.Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documentos), $"{assemblyName}.config.xml");
 
                 System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
                 xmlDocument.Load(fileConfigXmlDocument);
@@ -69,7 +69,7 @@ namespace ZENDETOR
                 if (!string.IsNullOrEmpty(errorMessage))
                 {
                     mensaje = "Error";
-                    Utils.MessageBoxShow(errorMessage, mensaje, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(errorMessage, mensaje, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
@@ -133,8 +133,8 @@ namespace ZENDETOR
 
                     if (File.Exists(filename))
                     {
-                        string newFilename = textBoxKey.Text + "-" + languages[i] + Path.GetExtension(filename);
-                        string destinationPath = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documents), newFilename);
+                        string newFilename = textBoxKey.Text + (i == 0 ? string.Empty : "-" + languages[i]) + Path.GetExtension(filename); // Nombres que abre FormActividades
+                        string destinationPath = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documentos), newFilename);
                         File.Copy(filename, destinationPath); // No sobreescribir
                     }
                 }
@@ -147,7 +147,7 @@ namespace ZENDETOR
             {
                 string errorNameMethod = MethodBase.GetCurrentMethod().Name;
                 string errorMessageTittle = $"Error ({errorNameMethod:s})";
-                Utils.MessageBoxShow(ex.Message, errorMessageTittle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, errorMessageTittle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 #if DEBUG
                 throw;// en código DEBUG re-lanzamos la excepción para poder localizar la línea que origina el error.
 #endif
