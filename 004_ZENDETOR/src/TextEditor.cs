@@ -49,8 +49,10 @@ namespace ZENDETOR
             Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             Text = string.Empty;
             // Reading Handle here creates the native window early so the tab stop message has a
-            // target.
-            SetTabStops(4);
+            // target. The message belongs to user32, which only Windows has; under Mono the early
+            // window is never moved into a parent created later, so an editor in a hidden panel
+            // stays blank when the panel is shown.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) SetTabStops(4);
             // Replaces the base class's menu with this editor's own menu.
             ContextMenuStrip = Menu_contextMenuStrip;
         }

@@ -113,9 +113,10 @@ namespace ZENDETOR
 
                 // Re-sorting after every key keeps the best match in row 0 while the search runs.
                 // Row indexes no longer follow insertion order, but rows not yet filled are still
-                // empty.
+                // empty. The rows are compared by value: Mono's column sorter parses the empty
+                // cells and truncates the differences to int.
                 if (checkSimilitud)
-                    dg.Sort(dg.Columns[2], ListSortDirection.Descending);
+                    dg.Sort(Comparer<DataGridViewRow>.Create((x, y) => Comparer<object>.Default.Compare(y.Cells[2].Value, x.Cells[2].Value)));
                 dg.ClearSelection();
                 dg.Rows[0].Selected = true;
                 Application.DoEvents();
@@ -131,7 +132,7 @@ namespace ZENDETOR
                 row++;
             }
             if (checkSimilitud)
-                dg.Sort(dg.Columns[2], ListSortDirection.Descending);
+                dg.Sort(Comparer<DataGridViewRow>.Create((x, y) => Comparer<object>.Default.Compare(y.Cells[2].Value, x.Cells[2].Value)));
             dg.FirstDisplayedCell = dg[1, 0];
             dg.ClearSelection();
             dg.Rows[0].Selected = true;
@@ -174,7 +175,7 @@ namespace ZENDETOR
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = TraduceTexto(a_msgTextFileFilter);
                 openFileDialog.Title = TraduceTexto("<ES>Abrir archivo de texto</ES><EN>Open text file</EN>");
-                openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Local);
+                openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 openFileDialog.DefaultExt = "TXT";
                 openFileDialog.RestoreDirectory = true;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)

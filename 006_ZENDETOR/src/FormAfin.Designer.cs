@@ -264,7 +264,7 @@ namespace ZENDETOR
 			this.Alfabeto_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.Alfabeto_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.Alfabeto_tableLayoutPanel.SetColumnSpan(this.Alfabeto_textBoxEx, 2);
-			this.Alfabeto_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+			this.Alfabeto_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
 			this.Alfabeto_textBoxEx.Font = new System.Drawing.Font("Lucida Sans Typewriter", 10.125F);
 			this.Alfabeto_textBoxEx.IsAnimated = true;
 			this.Alfabeto_textBoxEx.IsBigValid = false;
@@ -567,7 +567,7 @@ namespace ZENDETOR
 			this.TextoCifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.TextoCifrado_textEditor.CleanText = "";
 			this.TextoCifrado_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.TextoCifrado_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+			this.TextoCifrado_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
 			this.TextoCifrado_textEditor.Font = new System.Drawing.Font("Verdana", 10.125F);
 			this.TextoCifrado_textEditor.ForeColor = System.Drawing.Color.Red;
 			this.TextoCifrado_textEditor.IsAnimated = true;
@@ -704,7 +704,7 @@ namespace ZENDETOR
 			this.TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.TextoClaro_textEditor.CleanText = "";
 			this.TextoClaro_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.TextoClaro_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+			this.TextoClaro_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
 			this.TextoClaro_textEditor.Font = new System.Drawing.Font("Verdana", 10.125F);
 			this.TextoClaro_textEditor.ForeColor = System.Drawing.Color.Blue;
 			this.TextoClaro_textEditor.IsAnimated = true;
@@ -1074,7 +1074,7 @@ namespace ZENDETOR
 			this.HTextoModelo_TextEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.HTextoModelo_TextEditor.CleanText = "";
 			this.HTextoModelo_TextEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.HTextoModelo_TextEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+			this.HTextoModelo_TextEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
 			this.HTextoModelo_TextEditor.Font = new System.Drawing.Font("Verdana", 10.125F);
 			this.HTextoModelo_TextEditor.ForeColor = System.Drawing.Color.Blue;
 			this.HTextoModelo_TextEditor.IsAnimated = true;
@@ -1174,7 +1174,7 @@ namespace ZENDETOR
 			this.H_TextoCifrado_TextEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.H_TextoCifrado_TextEditor.CleanText = "";
 			this.H_TextoCifrado_TextEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.H_TextoCifrado_TextEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+			this.H_TextoCifrado_TextEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
 			this.H_TextoCifrado_TextEditor.Font = new System.Drawing.Font("Verdana", 10.125F);
 			this.H_TextoCifrado_TextEditor.ForeColor = System.Drawing.Color.Red;
 			this.H_TextoCifrado_TextEditor.IsAnimated = true;
@@ -1274,7 +1274,7 @@ namespace ZENDETOR
 			this.HDescifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.HDescifrado_textEditor.CleanText = "";
 			this.HDescifrado_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.HDescifrado_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+			this.HDescifrado_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
 			this.HDescifrado_textEditor.Font = new System.Drawing.Font("Cascadia Code", 10.875F);
 			this.HDescifrado_textEditor.ForeColor = System.Drawing.Color.Blue;
 			this.HDescifrado_textEditor.IsAnimated = true;

@@ -158,7 +158,7 @@ namespace ZENDETOR
                 string textoClaro = string.Empty;
                 openFileDialog1.Filter = TraduceTexto(a_msgTextFileFilter);
                 openFileDialog1.Title = TraduceTexto("<ES>Abre archivo de texto</ES><EN>Open text file</EN>");
-                openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.PlainText);
+                openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 openFileDialog1.DefaultExt = "TXT";
                 openFileDialog1.RestoreDirectory = true;
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -190,9 +190,7 @@ namespace ZENDETOR
                 }
                 // Elimina los caracteres no válidos:
                 IEnumerable<char> filtered = textoClaro.Where(ch => Alfabeto.Contains(ch) || ch == ' ');
-                // This test has no space exception, so a text with spaces is reported as having
-                // ignored characters unless space belongs to the alphabet.
-                IEnumerable<char> invalid = textoClaro.Where(ch => !Alfabeto.Contains(ch));
+                IEnumerable<char> invalid = textoClaro.Where(ch => !Alfabeto.Contains(ch) && ch != ' ');
                 if (invalid.Count() > 0)
                     SetError(AC_Claro_Open_buttonEx, TraduceTexto("<ES>El texto original contiene caracteres que no están en el alfabeto y serán ignorados</ES><EN>The original text contains characters that are not in the alphabet and is ignored.</EN>"));
                 else
@@ -213,7 +211,7 @@ namespace ZENDETOR
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
                 openFileDialog1.Filter = TraduceTexto(a_msgTextFileFilter);
                 openFileDialog1.Title = TraduceTexto(message);
-                openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.PlainText);
+                openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 openFileDialog1.DefaultExt = "TXT";
                 openFileDialog1.RestoreDirectory = true;
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -342,28 +340,30 @@ namespace ZENDETOR
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = TraduceTexto(cmf);
             openFileDialog1.Title = TraduceTexto(message);
-            openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.DespCiphertext);
+            openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Cifrados);
             openFileDialog1.DefaultExt = ".AFIN";
             openFileDialog1.RestoreDirectory = true;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                XmlDocument xmlDoc = new XmlDocument();
-                // With no resolver, external entities and DTDs in the opened file are not fetched.
-                xmlDoc.XmlResolver = null;
-                xmlDoc.Load(openFileDialog1.FileName);
-                // A file without an "alfabeto" or "cifrado" element gives a null node and throws.
-                // The Cifrar-tab handler reports it, while the hack-tab handler swallows it.
-                XmlNode xmlNode = xmlDoc.SelectSingleNode("//alfabeto");
-                // Setting the textbox raises TextChanged, which rebuilds the alphabet and resets
-                // the key to a = 1, b = 0. The alphabet is loaded before the ciphertext, so the
-                // text is read against the symbols it was written with.
-                Alfabeto_textBoxEx.Text = xmlNode.InnerText.FromBase64();
+                AbreArchivoCifrado(openFileDialog1.FileName);
+        }
+        private void AbreArchivoCifrado(string fileName)
+        {
+            XmlDocument xmlDoc = new XmlDocument();
+            // With no resolver, external entities and DTDs in the opened file are not fetched.
+            xmlDoc.XmlResolver = null;
+            xmlDoc.Load(fileName);
+            // A file without an "alfabeto" or "cifrado" element gives a null node and throws.
+            // The Cifrar-tab handler reports it, while the hack-tab handler swallows it.
+            XmlNode xmlNode = xmlDoc.SelectSingleNode("//alfabeto");
+            // Setting the textbox raises TextChanged, which rebuilds the alphabet and resets
+            // the key to a = 1, b = 0. The alphabet is loaded before the ciphertext, so the
+            // text is read against the symbols it was written with.
+            Alfabeto_textBoxEx.Text = xmlNode.InnerText.FromBase64();
 
-                xmlNode = xmlDoc.SelectSingleNode("//cifrado");
-                string cifrado = xmlNode.InnerText.FromBase64();
-                TextoCifrado_textEditor.Text = cifrado;
-                H_TextoCifrado_TextEditor.Text = cifrado;
-            }
+            xmlNode = xmlDoc.SelectSingleNode("//cifrado");
+            string cifrado = xmlNode.InnerText.FromBase64();
+            TextoCifrado_textEditor.Text = cifrado;
+            H_TextoCifrado_TextEditor.Text = cifrado;
         }
         private void C_GuardaArchivoCifrado_toolStripButtonEx_Click(object sender, EventArgs e)
         {
@@ -384,7 +384,7 @@ namespace ZENDETOR
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Title = TraduceTexto(message);
             saveFileDialog1.Filter = TraduceTexto("<ES>Cifrado afín</ES><EN>Affine cypher</EN>") + "|*.AFIN;*.DESPL";
-            saveFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.DespCiphertext);
+            saveFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Cifrados);
             saveFileDialog1.DefaultExt = "AFIN";
             saveFileDialog1.AddExtension = true;
             saveFileDialog1.RestoreDirectory = true;
@@ -393,26 +393,28 @@ namespace ZENDETOR
             // name was picked.
             saveFileDialog1.OverwritePrompt = false;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                XmlDocument xmlDoc = new XmlDocument();
-                XmlElement xmlNode = xmlDoc.CreateElement("cifradoCC");
-                // The type attribute is always "AFIN", even in shift-only mode; a shift cipher is
-                // stored as the affine key a = 1.
-                xmlNode.SetAttribute("tipo", "AFIN");
-                xmlDoc.AppendChild(xmlNode);
-                XmlElement xmlChildNode1 = xmlDoc.CreateElement("alfabeto");
-                // The alphabet and ciphertext are Base64-encoded so symbols such as '¶' or '□'
-                // survive as XML text. AbreArchivoCifrado decodes them with FromBase64 in the same
-                // element order.
-                xmlChildNode1.InnerText = Alfabeto.ToString().ToBase64();
-                xmlNode.AppendChild(xmlChildNode1);
-                xmlChildNode1 = xmlDoc.CreateElement("cifrado");
-                xmlChildNode1.InnerText = TextoCifrado_textEditor.CleanText.ToBase64();
-                xmlNode.AppendChild(xmlChildNode1);
-                string extension = "AFIN";
-                string filename = Path.ChangeExtension(saveFileDialog1.FileName, extension);
-                xmlDoc.Save(filename);
-            }
+                C_GuardaArchivoCifrado(saveFileDialog1.FileName);
+        }
+        private void C_GuardaArchivoCifrado(string fileName)
+        {
+            XmlDocument xmlDoc = new XmlDocument();
+            XmlElement xmlNode = xmlDoc.CreateElement("cifradoCC");
+            // The type attribute is always "AFIN", even in shift-only mode; a shift cipher is
+            // stored as the affine key a = 1.
+            xmlNode.SetAttribute("tipo", "AFIN");
+            xmlDoc.AppendChild(xmlNode);
+            XmlElement xmlChildNode1 = xmlDoc.CreateElement("alfabeto");
+            // The alphabet and ciphertext are Base64-encoded so symbols such as '¶' or '□'
+            // survive as XML text. AbreArchivoCifrado decodes them with FromBase64 in the same
+            // element order.
+            xmlChildNode1.InnerText = Alfabeto.ToString().ToBase64();
+            xmlNode.AppendChild(xmlChildNode1);
+            xmlChildNode1 = xmlDoc.CreateElement("cifrado");
+            xmlChildNode1.InnerText = TextoCifrado_textEditor.CleanText.ToBase64();
+            xmlNode.AppendChild(xmlChildNode1);
+            string extension = "AFIN";
+            string filename = Path.ChangeExtension(fileName, extension);
+            xmlDoc.Save(filename);
         }
         private int Clave_a { get; set; } = 0;
         private int Clave_b { get; set; } = 0;
@@ -503,7 +505,9 @@ namespace ZENDETOR
             dataGridView.SelectionMode = DataGridViewSelectionMode.FullColumnSelect;
             // Ajustar anchuras de las columnas y altura de las filas
             // a sus respectivos contenidos:
-            dataGridView.AutoResizeRows();
+            // Mono sizes the rows to 20 px, too low for its text drawing, which then leaves the cells
+            // blank.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) dataGridView.AutoResizeRows();
             dataGridView.AutoResizeColumns();
             // The height is two row heights (header plus data row) plus room for the horizontal
             // scrollbar, so long alphabets can scroll without hiding the row.

@@ -1,4 +1,3 @@
-using BigIntegerEx;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,8 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-
-using Generales;
 
 namespace ZENDETOR
 {
@@ -63,10 +60,11 @@ namespace ZENDETOR
             // El texto al completo es muy largo, la prueba se hará sobre una parte inicial
             // MAXLENKASISKI
 
+            if (vh_Analizador == null) vh_Analizador = vc_Analizador;
             string t = string.Empty;
             foreach (char c in Cifrado_TextEditor.CleanText)
             {
-                if (vc_Analizador.Contains(c)) t += c.ToString();
+                if (vh_Analizador.Contains(c)) t += c.ToString();
                 // The loop stops once the length passes MAXLENKASISKI, so t holds at most
                 // MAXLENKASISKI + 1 characters. Only the start of the text is searched.
                 if (t.Length > MAXLENKASISKI) break;
@@ -125,14 +123,14 @@ namespace ZENDETOR
             // Descompone el texto cifrado en flujos de texto parciales
             // cada columna se corresponde a un cifrado por separado según el 
             // desplazamiento en la posición del grupo de la clave.
-            if (vh_Analizador == null) vh_Analizador = new CC_Analizador(Cifrado_TextEditor.Text);
+            if (vh_Analizador == null) vh_Analizador = vc_Analizador;
 
             string t = string.Empty;
             // Unlike the Kasiski sample, the whole text is used here, filtered to alphabet
             // characters.
             foreach (char c in Cifrado_TextEditor.CleanText)
             {
-                if (vc_Analizador.Contains(c)) t += c.ToString();
+                if (vh_Analizador.Contains(c)) t += c.ToString();
             }
 
             // The array entries start as null. In C#, += on a null string behaves like appending
@@ -152,7 +150,7 @@ namespace ZENDETOR
 
         private void CalculaDesplazamientos()
         {
-            if (vh_Analizador == null) vh_Analizador = new CC_Analizador(Cifrado_TextEditor.Text);
+            if (vh_Analizador == null) vh_Analizador = vc_Analizador;
 
             // Elige los valores del desplazamiento del texto cifrado (en posición K)
             // según los valore de alineación entre grupos
@@ -167,10 +165,10 @@ namespace ZENDETOR
 
                     // Expreso las desviaciones del IC como desviación proporcional respecto de ICModelo
                     double errormin = double.PositiveInfinity;
-                    for (int d = 0; d < vc_Analizador.Length; d++)
+                    for (int d = 0; d < vh_Analizador.Length; d++)
                     {
                         string t = vh_DesplazaTexto(FilasTextoCifrado[j], d);
-                        double calculado = vc_Analizador.IC(t, FilasTextoCifrado[i]);
+                        double calculado = vh_Analizador.IC(t, FilasTextoCifrado[i]);
                         // The error is relative to the model IC. For example, a model of 0.070 and
                         // a measured 0.063 give an error of 0.1.
                         double error = Math.Abs(calculado - ICModelo)/ICModelo;
@@ -249,11 +247,11 @@ namespace ZENDETOR
             for (int g = 0; g < n; g++)
             {
                 // Genera una clave
-                string candidatoClave = vc_Analizador.ToString()[g].ToString();
+                string candidatoClave = vh_Analizador.ToString()[g].ToString();
                 for (int d = 1; d < LenClave; d++)
                 {
                     int valorClave = v_Descifra(g, Desplazamientos[0, d], vh_Analizador.Length);
-                    candidatoClave += vc_Analizador[valorClave];
+                    candidatoClave += vh_Analizador[valorClave];
                 }
                 InfoProgreso();
 
@@ -261,11 +259,11 @@ namespace ZENDETOR
                 string txtUnido = string.Empty;
                 foreach (char c in TextoCifradoDesplazado)
                 {
-                    int iCifrado = vc_Analizador.IndexOf(c);
+                    int iCifrado = vh_Analizador.IndexOf(c);
                     // After alignment the whole text sits under a single shift, so one value g
                     // deciphers every character.
                     int iDescifrado = v_Descifra(iCifrado, g, n);
-                    char descifrado = vc_Analizador[iDescifrado];
+                    char descifrado = vh_Analizador[iDescifrado];
                     txtUnido += descifrado;
                 }
                 // Recupera los fines de línea y el espacio
@@ -275,7 +273,7 @@ namespace ZENDETOR
 
                 // Similarity is measured after the markers have been turned back into spaces and
                 // line breaks.
-                double similitud = vc_Analizador.SimilitudEnAlfabeto(txtUnido, replaceto);
+                double similitud = vh_Analizador.SimilitudEnAlfabeto(txtUnido, replaceto);
                 textoSimilitud.Add(new TextoSimilitud(candidatoClave, txtUnido, similitud));
 
                 InfoProgreso();
@@ -364,7 +362,7 @@ namespace ZENDETOR
             string t = string.Empty;
             foreach (char c in Cifrado_TextEditor.CleanText)
             {
-                if (vc_Analizador.Contains(c)) t += c.ToString();
+                if (vh_Analizador.Contains(c)) t += c.ToString();
                 if (t.Length > MAXLENKASISKI)
                 {
                     break;
@@ -419,7 +417,9 @@ namespace ZENDETOR
                     }
                 }
 
-                dgv.AutoResizeRows();
+                // Mono sizes the rows to 20 px, too low for its text drawing, which then leaves the cells
+                // blank.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) dgv.AutoResizeRows();
                 dgv.RowCount = fila + 1;
                 // With a single row, the grid is narrowed to the cells actually filled.
                 if (dgv.RowCount == 1)
@@ -444,7 +444,7 @@ namespace ZENDETOR
             string t = string.Empty;
             foreach (char c in Cifrado_TextEditor.CleanText)
             {
-                if (vc_Analizador.Contains(c)) t += c.ToString();
+                if (vh_Analizador.Contains(c)) t += c.ToString();
             }
 
             DataGridView dgv = vh_SplitText_dataGridViewEx;
@@ -515,14 +515,14 @@ namespace ZENDETOR
             vh_lenKey = (int)vh_IC_LongClave_numericUpDown.Value;
 
             DataGridView dgv = vh_Desplazamientos_grid;
-            dgv.ColumnCount = vc_Analizador.Length;
+            dgv.ColumnCount = vh_Analizador.Length;
             dgv.RowCount = 0;
             // Only lenKey - 1 rows exist, labelled Δ(0,j). Pairs that do not start at 0 wrap back
             // onto these rows, and their values overwrite what is displayed there.
             dgv.RowCount = vh_lenKey - 1; 
             // One highlighted cell per pair.
             vh_DeltaCell = new DataGridViewCell[vh_lenKey * (vh_lenKey - 1) / 2];
-            vh_Delta = new int[vc_Analizador.Length, vc_Analizador.Length];
+            vh_Delta = new int[vh_Analizador.Length, vh_Analizador.Length];
 
             for (int i = 0; i < dgv.ColumnCount; i++)
             {
@@ -546,7 +546,7 @@ namespace ZENDETOR
 
                     // Expreso las desviaciones del IC como desviación proporcional respecto de ICModelo
                     double errormin = double.PositiveInfinity;
-                    for (int d = 0; d < vc_Analizador.Length; d++)
+                    for (int d = 0; d < vh_Analizador.Length; d++)
                     {
                         string t;
                         // The XOR form tries +d while the shift cipher tries -d. Either way
@@ -556,7 +556,7 @@ namespace ZENDETOR
                         else
                             t = vh_DesplazaTexto(vh_FilasTextoCifrado[j], -d);
 
-                        double calculado = vc_Analizador.IC(t, vh_FilasTextoCifrado[i]);
+                        double calculado = vh_Analizador.IC(t, vh_FilasTextoCifrado[i]);
                         dgv[d, row].Value = string.Format("{0:0.000}", calculado);
 
                         double error = Math.Abs(calculado - referencia)/referencia;
@@ -608,7 +608,7 @@ namespace ZENDETOR
             row = 0;
             while (row < dgv.RowCount)
             {
-                double ic = vc_Analizador.IC(vdTexto[row].ToString());
+                double ic = vh_Analizador.IC(vdTexto[row].ToString());
                 dgv[0, row].Value = string.Format("{0:0.000}", ic);
                 row++;
             }
@@ -689,11 +689,11 @@ namespace ZENDETOR
 
             foreach (char c in texto)
             {
-                int valor = vc_Analizador.IndexOf(c);
+                int valor = vh_Analizador.IndexOf(c);
                 // Each character is moved by d positions modulo the analyser's alphabet length.
                 valor = v_Cifra(valor, d, vh_Analizador.Length);
 
-                sCifrado += vc_Analizador[valor].ToString();
+                sCifrado += vh_Analizador[valor].ToString();
             }
 
             return sCifrado;
@@ -738,13 +738,13 @@ namespace ZENDETOR
             for (int g = 0; g < n; g++)
             {
                 // Genera una clave
-                string candidatoClave = vc_Analizador.ToString()[g].ToString();
+                string candidatoClave = vh_Analizador.ToString()[g].ToString();
                 // The candidate key is built the same way as in PruebaClaves, from the offsets
                 // against row 0 in vh_Delta.
                 for (int d = 1; d < vh_lenKey; d++)
                 {
                     int valorClave = v_Descifra(g, vh_Delta[0, d], vh_Analizador.Length);
-                    candidatoClave += vc_Analizador[valorClave];
+                    candidatoClave += vh_Analizador[valorClave];
                 }
                 dgv[0, g].Value = candidatoClave;
 
@@ -752,15 +752,15 @@ namespace ZENDETOR
                 string txtUnido = string.Empty;
                 foreach (char c in objetivo)
                 {
-                    int iCifrado = vc_Analizador.IndexOf(c);
+                    int iCifrado = vh_Analizador.IndexOf(c);
                     int iDescifrado = v_Descifra(iCifrado, g, n);
-                    char descifrado = vc_Analizador[iDescifrado];
+                    char descifrado = vh_Analizador[iDescifrado];
                     txtUnido += descifrado;
                 }
 
                 // Here the score is taken on the raw alphabet form, before the markers are turned
                 // back into spaces and line breaks.
-                dgv[1, g].Value = vc_Analizador.SimilitudEnAlfabeto(txtUnido, replaceto);
+                dgv[1, g].Value = vh_Analizador.SimilitudEnAlfabeto(txtUnido, replaceto);
 
                 // Recupera los fines de línea y el espacio
                 txtUnido = txtUnido.Replace('□', ' ');
@@ -771,8 +771,9 @@ namespace ZENDETOR
             }
 
             // The grid is sorted by score from high to low, so row 0 holds the best key, which is
-            // then shown.
-            dgv.Sort(dgv.Columns[1], System.ComponentModel.ListSortDirection.Descending);
+            // then shown. The rows are compared by value: Mono's column sorter truncates the
+            // differences of the scores to int.
+            dgv.Sort(Comparer<DataGridViewRow>.Create((x, y) => Comparer<object>.Default.Compare(y.Cells[1].Value, x.Cells[1].Value)));
             dgv.FirstDisplayedCell = dgv[0, 0];
             dgv.ClearSelection();
 
@@ -809,7 +810,8 @@ namespace ZENDETOR
             int col = e.ColumnIndex;
 
             // Actualiza
-            foreach (DataGridViewCell cell in vh_DeltaCell.Where(x => x.RowIndex==row))
+            if (vh_DeltaCell == null) return;
+            foreach (DataGridViewCell cell in vh_DeltaCell.Where(x => x != null && x.RowIndex==row))
             {
                 cell.Style.BackColor = dgv.DefaultCellStyle.BackColor;
                 cell.Style.ForeColor = dgv.DefaultCellStyle.ForeColor;
@@ -823,11 +825,13 @@ namespace ZENDETOR
                 vh_DeltaCell[row] = cell;
 
                 dgv.ClearSelection();
-                string[] splitter = dgv.Rows[row].HeaderCell.Value.ToString().Split(new char[] { ':' });
+                // The row header reads "Δ(i,j)"; the chosen column is the shift d of row j
+                // against row i, stored as vh_Desplazamientos_Link_Click stores it.
+                string[] splitter = dgv.Rows[row].HeaderCell.Value.ToString().Trim('Δ', '(', ')').Split(new char[] { ',' });
                 int i = int.Parse(splitter[0]);
                 int j = int.Parse(splitter[1]);
-                vh_Delta[i, j] = col;
-                vh_Delta[j, i] = v_Descifra(0, col, vh_Analizador.Length);
+                vh_Delta[j, i] = col;
+                vh_Delta[i, j] = v_Descifra(0, col, vh_Analizador.Length);
             }
         }
 
@@ -844,7 +848,7 @@ namespace ZENDETOR
 
             // The analyser is created lazily from the ciphertext on first use. Later steps depend
             // on its Length.
-            if (vh_Analizador == null) vh_Analizador = new CC_Analizador(Cifrado_TextEditor.Text);
+            if (vh_Analizador == null) vh_Analizador = vc_Analizador;
 
             // El texto al completo es muy largo, el test de Kasiski sólo se hará 
             // sobre los primeros MAXLENKASISKI
@@ -873,6 +877,7 @@ namespace ZENDETOR
 
         private void vh_Claves_dataGridViewEx_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             MuestraDescifrado(e.RowIndex);
         }
 

@@ -20,7 +20,7 @@ namespace ZENDETOR
         protected string v_TipAlfabeto { get; set; } = "<ES>Alfabeto:|Puede incluir el espacio, el signo de tabulación y el caracter de nueva línea.\\n\\nLos caracteres que no estén en el alfabeto serán ignorados y no se cifrarán.</ES><EN>Alphabet:|You can include space, tab sign and the newline\\n\\nThe characters not in the alphabet will be ignored and will not be encrypted</EN>";
         protected string v_TextCifradoReducido { get; set; } = "<ES>Texto cifrado por desplazamiento:</ES><EN>Only diplaced cyphertext:</EN>";
         public bool v_AlfabetoLenPot2 { get; set; } = false;
-        protected readonly string ALFABETO64XOR = "□ABCÇDEFGHIJKLMNÑOPQRSTUVWXYZ0123456789#+-*=()[],;.:¡!¿?\"'$%&@#€";
+        protected readonly string ALFABETO64XOR = "□ABCÇDEFGHIJKLMNÑOPQRSTUVWXYZ0123456789#+-*=()[],;.:¡!¿?\"'$%&@¶€";
         const int MAXLENKASISKI = 2000;
         private int LenClave = 0;
         private string[] vh_FilasTextoCifrado;
@@ -166,7 +166,7 @@ namespace ZENDETOR
                 var r = string.Empty;
                 t.Filter = TraduceTexto("<ES>Archivo de texto|*.TXT</ES><EN>Text file|*.TXT</EN>");
                 t.Title = TraduceTexto("<ES>Abre archivo de texto</ES><EN>Open text file</EN>");
-                t.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Text);
+                t.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 t.DefaultExt = "TXT";
                 t.RestoreDirectory = true;
                 // If the dialog is cancelled streamTXT stays empty, so the plain-text editor is
@@ -333,7 +333,7 @@ namespace ZENDETOR
                 // Unlike encryption, decryption is skipped entirely when the key or alphabet is
                 // invalid.
                 if (!GoodKey)
-                    base.SetError(vc_TextoClaro_toolStrip, TraduceTexto("<ES>Clave incorrecta/ES><EN>Invakid key</EN>"));
+                    base.SetError(vc_TextoClaro_toolStrip, TraduceTexto("<ES>Clave incorrecta</ES><EN>Invakid key</EN>"));
                 else
                     {
                     string t = vc_TextoCifrado_TextEditor.CleanText;
@@ -391,26 +391,28 @@ namespace ZENDETOR
             t.DefaultExt = "." + v_FileExtension;
             t.RestoreDirectory = true;
             if (t.ShowDialog() == DialogResult.OK)
-                {
-                XmlDocument document = new XmlDocument();
-                document.Load(t.FileName);
-                // This node is immediately overwritten; only the alfabeto and cifrado nodes are
-                // read. A file missing either node gives a null node and a NullReferenceException,
-                // reported by the caller's catch.
-                XmlNode node = document.SelectSingleNode("//" + v_FileExtension.ToLower());
+                vc_AbreArchivoCifrado(t.FileName);
+            }
+        private void vc_AbreArchivoCifrado(string fileName)
+            {
+            XmlDocument document = new XmlDocument();
+            document.Load(fileName);
+            // This node is immediately overwritten; only the alfabeto and cifrado nodes are
+            // read. A file missing either node gives a null node and a NullReferenceException,
+            // reported by the caller's catch.
+            XmlNode node = document.SelectSingleNode("//" + v_FileExtension.ToLower());
 
-                node = document.SelectSingleNode("//alfabeto");
-                // The file carries its own alphabet, which replaces the current one so the
-                // ciphertext is decrypted with the same symbol positions it was encrypted with.
-                vc_Analizador = new CC_Analizador(Extensions_String.FromBase64(node.InnerText));
-                vc_Alfabeto_textEditor.Text = vc_Analizador.ToString();
-                var tip = "<ES>Se ha cambiado al alfabeto al de este texto cifrado</ES><EN></EN>";
-                base.SetTip(vc_TextoCifrado_label, TraduceTexto(tip), null);
+            node = document.SelectSingleNode("//alfabeto");
+            // The file carries its own alphabet, which replaces the current one so the
+            // ciphertext is decrypted with the same symbol positions it was encrypted with.
+            vc_Analizador = new CC_Analizador(Extensions_String.FromBase64(node.InnerText));
+            vc_Alfabeto_textEditor.Text = vc_Analizador.ToString();
+            var tip = "<ES>Se ha cambiado al alfabeto al de este texto cifrado</ES><EN></EN>";
+            base.SetTip(vc_TextoCifrado_label, TraduceTexto(tip), null);
 
-                node = document.SelectSingleNode("//cifrado");
-                string clspase = Extensions_String.FromBase64(node.InnerText);
-                vc_TextoCifrado_TextEditor.CleanText = clspase;
-                }
+            node = document.SelectSingleNode("//cifrado");
+            string clspase = Extensions_String.FromBase64(node.InnerText);
+            vc_TextoCifrado_TextEditor.CleanText = clspase;
             }
         private void vh_AbreArchivoCifrado()
             {
@@ -421,20 +423,22 @@ namespace ZENDETOR
             t.DefaultExt = "." + v_FileExtension;
             t.RestoreDirectory = true;
             if (t.ShowDialog() == DialogResult.OK)
-                {
-                XmlDocument document = new XmlDocument();
-                document.Load(t.FileName);
-                XmlNode node = document.SelectSingleNode("//" + v_FileExtension.ToLower());
+                vh_AbreArchivoCifrado(t.FileName);
+            }
+        private void vh_AbreArchivoCifrado(string fileName)
+            {
+            XmlDocument document = new XmlDocument();
+            document.Load(fileName);
+            XmlNode node = document.SelectSingleNode("//" + v_FileExtension.ToLower());
 
-                node = document.SelectSingleNode("//alfabeto");
-                // The analysis side keeps its own analyzer, separate from vc_Analizador, so
-                // loading a ciphertext here leaves the encrypt/decrypt tab's alphabet unchanged.
-                vh_Analizador = new CC_Analizador(Extensions_String.FromBase64(node.InnerText));
+            node = document.SelectSingleNode("//alfabeto");
+            // The analysis side keeps its own analyzer, separate from vc_Analizador, so
+            // loading a ciphertext here leaves the encrypt/decrypt tab's alphabet unchanged.
+            vh_Analizador = new CC_Analizador(Extensions_String.FromBase64(node.InnerText));
 
-                node = document.SelectSingleNode("//cifrado");
-                string clspase = Extensions_String.FromBase64(node.InnerText);
-                Cifrado_TextEditor.CleanText = clspase;
-                }
+            node = document.SelectSingleNode("//cifrado");
+            string clspase = Extensions_String.FromBase64(node.InnerText);
+            Cifrado_TextEditor.CleanText = clspase;
             }
         private void vc_GuardaArchivoCifrado()
             {
@@ -446,29 +450,31 @@ namespace ZENDETOR
             t.AddExtension = true;
             t.RestoreDirectory = true;
             if (t.ShowDialog() == DialogResult.OK)
-                {
-                XmlDocument document = new XmlDocument();
+                vc_GuardaArchivoCifrado(t.FileName);
+            }
+        private void vc_GuardaArchivoCifrado(string fileName)
+            {
+            XmlDocument document = new XmlDocument();
 
-                // File layout: root cifradoCC with attribute tipo, then alfabeto and cifrado
-                // children, each Base64 encoded. The two open methods read these same element
-                // names, so they must change together.
-                XmlElement vigenere = document.CreateElement("cifradoCC");
+            // File layout: root cifradoCC with attribute tipo, then alfabeto and cifrado
+            // children, each Base64 encoded. The two open methods read these same element
+            // names, so they must change together.
+            XmlElement vigenere = document.CreateElement("cifradoCC");
 
-                vigenere.SetAttribute("tipo", v_TipoCifrado);
+            vigenere.SetAttribute("tipo", v_TipoCifrado);
 
-                document.AppendChild(vigenere);
-                XmlElement elem = document.CreateElement("alfabeto");
-                elem.InnerText = Extensions_String.ToBase64(vc_Analizador.ToString());
-                vigenere.AppendChild(elem);
-                elem = document.CreateElement("cifrado");
-                elem.InnerText = Extensions_String.ToBase64(vc_TextoCifrado_TextEditor.CleanText);
-                vigenere.AppendChild(elem);
-                string ext = v_FileExtension;
-                // ChangeExtension forces the configured extension even if the user typed another
-                // one, so the open dialog's filter will find the file.
-                string rutaarchivo = Path.ChangeExtension(t.FileName, ext);
-                document.Save(rutaarchivo);
-                }
+            document.AppendChild(vigenere);
+            XmlElement elem = document.CreateElement("alfabeto");
+            elem.InnerText = Extensions_String.ToBase64(vc_Analizador.ToString());
+            vigenere.AppendChild(elem);
+            elem = document.CreateElement("cifrado");
+            elem.InnerText = Extensions_String.ToBase64(vc_TextoCifrado_TextEditor.CleanText);
+            vigenere.AppendChild(elem);
+            string ext = v_FileExtension;
+            // ChangeExtension forces the configured extension even if the user typed another
+            // one, so the open dialog's filter will find the file.
+            string rutaarchivo = Path.ChangeExtension(fileName, ext);
+            document.Save(rutaarchivo);
             }
         private void vc_GuardaArchivoCifrado_toolStripButtonEx_Click(object sender, EventArgs e)
             {
@@ -494,7 +500,7 @@ namespace ZENDETOR
             if (vc_Alfabeto_textEditor.CleanText.Length < 2)
                 {
                 AlfabetoOK = false;
-                base.SetError(vc_Alfabeto_textEditor, TraduceTexto("<ES>El alfabeto debe tener al menos 2 caracteres</ES><ENThe alphabet must have at least 2 characters</EN>"));
+                base.SetError(vc_Alfabeto_textEditor, TraduceTexto("<ES>El alfabeto debe tener al menos 2 caracteres</ES><EN>The alphabet must have at least 2 characters</EN>"));
                 }
             else
                 {
@@ -524,7 +530,9 @@ namespace ZENDETOR
                 alfaGrid.Columns[i].HeaderText = a[i].ToString();
                 alfaGrid[i, 0].Value = i.ToString();
                 }
-            alfaGrid.AutoResizeRows();
+            // Mono sizes the rows to 20 px, too low for its text drawing, which then leaves the cells
+            // blank.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) alfaGrid.AutoResizeRows();
             alfaGrid.AutoResizeColumns();
             // Height fits the header row plus the one data row (two row heights) and a horizontal
             // scroll bar for long alphabets.
@@ -555,7 +563,7 @@ namespace ZENDETOR
                 if (e.KeyChar == 8 && vc_Analizador.Length < 3)
                     {
                     e.Handled = true;
-                    base.SetError(vc_Alfabeto_textEditor, TraduceTexto("<ES>El alfabeto debe tener al menos 2 caracteres</ES><ENThe alphabet must have at least 2 characters</EN>"));
+                    base.SetError(vc_Alfabeto_textEditor, TraduceTexto("<ES>El alfabeto debe tener al menos 2 caracteres</ES><EN>The alphabet must have at least 2 characters</EN>"));
                     }
                 }
             }
@@ -573,7 +581,7 @@ namespace ZENDETOR
                 // An alphabet that is too short is replaced by the first 28 valid characters; that
                 // assignment fires TextChanged again, and this time the else branch runs.
                 vc_Alfabeto_textEditor.Text = CC_Alfabeto.CARACTERESVALIDOS.Substring(0, 28);
-                base.SetError(vc_Alfabeto_textEditor, TraduceTexto("<ES>El alfabeto debe tener al menos 2 caracteres</ES><ENThe alphabet must have at least 2 characters</EN>"));
+                base.SetError(vc_Alfabeto_textEditor, TraduceTexto("<ES>El alfabeto debe tener al menos 2 caracteres</ES><EN>The alphabet must have at least 2 characters</EN>"));
             }
             else
             {
@@ -619,10 +627,10 @@ namespace ZENDETOR
             {
             vh_TextoDesplazado_label.TextMultiLanguage = v_TextCifradoReducido;
 
-            // The XOR subclass starts with the 32-character default alphabet, other forms with the
+            // The XOR subclass starts with its 64-character alphabet, other forms with the
             // 42-character one.
             if (this is FormXOR)
-                vc_Alfabeto_textEditor.Text = CC_Alfabeto.DEFAULTCHARS32;
+                vc_Alfabeto_textEditor.Text = ALFABETO64XOR;
             else
                 vc_Alfabeto_textEditor.Text = CC_Alfabeto.DEFAULTCHARS42;
             vc_SetAlfabeto();
@@ -646,7 +654,7 @@ namespace ZENDETOR
                 OpenFileDialog t = new OpenFileDialog();
                 t.Filter = TraduceTexto("<ES>Archivo de texto|*.TXT</ES><EN>Text file|*.TXT</EN>");
                 t.Title = TraduceTexto("<ES>Abre archivo de texto</ES><EN>Open text file</EN>");
-                t.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Text);
+                t.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 t.DefaultExt = "TXT";
                 t.RestoreDirectory = true;
                 if (t.ShowDialog() == DialogResult.OK)

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using General.FileOps;
 //-----------------------------------------------------------------------------
 namespace ZENDETOR
 {
@@ -328,7 +327,7 @@ namespace ZENDETOR
       vc_Alfabeto_textEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       vc_Alfabeto_textEditor.CleanText = "ABCD";
       vc_Alfabeto_tableLayoutPanel.SetColumnSpan(vc_Alfabeto_textEditor, 2);
-      vc_Alfabeto_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      vc_Alfabeto_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       vc_Alfabeto_textEditor.Font = new Font("Lucida Sans Typewriter", 12F);
       vc_Alfabeto_textEditor.IsAnimated = true;
       vc_Alfabeto_textEditor.IsBigValid = false;
@@ -377,7 +376,7 @@ namespace ZENDETOR
       vc_Clave_textEditor.ButtonBorderColor = Color.Silver;
       vc_Clave_textEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       vc_Clave_textEditor.CleanText = "";
-      vc_Clave_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      vc_Clave_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       vc_Clave_textEditor.Font = new Font("Lucida Sans Typewriter", 12F);
       vc_Clave_textEditor.IsAnimated = true;
       vc_Clave_textEditor.IsBigValid = true;
@@ -516,7 +515,7 @@ namespace ZENDETOR
       vc_TextoClaro_TextEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       vc_TextoClaro_TextEditor.CleanText = "";
       vc_TextoClaro_tableLayoutPanel.SetColumnSpan(vc_TextoClaro_TextEditor, 2);
-      vc_TextoClaro_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      vc_TextoClaro_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       vc_TextoClaro_TextEditor.Font = new Font("Verdana", 10.125F, FontStyle.Regular, GraphicsUnit.Point, 0);
       vc_TextoClaro_TextEditor.ForeColor = Color.Blue;
       vc_TextoClaro_TextEditor.IsAnimated = true;
@@ -620,7 +619,7 @@ namespace ZENDETOR
       vc_TextoCifrado_TextEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       vc_TextoCifrado_TextEditor.CleanText = "";
       vc_TextoCifrado_tableLayoutPanel.SetColumnSpan(vc_TextoCifrado_TextEditor, 2);
-      vc_TextoCifrado_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      vc_TextoCifrado_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       vc_TextoCifrado_TextEditor.Font = new Font("Verdana", 10.125F, FontStyle.Regular, GraphicsUnit.Point, 0);
       vc_TextoCifrado_TextEditor.ForeColor = Color.Red;
       vc_TextoCifrado_TextEditor.IsAnimated = true;
@@ -811,7 +810,7 @@ namespace ZENDETOR
       ModeloIC_textBox.BorderStyle = BorderStyle.None;
       ModeloIC_textBox.ButtonBorderColor = Color.Silver;
       ModeloIC_textBox.ButtonBorderStyle = ButtonBorderStyle.Solid;
-      ModeloIC_textBox.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      ModeloIC_textBox.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       ModeloIC_textBox.Font = new Font("Lucida Sans Typewriter", 12F);
       ModeloIC_textBox.IsAnimated = true;
       ModeloIC_textBox.IsBigValid = true;
@@ -850,7 +849,7 @@ namespace ZENDETOR
       Modelo_TextEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       Modelo_TextEditor.CleanText = "";
       Modelo_TextEditor.Dock = DockStyle.Fill;
-      Modelo_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      Modelo_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       Modelo_TextEditor.Font = new Font("Verdana", 10.125F);
       Modelo_TextEditor.ForeColor = Color.Blue;
       Modelo_TextEditor.IsAnimated = true;
@@ -946,7 +945,7 @@ namespace ZENDETOR
       Cifrado_TextEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       Cifrado_TextEditor.CleanText = "";
       Cifrado_TextEditor.Dock = DockStyle.Fill;
-      Cifrado_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      Cifrado_TextEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       Cifrado_TextEditor.Font = new Font("Verdana", 10.125F);
       Cifrado_TextEditor.ForeColor = Color.Red;
       Cifrado_TextEditor.IsAnimated = true;
@@ -1174,7 +1173,7 @@ namespace ZENDETOR
       vh_Kasiski_LongClave_textBoxEx.BorderStyle = BorderStyle.None;
       vh_Kasiski_LongClave_textBoxEx.ButtonBorderColor = Color.Silver;
       vh_Kasiski_LongClave_textBoxEx.ButtonBorderStyle = ButtonBorderStyle.Solid;
-      vh_Kasiski_LongClave_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      vh_Kasiski_LongClave_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       vh_Kasiski_LongClave_textBoxEx.Font = new Font("Segoe UI", 11.25F);
       vh_Kasiski_LongClave_textBoxEx.IsAnimated = true;
       vh_Kasiski_LongClave_textBoxEx.IsBigValid = true;
@@ -1633,7 +1632,7 @@ namespace ZENDETOR
       vh_TextoDesplazado_textEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       vh_TextoDesplazado_textEditor.CleanText = "";
       vh_TextoDesplazado_tableLayoutPanel.SetColumnSpan(vh_TextoDesplazado_textEditor, 2);
-      vh_TextoDesplazado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      vh_TextoDesplazado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       vh_TextoDesplazado_textEditor.Font = new Font("Verdana", 10.125F);
       vh_TextoDesplazado_textEditor.ForeColor = Color.Red;
       vh_TextoDesplazado_textEditor.IsAnimated = true;
@@ -1914,7 +1913,7 @@ namespace ZENDETOR
       HDescifrado_textEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
       HDescifrado_textEditor.CleanText = "";
       HDescifrado_textEditor.Dock = DockStyle.Fill;
-      HDescifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+      HDescifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
       HDescifrado_textEditor.Font = new Font("Verdana", 10.125F);
       HDescifrado_textEditor.ForeColor = Color.Blue;
       HDescifrado_textEditor.IsAnimated = true;
