@@ -141,7 +141,7 @@ namespace ZENDETOR
     {
       InitializeComponent();
 
-      string cdata = Utils.GetResourceString(EnumNombreRecurso.CodeEditorSyntax);
+      string cdata = Utils.GetResourceString(EnumNombreRecurso.PalabrasClave);
       XmlDocument doc = new XmlDocument();
       doc.LoadXml(cdata);
 
@@ -193,6 +193,8 @@ namespace ZENDETOR
       }
       MostrarFunciones = true;
       FuncionesFilter = "code";
+      // The functions window opened from FormEx's side button is joined here.
+      FormFuncionesActivate = EC_Funciones_toolStripButtonEx_Click;
     }
 
     private void EC_Script_Return(object sender, ReturnEventArgs e)
@@ -339,10 +341,12 @@ namespace ZENDETOR
     private void EC_Funciones_toolStripButtonEx_Click(object sender, EventArgs e)
     {
       // Only one functions window is kept through FormFunciones.Instance. A window reused this way
-      // does not get this form's FuncionSeleccionada handler attached here.
+      // gets this form's FuncionSeleccionada handler too, once.
       if (FormFunciones.Instance != null && !FormFunciones.Instance.IsDisposed)
       {
         FC_FormFunciones = FormFunciones.Instance;
+        FC_FormFunciones.FuncionSeleccionada -= FC_FormFunciones_FuncionSeleccionada;
+        FC_FormFunciones.FuncionSeleccionada += FC_FormFunciones_FuncionSeleccionada;
         FC_FormFunciones.BringToFront();
       }
       else
@@ -465,7 +469,7 @@ namespace ZENDETOR
       Mensaje = TraduceTexto("<ES>Guarda el código actual</ES><EN>Saves the current code</EN>");
 
       sfd.Title = Mensaje;
-      sfd.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Prog);
+      sfd.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Codigo);
       sfd.DefaultExt = "cs";
       sfd.FileName = EC_NombreArchivo;
       sfd.RestoreDirectory = true;
@@ -486,8 +490,7 @@ namespace ZENDETOR
         string cod = EC_Codigo_codeEditor.Text.Replace(new String(' ', 6), "\t");
         sw.Write(cod);
         sw.Close();
-        // OriginalCode is given the form's Text, not the editor's text.
-        EC_Codigo_codeEditor.OriginalCode = Text;
+        EC_Codigo_codeEditor.OriginalCode = EC_Codigo_codeEditor.Text;
       }
       catch
       {
@@ -521,18 +524,21 @@ namespace ZENDETOR
       Mensaje = TraduceTexto("<ES>Abrir archivo</ES><EN>Open file</EN>");
 
       ofd.Title = Mensaje;
-      ofd.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Prog);
+      ofd.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Codigo);
       ofd.DefaultExt = "cs";
       ofd.RestoreDirectory = true;
 
-      if (ofd.ShowDialog() == DialogResult.OK)
-      {
+      if (ofd.ShowDialog() == DialogResult.OK) EC_AbreArchivo(ofd.FileName);
+    }
+
+    public void EC_AbreArchivo(string fname)
+    {
         UseWaitCursor = true;
         Application.DoEvents();
         // Setting EC_NombreArchivo to a non-empty path only updates the label; it does not clear
         // the editor. The text is then read into OriginalCode and shown with runs of six spaces
         // turned into tabs.
-        EC_NombreArchivo = ofd.FileName;
+        EC_NombreArchivo = fname;
         FileStream fs = new FileStream(EC_NombreArchivo, FileMode.Open, FileAccess.Read);
         StreamReader sr = new StreamReader(fs);
         EC_Codigo_codeEditor.OriginalCode = sr.ReadToEnd();
@@ -540,9 +546,8 @@ namespace ZENDETOR
         sr.Close();
         fs.Close();
         EC_Codigo_codeEditor.FormatText();
-        EC_NombreArchivo_labelEx.Text = Path.GetFileName(ofd.FileName);
+        EC_NombreArchivo_labelEx.Text = Path.GetFileName(fname);
         UseWaitCursor = false;
-      }
     }
 
     private void EC_Codigo_codeEditor_TextChanged(object sender, EventArgs e)

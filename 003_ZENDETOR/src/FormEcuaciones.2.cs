@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Numerics;
 using System.Drawing;
-using Kernel;
 
 namespace ZENDETOR
 {

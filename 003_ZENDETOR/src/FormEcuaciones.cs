@@ -327,9 +327,7 @@ namespace ZENDETOR
                     ok = false;
                     SetError(ED_c_textBoxEx, TraduceTexto(ED_msgDebeDarUnNumero));
                 }
-                // With a or b equal to zero ED_Solve leaves solG null, so this branch is reached
-                // only for a full two-unknown equation.
-                if (ok && a != 0 && b != 0)
+                if (ok)
                 {
                     SetError(ED_a_textBoxEx, string.Empty);
                     SetError(ED_b_textBoxEx, string.Empty);
@@ -453,7 +451,7 @@ namespace ZENDETOR
             if (!ED_c_textBoxEx.IsBigValid) return;
 
             // ax + by = c
-            if (a == 0 || b == 0) return;
+            if (a == 0 && b == 0) return;
 
             // The gcd is taken on absolute values so G is positive; the divisibility test below
             // and the division by G then keep the signs of a, b and c.

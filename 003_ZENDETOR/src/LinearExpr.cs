@@ -1,5 +1,4 @@
 using System;
-using Kernel;
 
 namespace ZENDETOR
 {
@@ -97,7 +96,7 @@ namespace ZENDETOR
                 // Makes implicit products explicit, such as "2x" to "2*x" and "x(" to "x*(", so
                 // that ExpressionCS can evaluate the text.
                 text = System.Text.RegularExpressions.Regex.Replace(text, "([0-9])([a-zA-Z])", "$1*$2");
-                text = System.Text.RegularExpressions.Regex.Replace(text, "(([a-zA-Z])[0-9])", "$1*$2");
+                text = System.Text.RegularExpressions.Regex.Replace(text, "([a-zA-Z])([0-9])", "$1*$2");
                 text = System.Text.RegularExpressions.Regex.Replace(text, @"([0-9a-zA-Z])\(", "$1*(");
                 text = System.Text.RegularExpressions.Regex.Replace(text, @"\)([0-9a-zA-Z])", ")*$1");
 

@@ -1,4 +1,3 @@
-using Kernel;
 using System;
 
 namespace ZENDETOR
@@ -132,8 +131,9 @@ namespace ZENDETOR
             BigIntegerEx mcd = BigIntegerEx.mcd(this.Vx.abs(), this.Vy.abs());
             SolED sx = new SolED(this.Px, this.Py, this.Vx / mcd, this.Vy / mcd);
 
-            // Shifts only when |Px| ≥ |Vx|. A negative Px with a smaller magnitude stays as it is.
-            if (sx.Px.abs() >= sx.Vx.abs())
+            // Shifts only when |Px| ≥ |Vx|. A negative Px with a smaller magnitude stays as it is,
+            // and so does a fixed x (Vx = 0, as in 4x + 0y = 8).
+            if (sx.Vx != 0 && sx.Px.abs() >= sx.Vx.abs())
             {
                 BigIntegerEx mod = sx.Px.Mod(sx.Vx);
                 floor = sx.Px.Floor(sx.Vx);

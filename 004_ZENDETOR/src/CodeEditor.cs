@@ -317,7 +317,9 @@ namespace ZENDETOR
                     this.Select(auxp, auxe - auxp);
                     SelectionColor = ColorMacro;
                 }
-                else
+                // A line break takes no colour; Mono's RichTextBox throws when the selection is
+                // the break of an empty line.
+                else if (data.Word != "\n")
                 {
                     Color c = Lookup(data.Word);
                     this.Select(data.Position, data.Length);

@@ -1,0 +1,347 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using ZENDETOR;
+
+namespace ZENDETOR.Tests
+{
+    /// <summary>
+    /// The equations tool (Diophantine equation, Chinese remainder, inequalities) and the code-script
+    /// tool, driven through their own handlers.
+    /// </summary>
+    public class EquationsTests : IClassFixture<MainWindow>
+    {
+        public EquationsTests(MainWindow window)
+        {
+        }
+
+        static void Type(Form f, string box, string text)
+        {
+            Priv.Get<Control>(f, box).Text = text;
+        }
+
+        static string Text(Form f, string box)
+        {
+            return Priv.Get<Control>(f, box).Text;
+        }
+
+        static string SolveED(FormEcuaciones f, string a, string b, string c, params string[] restricciones)
+        {
+            Type(f, "ED_a_textBoxEx", a);
+            Type(f, "ED_b_textBoxEx", b);
+            Type(f, "ED_c_textBoxEx", c);
+            Type(f, "ED_Restricciones_richTextBoxEx", string.Join("\n", restricciones));
+            Priv.Call(f, "ED_Resultados_button_Click", null, EventArgs.Empty);
+            return Text(f, "ED_SolGeneral_richTextBoxEx");
+        }
+
+        [Fact]
+        public void Diophantine_GeneralSolutionReducedFormsAndRestrictionInterval()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                string general = SolveED(f, "6", "9", "21", "x ≥ 0", "y ≥ -10");
+                Assert.Contains("x = -7 + 3 k", general);
+                Assert.Contains("y = 7 - 2 k", general);
+                Assert.Contains("k = k  + 3", general);
+                Assert.Contains("x = 2 + 3 k", general);
+                Assert.Contains("x = 5 + 3 k", general);
+                Assert.True(Priv.Get<RadioButton>(f, "ED_RX_radioButton").Visible);
+                string restr = Text(f, "ED_SolRestricciones_richTextBoxEx");
+                Assert.Contains("[3, 8]", restr);
+                Assert.Contains("k=3", restr);
+                Assert.Contains("x = 2, y = 1", restr);
+                Assert.Contains("k=8", restr);
+                Assert.Contains("x = 17, y = -9", restr);
+
+                // The same restrictions over the X-reduced form (x = 2 + 3k) shift k by 3.
+                Priv.Get<RadioButton>(f, "ED_RX_radioButton").Checked = true;
+                Priv.Call(f, "ED_Resultados_button_Click", null, EventArgs.Empty);
+                Assert.Contains("[0, 5]", Text(f, "ED_SolRestricciones_richTextBoxEx"));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Diophantine_ZeroCoefficientIsSolvedAndNonMultipleHasNoSolution()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                string general = SolveED(f, "0", "3", "6", "x ≥ 4", "x ≤ 4");
+                Assert.Contains("x = 0 + 1 k", general);
+                Assert.Contains("y = 2 + 0 k", general);
+                Assert.Contains("x = 4, y = 2", Text(f, "ED_SolRestricciones_richTextBoxEx"));
+
+                Assert.Contains("y = 0 - 1 k", SolveED(f, "4", "0", "8"));
+                Assert.Equal("Sin soluciones", SolveED(f, "0", "3", "7"));
+                Assert.Equal("Sin soluciones", SolveED(f, "6", "9", "20"));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        static string SolveTCR(FormEcuaciones f, params string[] bn)
+        {
+            int count = bn.Length / 2;
+            Priv.Get<RadioButton>(f, "TCR_NumEcuaciones_" + count + "_radioButton").Checked = true;
+            for (int i = 0; i < count; i++)
+            {
+                Type(f, "TCR_a_" + i + "_textBoxEx", "");
+                Type(f, "TCR_b_" + i + "_textBoxEx", bn[2 * i]);
+                Type(f, "TCR_n_" + i + "_textBoxEx", bn[2 * i + 1]);
+            }
+            Priv.Call(f, "TCR_Resuelve_buttonEx_Click", null, EventArgs.Empty);
+            return Text(f, "TCR_SolucionParametrizada_richTextBoxEx");
+        }
+
+        [Fact]
+        public void ChineseRemainder_SolvesSystemAndReportsIncompatible()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                string sol = SolveTCR(f, "2", "3", "3", "5", "2", "7");
+                Assert.Contains("x ≡ 23 (mod 105)", sol);
+                Assert.Contains("x = 23 + 105·k", sol);
+                Assert.False(Priv.Get<Panel>(f, "TCR_Ecuacion_3_panel").Visible);
+
+                Assert.Equal("Sistema incompatible", SolveTCR(f, "1", "2", "0", "4"));
+                Assert.False(Priv.Get<Panel>(f, "TCR_Ecuacion_2_panel").Visible);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        static string SolveINQ(FormEcuaciones f, string text)
+        {
+            Type(f, "INQ_Editor_richTextBoxEx", text);
+            Priv.Call(f, "INQ_Resuelve_buttonEx_Click", null, EventArgs.Empty);
+            return Text(f, "INQ_Solucion_richTextBoxEx");
+        }
+
+        [Fact]
+        public void Inequalities_SolvesLinesAndChainsAndIntersects()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                Assert.Equal("(-∞, 2]", SolveINQ(f, "2x + 1 < 7"));
+                Assert.Equal("[-5, 12]", SolveINQ(f, "0 < 17+3x ≤ 55"));
+                Assert.Equal("[-5, 2]", SolveINQ(f, "0 < 17+3x ≤ 55\n2x + 1 < 7"));
+                Assert.Equal("[4, 4]", SolveINQ(f, "5(x-1)+3 = 2x+10"));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Inequalities_VariableBeforeNumberIsAProduct()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                Assert.Equal("[3, ∞)", SolveINQ(f, "x2 ≥ 6"));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void InfoTips_ShowEachTabsTipAndClose()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                var tip = Priv.Get<Control>(f, "EC_tip_panelEx");
+                Priv.Call(f, "EC_INQ_Info_buttonEx2_Click", null, EventArgs.Empty);
+                Assert.True(tip.Visible);
+                Assert.Equal("Resuelve desigualdades lineales enteras en una variable", Text(f, "EC_Tip_labelEx"));
+                Assert.StartsWith("Los signos válidos son", Text(f, "EC_tip_richTextBoxEx"));
+                Priv.Call(f, "EC_Close_buttonEx_Click", null, EventArgs.Empty);
+                Assert.False(tip.Visible);
+
+                Priv.Call(f, "EC_Restricciones_Info_buttonEx2_MouseEnter", null, EventArgs.Empty);
+                Assert.True(tip.Visible);
+                Assert.Equal("Igualdad de Bézout", Text(f, "EC_Tip_labelEx"));
+                Priv.Call(f, "EC_Restricciones_Info_buttonEx2_MouseLeave", null, EventArgs.Empty);
+                Assert.False(tip.Visible);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        static string Sample
+        {
+            get { return Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Codigo), "Euclides.cs"); }
+        }
+
+        /// <summary>
+        /// An empty editor closes without the save prompt.
+        /// </summary>
+        static void Close(FormCodigo f)
+        {
+            Type(f, "EC_Codigo_codeEditor", "");
+            f.Close();
+        }
+
+        static void RunScript(FormCodigo f)
+        {
+            Priv.Call(f, "EC_Ejecutar_toolStripButtonEx_Click", null, EventArgs.Empty);
+            Assert.True(Priv.Get<ScriptCS>(f, "EC_Script").thread.Join(20000));
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void Code_SampleScriptRunsWithTraceAndReturnValue()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                f.EC_AbreArchivo(Sample);
+                Assert.Equal("Euclides.cs", Text(f, "EC_NombreArchivo_labelEx"));
+                RunScript(f);
+                Assert.Equal("21", Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                string trace = Text(f, "EC_Traza_richTextBoxEx");
+                Assert.Contains("1071 = 2 * 462 + 147", trace);
+                Assert.EndsWith("Máximo común divisor: 21\r\n", trace);
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
+        public void Code_StopAbortsTheRunningScript()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                Type(f, "EC_Codigo_codeEditor",
+                    "string Bucle()\n{\n\ttry { while (true) { } }\n" +
+                    "\tcatch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }\n" +
+                    "\treturn \"parado\";\n}\n#R Bucle();");
+                Priv.Call(f, "EC_Ejecutar_toolStripButtonEx_Click", null, EventArgs.Empty);
+                var thread = Priv.Get<ScriptCS>(f, "EC_Script").thread;
+                Assert.False(Priv.Get<bool>(f, "PermiteSuspension"));
+                Thread.Sleep(300);
+                Assert.Equal(ThreadState.Running, thread.ThreadState);
+                Priv.Call(f, "EC_Stop_toolStripButtonEx_Click", null, EventArgs.Empty);
+                Assert.True(thread.Join(10000));
+                Application.DoEvents();
+                Assert.Equal("parado", Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.True(Priv.Get<bool>(f, "PermiteSuspension"));
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
+        public void Code_CompileErrorIsReportedWithItsLine()
+        {
+            // ScriptCS shows the report in a message box; this builds the same report.
+            var script = new ScriptCS("#R 1;", new RichTextBoxEx(), false);
+            string code = (string)Priv.Call(script, "codePrepare", "big Doble(big a)\n{\n\treturn a * dos;\n}\n#R Doble(4);");
+            var ex = Assert.ThrowsAny<Exception>(() => CSScriptLibrary.CSScript.Evaluator
+                .ReferenceAssembliesFromCode(code).ReferenceAssembly("BigInteger.dll").LoadCode(code));
+            string[] report = ex.Message.Split('\n').Where(l => l.Contains("error")).ToArray();
+            Assert.Single(report);
+            Assert.Contains("error CS0103", report[0]);
+            Assert.Contains("dos", report[0]);
+        }
+
+        [Fact]
+        public void Code_SaveThenNewThenOpenKeepsTheCode()
+        {
+            var f = new FormCodigo();
+            string file = Path.Combine(Path.GetTempPath(), "EquationsTests_" + Guid.NewGuid().ToString("N") + ".cs");
+            try
+            {
+                f.Show();
+                var editor = Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor");
+                string code = "big Triple(big a)\n{\n\treturn 3 * a;\n}\n\n#R Triple(5);";
+                editor.Text = code;
+                Assert.True(editor.TextModified);
+                f.EC_GuardaArchivo(file);
+                Assert.False(editor.TextModified);
+                Assert.Equal(Path.GetFileName(file), Text(f, "EC_NombreArchivo_labelEx"));
+
+                Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty);
+                Assert.Equal("", editor.Text);
+                Assert.Equal("Nuevo", Text(f, "EC_NombreArchivo_labelEx"));
+
+                f.EC_AbreArchivo(file);
+                Assert.Equal(code, editor.Text);
+                Assert.False(editor.TextModified);
+                RunScript(f);
+                Assert.Equal("15", Text(f, "EC_ValorRetornado_richTextBoxEx"));
+            }
+            finally
+            {
+                Close(f);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void Code_FunctionFromTheListIsInsertedAtTheCaret()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                var editor = Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor");
+                editor.Text = "#R ;";
+                editor.Select(3, 0);
+                Assert.Null(FormFunciones.Instance);
+                Priv.Call(f, "fex_Funciones_toolStripButtonEx_Click", null, EventArgs.Empty);
+                var functions = FormFunciones.Instance;
+                var grid = Priv.Get<DataGridView>(functions, "FF_Calc_dataGridView");
+                string syntax = grid[0, 0].Value.ToString();
+                string call = syntax.Split('(')[0] + "(" + new string(',', syntax.Count(c => c == ',')) + ")";
+                Priv.Call(functions, "FF_dataGridView_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("#R " + call + ";", editor.Text);
+
+                // Joined again, the window still inserts once.
+                Priv.Call(f, "EC_Funciones_toolStripButtonEx_Click", null, EventArgs.Empty);
+                Priv.Call(functions, "FF_dataGridView_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("#R " + call + call + ";", editor.Text);
+
+                Close(f);
+                Assert.True(functions.IsDisposed);
+            }
+            finally
+            {
+                if (!f.IsDisposed) Close(f);
+            }
+        }
+    }
+}
