@@ -28,6 +28,9 @@ namespace ZENDETOR
         public FormFunciones()
         {
             InitializeComponent();
+            // Mono's grid draws no text in a cell whose padding leaves less than a full line.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                FF_Calc_dataGridView.DefaultCellStyle.Padding = Padding.Empty;
             Instance = this;
         }
 
