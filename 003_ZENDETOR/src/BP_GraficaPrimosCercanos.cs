@@ -1,4 +1,3 @@
-using Kernel;
 using ZENDETOR.Properties;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using cryptool.Project.Number;
 using System.Collections.Generic;
 
 namespace ZENDETOR
@@ -230,9 +229,8 @@ namespace ZENDETOR
 			if (!PLD_IsValidP())
 			{
 				SetError(PLD_P_textBoxEx, TraduceTexto(FACT_NoPrime));
-				// On an invalid p the generator toggle is switched off and the factorization work
-				// is not armed.
-				PLD_G_onOffEx.Active = false;
+				// On an invalid p the factorization toggle is switched off, so no work starts.
+				PLD_F_onOffEx.Active = false;
 				return;
 			}
 			else

@@ -2,9 +2,6 @@
 using System;
 using System.Numerics;
 
-using Kernel;
-using static Logical.VisionRegresiva.Primos;
-
 #endregion
 
 namespace ZENDETOR
@@ -75,7 +72,7 @@ namespace ZENDETOR
             this.BP_n_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_n_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_n_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_n_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.BP_n_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.BP_n_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_n_textBoxEx.IsAnimated = false;
             this.BP_n_textBoxEx.IsBigValid = false;
@@ -133,7 +130,7 @@ namespace ZENDETOR
             this.TP_Candidato_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.TP_Candidato_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.TP_Candidato_textBoxEx.Dock = System.Windows.Forms.DockStyle.Top;
-            this.TP_Candidato_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.TP_Candidato_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.TP_Candidato_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TP_Candidato_textBoxEx.IsAnimated = true;
             this.TP_Candidato_textBoxEx.IsBigValid = false;
@@ -573,7 +570,7 @@ namespace ZENDETOR
             this.TP_Confianza_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.TP_Confianza_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.TP_Confianza_textBoxEx.Dock = System.Windows.Forms.DockStyle.Left;
-            this.TP_Confianza_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.Digits;
+            this.TP_Confianza_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.TP_Confianza_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TP_Confianza_textBoxEx.IsAnimated = true;
             this.TP_Confianza_textBoxEx.IsBigValid = false;
@@ -662,7 +659,7 @@ namespace ZENDETOR
             this.CE_Limite_textBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.CE_Limite_textBox.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CE_Limite_textBox.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.CE_Limite_textBox.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.Digits;
+            this.CE_Limite_textBox.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.CE_Limite_textBox.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CE_Limite_textBox.IsAnimated = true;
             this.CE_Limite_textBox.IsBigValid = false;

@@ -7,7 +7,6 @@ using System.Numerics;
 #endif
 using System.Text;
 using System.Windows.Forms;
-using PrimeNumbers;
 
 #pragma warning disable IDE1006 // Naming Styles
 
@@ -57,7 +56,7 @@ namespace ZENDETOR
             this.FACT_NumFactorizar_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.FACT_NumFactorizar_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.FACT_NumFactorizar_textBoxEx.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.FACT_NumFactorizar_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.FACT_NumFactorizar_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.FACT_NumFactorizar_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FACT_NumFactorizar_textBoxEx.IsAnimated = false;
             this.FACT_NumFactorizar_textBoxEx.IsBigValid = true;
@@ -160,7 +159,7 @@ namespace ZENDETOR
             this.FACT_LenstraResult_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.FACT_LenstraResult_textBoxEx.ButtonBorderColor = System.Drawing.Color.WhiteSmoke;
             this.FACT_LenstraResult_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.FACT_LenstraResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.FACT_LenstraResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.FACT_LenstraResult_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FACT_LenstraResult_textBoxEx.ForeColor = System.Drawing.Color.Maroon;
             this.FACT_LenstraResult_textBoxEx.IsAnimated = true;
@@ -198,7 +197,7 @@ namespace ZENDETOR
             this.FACT_FuerzaBrutaResult_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.FACT_FuerzaBrutaResult_textBoxEx.ButtonBorderColor = System.Drawing.Color.WhiteSmoke;
             this.FACT_FuerzaBrutaResult_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.FACT_FuerzaBrutaResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.FACT_FuerzaBrutaResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.FACT_FuerzaBrutaResult_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FACT_FuerzaBrutaResult_textBoxEx.ForeColor = System.Drawing.Color.Maroon;
             this.FACT_FuerzaBrutaResult_textBoxEx.IsAnimated = true;
@@ -288,7 +287,7 @@ namespace ZENDETOR
             this.FACT_PollardResult_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.FACT_PollardResult_textBoxEx.ButtonBorderColor = System.Drawing.Color.WhiteSmoke;
             this.FACT_PollardResult_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.FACT_PollardResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.FACT_PollardResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.FACT_PollardResult_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FACT_PollardResult_textBoxEx.ForeColor = System.Drawing.Color.Maroon;
             this.FACT_PollardResult_textBoxEx.IsAnimated = true;
@@ -384,7 +383,7 @@ namespace ZENDETOR
             this.FACT_FermatResult_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.FACT_FermatResult_textBoxEx.ButtonBorderColor = System.Drawing.Color.WhiteSmoke;
             this.FACT_FermatResult_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.FACT_FermatResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.FACT_FermatResult_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.FACT_FermatResult_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FACT_FermatResult_textBoxEx.ForeColor = System.Drawing.Color.Maroon;
             this.FACT_FermatResult_textBoxEx.IsAnimated = true;
@@ -427,7 +426,7 @@ namespace ZENDETOR
             this.FACT_EulerFi_textBoxEx.ButtonBorderColor = System.Drawing.Color.WhiteSmoke;
             this.FACT_EulerFi_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
             this.FACT_tableLayoutPanel.SetColumnSpan(this.FACT_EulerFi_textBoxEx, 4);
-            this.FACT_EulerFi_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.FACT_EulerFi_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.FACT_EulerFi_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FACT_EulerFi_textBoxEx.IsAnimated = true;
             this.FACT_EulerFi_textBoxEx.IsBigValid = true;
@@ -541,7 +540,7 @@ namespace ZENDETOR
             this.PLD_X_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.PLD_X_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.PLD_X_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.PLD_X_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.PLD_X_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.PLD_X_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PLD_X_textBoxEx.IsAnimated = false;
             this.PLD_X_textBoxEx.IsBigValid = true;
@@ -626,7 +625,7 @@ namespace ZENDETOR
             this.PLD_B_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.PLD_B_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.PLD_B_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.PLD_B_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            this.PLD_B_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.PLD_B_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PLD_B_textBoxEx.IsAnimated = false;
             this.PLD_B_textBoxEx.IsBigValid = true;

@@ -275,7 +275,7 @@ namespace ZENDETOR
             this.BP_PrimoFuerte_Size_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_PrimoFuerte_Size_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoFuerte_Size_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_PrimoFuerte_Size_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Decimales;
+            this.BP_PrimoFuerte_Size_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_PrimoFuerte_Size_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_PrimoFuerte_Size_textBoxEx.IsAnimated = true;
             this.BP_PrimoFuerte_Size_textBoxEx.IsBigValid = false;
@@ -308,7 +308,7 @@ namespace ZENDETOR
             this.BP_PrimoProbable_Size_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_PrimoProbable_Size_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoProbable_Size_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_PrimoProbable_Size_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_PrimoProbable_Size_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_PrimoProbable_Size_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_PrimoProbable_Size_textBoxEx.IsAnimated = true;
             this.BP_PrimoProbable_Size_textBoxEx.IsBigValid = false;
@@ -370,7 +370,7 @@ namespace ZENDETOR
             this.BP_PrimoProbable_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_PrimoProbable_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoProbable_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_PrimoProbable_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_PrimoProbable_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_PrimoProbable_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_PrimoProbable_textBoxEx.IsAnimated = true;
             this.BP_PrimoProbable_textBoxEx.IsBigValid = true;
@@ -389,7 +389,7 @@ namespace ZENDETOR
             this.BP_PrimoFuerte_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_PrimoFuerte_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoFuerte_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_PrimoFuerte_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_PrimoFuerte_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_PrimoFuerte_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_PrimoFuerte_textBoxEx.IsAnimated = true;
             this.BP_PrimoFuerte_textBoxEx.IsBigValid = true;
@@ -494,7 +494,7 @@ namespace ZENDETOR
             this.BP_RelativoSize_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_RelativoSize_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_RelativoSize_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_RelativoSize_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_RelativoSize_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_RelativoSize_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_RelativoSize_textBoxEx.IsAnimated = true;
             this.BP_RelativoSize_textBoxEx.IsBigValid = false;
@@ -556,7 +556,7 @@ namespace ZENDETOR
             this.BP_Relativo_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_Relativo_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_Relativo_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.BP_Relativo_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_Relativo_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_Relativo_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_Relativo_textBoxEx.IsAnimated = false;
             this.BP_Relativo_textBoxEx.IsBigValid = true;
@@ -589,7 +589,7 @@ namespace ZENDETOR
             this.BP_PrimoSiguiente_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_PrimoSiguiente_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoSiguiente_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.BP_PrimoSiguiente_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_PrimoSiguiente_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_PrimoSiguiente_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_PrimoSiguiente_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.BP_PrimoSiguiente_textBoxEx.IsAnimated = true;
@@ -619,7 +619,7 @@ namespace ZENDETOR
             this.BP_PrimoAnterior_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.BP_PrimoAnterior_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoAnterior_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
-            this.BP_PrimoAnterior_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numeros;
+            this.BP_PrimoAnterior_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.BP_PrimoAnterior_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BP_PrimoAnterior_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.BP_PrimoAnterior_textBoxEx.IsAnimated = true;

@@ -790,7 +790,7 @@ namespace ZENDETOR
         {
             // A new n invalidates the previous and next primes, so both results and the graph are
             // cleared until they are computed again.
-            SetToolTip(TP_Candidato_textBoxEx, null);
+            SetToolTip(BP_n_textBoxEx, null);
             BP_Cercanos_grafica.Clear();
             BP_PrimoAnterior_textBoxEx.Text = string.Empty;
             BP_PrimoSiguiente_textBoxEx.Text = string.Empty;
@@ -877,7 +877,9 @@ namespace ZENDETOR
                 }
                 tbx.Text = FormEx.TraduceTexto(PF_msgTrabajando);
                 FactorizeFermat fact = new FactorizeFermat();
-                fact.Factorize(n);
+                // The cofactor Fermat could not split into two primes is kept as one factor.
+                BigIntegerEx resto = fact.Factorize(n);
+                if (!fact.Factorizado) fact.Factors.Add(resto);
                 // Null factors are shown as an error; otherwise the factors are displayed and
                 // reused to compute Euler's function without factoring again.
                 if (fact.Factors == null) tbx.Text = "Error";

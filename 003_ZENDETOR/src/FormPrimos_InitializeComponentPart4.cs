@@ -113,7 +113,7 @@ namespace ZENDETOR
 			this.PLD_G_textBoxEx.BorderStyle = BorderStyle.FixedSingle;
 			this.PLD_G_textBoxEx.ButtonBorderColor = Color.Silver;
 			this.PLD_G_textBoxEx.ButtonBorderStyle = ButtonBorderStyle.Solid;
-			this.PLD_G_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.NumbersDecimalSeparatorNegativeAndNoNegativeNumbers;
+			this.PLD_G_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
 			this.PLD_G_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.PLD_G_textBoxEx.IsAnimated = false;
 			this.PLD_G_textBoxEx.IsBigValid = true;
@@ -189,7 +189,7 @@ namespace ZENDETOR
 			this.PLD_F_textBoxEx.BorderStyle = BorderStyle.FixedSingle;
 			this.PLD_F_textBoxEx.ButtonBorderColor = Color.Silver;
 			this.PLD_F_textBoxEx.ButtonBorderStyle = ButtonBorderStyle.None;
-			this.PLD_F_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.NumbersDecimalSeparatorNegativeAndNoNegativeNumbers;
+			this.PLD_F_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
 			this.PLD_F_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.PLD_F_textBoxEx.IsAnimated = true;
 			this.PLD_F_textBoxEx.IsBigValid = true;
@@ -300,7 +300,7 @@ namespace ZENDETOR
 			this.PLD_P_textBoxEx.BorderStyle = BorderStyle.FixedSingle;
 			this.PLD_P_textBoxEx.ButtonBorderColor = Color.Silver;
 			this.PLD_P_textBoxEx.ButtonBorderStyle = ButtonBorderStyle.Solid;
-			this.PLD_P_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.NumbersDecimalSeparatorNegativeAndNoNegativeNumbers;
+			this.PLD_P_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
 			this.PLD_P_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.PLD_P_textBoxEx.IsAnimated = false;
 			this.PLD_P_textBoxEx.IsBigValid = true;

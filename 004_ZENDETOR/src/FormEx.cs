@@ -96,6 +96,7 @@ namespace ZENDETOR
     {
       InitializeComponent();
       fex_Funciones_toolStripButtonEx.Visible = MostrarFunciones;
+      FormFuncionesActivate = fex_FormFuncionesActivate;
       ControlsForLanguage = new List<Control>();
       // Cross-thread checks are turned off so that script threads can write to controls such as
       // the trace box directly.
@@ -435,6 +436,27 @@ namespace ZENDETOR
     }
 
     public EventHandler FormFuncionesActivate = null;
+
+    /// <summary>
+    /// FormFuncionesActivate by default: the function chosen in the new functions window is
+    /// inserted at the caret of the text box that has the focus in this form.
+    /// </summary>
+    private void fex_FormFuncionesActivate(object sender, EventArgs e)
+    {
+      FormFunciones.FuncionSeleccionada += fex_FormFunciones_FuncionSeleccionada;
+    }
+
+    private void fex_FormFunciones_FuncionSeleccionada(object sender, string e)
+    {
+      Control c = ActiveControl;
+      while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
+      TextBoxBase tb = c as TextBoxBase;
+      if (tb == null) return;
+      tb.SelectionLength = 0;
+      tb.SelectedText = e;
+      BringToFront();
+      tb.Focus();
+    }
 
 
     private void FormEx_Activated(object sender, EventArgs e)
