@@ -712,9 +712,9 @@ namespace ZENDETOR
       }
       catch(Exception ex)
       {
-        // This text is the localized message of a thread abort. Errors with that message are
-        // ignored so that cancelling a run shows no dialog.
-        if(ex.Message!= "Subproceso anulado.")MessageBox.Show(ex.Message, "Error de ejecución", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        // A thread abort (whatever the language of its message) is ignored so that cancelling a
+        // run shows no dialog.
+        if(!(ex is System.Threading.ThreadAbortException))MessageBox.Show(ex.Message, "Error de ejecución", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
