@@ -1,5 +1,4 @@
-using Cripto;
-using Extensiones;
+using static ZENDETOR.Cripto;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -76,9 +75,9 @@ namespace ZENDETOR
             // pPrimo is read from the Q box and qPrimo from the FI box, so the gcd and inverse
             // below are taken modulo fi. Each parse runs only while IsOk is still true, so the
             // first unparsable box stops the chain.
-            if (IsOk) pPrimo = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, ref IsOk);
-            if (IsOk) qPrimo = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, ref IsOk);
-            if (IsOk) exponenteE = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, ref IsOk);
+            if (IsOk) pPrimo = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out IsOk);
+            if (IsOk) qPrimo = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out IsOk);
+            if (IsOk) exponenteE = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out IsOk);
             // Zero or negative e or fi skips the check entirely and leaves the list as it was.
             if (IsOk && exponenteE > 0 && qPrimo > 0)
             {
@@ -97,9 +96,7 @@ namespace ZENDETOR
                 var exponenteD = exponenteE.modInverse(qPrimo); // => e∙d = 1 (mod fi)
 
                 CLAVES_D_listBox.Items.Clear();
-                // multiplicador is never assigned in this method, so ClavesQueDescifran receives
-                // BigIntegerEx.Null as its first argument.
-                var pkeys = RSAClave.ClavesQueDescifran(multiplicador, pPrimo, exponenteE);
+                var pkeys = RSAClave.ClavesQueDescifran(CLAVES_P_textBoxEx.BigValue, pPrimo, exponenteE);
                 foreach (var pkey in pkeys)
                 {
                     // The bullet marks the exponent that equals the modular inverse. Other entries
@@ -111,14 +108,14 @@ namespace ZENDETOR
 
         private void CLAVES_FI_textBoxEx_TextChanged(object sender, EventArgs ea)
         {
-            bool IsOk = false;
+            bool IsOk = true;
             var exponenteE = BigIntegerEx.Null;
             var multiplicador = BigIntegerEx.Null;
             var pPrimo = BigIntegerEx.Null;
             var qPrimo = BigIntegerEx.Null;
-            if (IsOk) pPrimo = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, ref IsOk);
-            if (IsOk) qPrimo = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, ref IsOk);
-            if (IsOk) exponenteE = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, ref IsOk);
+            if (IsOk) pPrimo = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out IsOk);
+            if (IsOk) qPrimo = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out IsOk);
+            if (IsOk) exponenteE = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out IsOk);
             if (IsOk)
             {
                 if (exponenteE.gcd(qPrimo) != 1)
@@ -129,7 +126,7 @@ namespace ZENDETOR
                 var exponenteD = exponenteE.modInverse(qPrimo); // => e∙d = 1 (mod fi)
 
                 CLAVES_D_listBox.Items.Clear();
-                var pkeys = RSAClave.ClavesQueDescifran(multiplicador, pPrimo, exponenteE);
+                var pkeys = RSAClave.ClavesQueDescifran(CLAVES_P_textBoxEx.BigValue, pPrimo, exponenteE);
                 foreach (var pkey in pkeys)
                 {
                     CLAVES_D_listBox.Items.Add((pkey == exponenteD ? "● " : "  ") + pkey.ToString());
@@ -266,14 +263,14 @@ namespace ZENDETOR
                 // Only files carrying the current lab prefix before the ≡ separator are listed.
                 // They are taken newest first by write time, although the view is re-sorted by U
                 // and H below.
-                var sortedListFiles = Directory.GetFiles(AppSettings.PathEnum.CERTIFICADOS.DirPath(), Utils.GetLab() + "≡*.RSAkey.XML",
+                var sortedListFiles = Directory.GetFiles(AppSettings.PathEnum.Mensajes.DirPath(), Utils.GetLab() + "≡*.RSAkey.XML",
                     SearchOption.TopDirectoryOnly).OrderByDescending(x => File.GetLastWriteTime(x));
                 foreach (var filename in sortedListFiles)
                 {
                     XmlDocument docX = new XmlDocument();
                     // GetFiles already returns full paths, and Path.Combine returns its second
                     // argument unchanged when it is rooted.
-                    string fullpath = Path.Combine(AppSettings.PathEnum.CERTIFICADOS.DirPath(), filename);
+                    string fullpath = Path.Combine(AppSettings.PathEnum.Mensajes.DirPath(), filename);
                     docX.Load(fullpath);
                     var usuario = docX.SelectSingleNode("//usuario").InnerText;
                     var fecha = docX.SelectSingleNode("//fecha").InnerText;
@@ -370,13 +367,13 @@ namespace ZENDETOR
                 File.WriteAllText(RSAClave.PrivateKeysFullpath, CriptoPublic.Properties.Resources.RSAPrivateKeys);
 
                 //borrado de Claves Públicas
-                foreach (var file in Directory.GetFiles(AppSettings.PathEnum.INTERCAMBIO.DirPath(), Utils.GetLab() + "≡*.RSAkey.XML", SearchOption.TopDirectoryOnly))
+                foreach (var file in Directory.GetFiles(AppSettings.PathEnum.Intercambio.DirPath(), Utils.GetLab() + "≡*.RSAkey.XML", SearchOption.TopDirectoryOnly))
                 {
                     File.Delete(file);
                 }
 
                 //borrado de Mensajes
-                foreach (var file in Directory.GetFiles(AppSettings.PathEnum.CERTIFICADOS.DirPath(), Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly))
+                foreach (var file in Directory.GetFiles(AppSettings.PathEnum.Mensajes.DirPath(), Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly))
                 {
                     File.Delete(file);
                 }
@@ -657,7 +654,7 @@ namespace ZENDETOR
         {
             string fullpath = string.Empty;
             // The list item's Name holds the message file name inside the messages folder.
-            string file = Path.Combine(AppSettings.PathEnum.CERTIFICADOS.DirPath(), lvMensajes.SelectedItems[0].Name);
+            string file = Path.Combine(AppSettings.PathEnum.Mensajes.DirPath(), lvMensajes.SelectedItems[0].Name);
             if (!string.IsNullOrEmpty(file) && File.Exists(file))
                 fullpath = file;
             else
@@ -700,10 +697,10 @@ namespace ZENDETOR
         {
             if (Control.ModifierKeys == Keys.Control)
             {
-                MessageBox.Show("Intercambio: \n" + AppSettings.PathEnum.INTERCAMBIO.DirPath() +
-                "\n\nMensajes: \n" + AppSettings.PathEnum.CERTIFICADOS.DirPath() +
+                MessageBox.Show("Intercambio: \n" + AppSettings.PathEnum.Intercambio.DirPath() +
+                "\n\nMensajes: \n" + AppSettings.PathEnum.Mensajes.DirPath() +
                 "\n\nClaves privadas: \n" + RSAClave.PrivateKeysFullpath +
-                "\n\nClaves públicas: \n" + AppSettings.PathEnum.CERTIFICADOS.DirPath()
+                "\n\nClaves públicas: \n" + AppSettings.PathEnum.Mensajes.DirPath()
                 ,"Configuración");
             }
         }

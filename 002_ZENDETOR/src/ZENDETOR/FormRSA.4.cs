@@ -11,7 +11,6 @@ namespace ZENDETOR
         /********************************************************************************************************************/
         /********************************************************************************************************************/
         #region General
-        private RSAWorld RSA { get; set; }
         private void CLAVES_SeleccionaClavePrivada(int rowIndex)
         {
             DataGridView grid = this.CLAVES_ClavesPrivadas_grid;
@@ -141,11 +140,11 @@ namespace ZENDETOR
 
             if (MENSAJES_RecibirMensajes)
             {
-                // The enum name between dots, as in "a.Enviados.RSA.XML", marks a sent message.
-                // Any other changed file reloads the received list.
-                string Filter = @"." + Cripto.EnumTipoMensaje.Enviados.ToString("g") + @".";
+                // The enum name between dots, as in "a.Texto.RSA.XML", marks a text message.
+                // Any other changed file reloads the image list.
+                string Filter = @"." + Cripto.EnumTipoMensaje.Texto.ToString("g") + @".";
                 Cripto.EnumTipoMensaje tipoLogMSG = e.Name.Contains(Filter) ? 
-                    Cripto.EnumTipoMensaje.Enviados : Cripto.EnumTipoMensaje.Recibidos;
+                    Cripto.EnumTipoMensaje.Texto : Cripto.EnumTipoMensaje.Imagen;
 
                 this.MENSAJES_Load(tipoLogMSG);
                 this.FILTRO_SetTo();
@@ -154,8 +153,8 @@ namespace ZENDETOR
         }
         private void MENSAJES_Reload_PictureBoxEx_Click(object sender, EventArgs e)
         {
-            this.MENSAJES_Load(Cripto.EnumTipoMensaje.Enviados);
-            this.MENSAJES_Load(Cripto.EnumTipoMensaje.Recibidos);
+            this.MENSAJES_Load(Cripto.EnumTipoMensaje.Texto);
+            this.MENSAJES_Load(Cripto.EnumTipoMensaje.Imagen);
         }
         private void CLAVES_Refresh_PictureBoxEx_Click(object sender, EventArgs e)
         {
@@ -191,7 +190,7 @@ namespace ZENDETOR
                 "<ES>Abre mensaje</ES>" +
                     "<EN>Message open</EN>");
 
-            ofrom.InitialDirectory = AppSettings.PathEnum.TMP.DirPath();
+            ofrom.InitialDirectory = AppSettings.PathEnum.Mensajes.DirPath();
             ofrom.RestoreDirectory = true;
             ofrom.DefaultExt = "RSA.XML";
             ofrom.RestoreDirectory = true;

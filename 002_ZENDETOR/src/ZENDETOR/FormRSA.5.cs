@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Kernel;
 using SysXml = System.Xml;
 
 namespace ZENDETOR
@@ -719,7 +718,7 @@ namespace ZENDETOR
       this.CLAVES_D_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.CLAVES_D_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
       this.CLAVES_D_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-      this.CLAVES_D_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.Default;
+      this.CLAVES_D_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
       this.CLAVES_D_textBoxEx.Font = new System.Drawing.Font ("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
       this.CLAVES_D_textBoxEx.ForeColor = System.Drawing.Color.Red;
       this.CLAVES_D_textBoxEx.IsAnimated = true;
@@ -768,7 +767,7 @@ namespace ZENDETOR
       this.CLAVES_E_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.CLAVES_E_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
       this.CLAVES_E_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-      this.CLAVES_E_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.Default;
+      this.CLAVES_E_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
       this.CLAVES_E_textBoxEx.Font = new System.Drawing.Font ("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
       this.CLAVES_E_textBoxEx.ForeColor = System.Drawing.Color.Blue;
       this.CLAVES_E_textBoxEx.IsAnimated = true;

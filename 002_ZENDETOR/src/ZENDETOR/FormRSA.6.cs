@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CriptoPublic.Properties;
-using LibUtils;
 using General;
 using System.ComponentModel;
 
@@ -78,7 +77,7 @@ namespace ZENDETOR
             this.CLAVES_FI_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVES_FI_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_FI_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVES_FI_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+            this.CLAVES_FI_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVES_FI_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_FI_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVES_FI_textBoxEx.IsAnimated = false;
@@ -120,7 +119,7 @@ namespace ZENDETOR
             this.CLAVES_ClaveSize_textBoxEx.ButtonBorderColor = System.Drawing.Color.Transparent;
             this.CLAVES_ClaveSize_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
             this.CLAVES_ClaveSize_textBoxEx.Dock = System.Windows.Forms.DockStyle.Right;
-            this.CLAVES_ClaveSize_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+            this.CLAVES_ClaveSize_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVES_ClaveSize_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_ClaveSize_textBoxEx.ForeColor = System.Drawing.Color.Blue;
             this.CLAVES_ClaveSize_textBoxEx.IsAnimated = true;
@@ -138,7 +137,7 @@ namespace ZENDETOR
             this.CLAVES_N_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVES_N_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_N_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVES_N_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+            this.CLAVES_N_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVES_N_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_N_textBoxEx.ForeColor = System.Drawing.Color.Blue;
             this.CLAVES_N_textBoxEx.IsAnimated = false;
@@ -226,7 +225,7 @@ namespace ZENDETOR
             this.CLAVES_Q_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVES_Q_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_Q_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVES_Q_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+            this.CLAVES_Q_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVES_Q_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_Q_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVES_Q_textBoxEx.IsAnimated = true;
@@ -268,7 +267,7 @@ namespace ZENDETOR
             this.CLAVES_P_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVES_P_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_P_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVES_P_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+            this.CLAVES_P_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVES_P_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_P_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVES_P_textBoxEx.IsAnimated = true;

@@ -36,7 +36,7 @@ namespace ZENDETOR
             this.FIRMA_HashDocumentoValue_labelEx.TabIndex = 6;
             this.FIRMA_HashDocumentoValue_labelEx.Text = "Valor resumen:";
             this.FIRMA_HashDocumentoValue_labelEx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.FIRMA_HashDocumentoValue_labelEx.TextMultiLanguage = "<ES>Valor resumen:</ES>\n<EN>Hash value:/EN>";
+            this.FIRMA_HashDocumentoValue_labelEx.TextMultiLanguage = "<ES>Valor resumen:</ES>\n<EN>Hash value:</EN>";
             //
             // FIRMA_CreaFirma_panelEx
             //
@@ -371,7 +371,7 @@ namespace ZENDETOR
             this.MINI_TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_TextoClaro_textEditor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.MINI_TextoClaro_textEditor.CleanText = "HOLA□A□TODOS";
-            this.MINI_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NONE;
+            this.MINI_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.MINI_TextoClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_TextoClaro_textEditor.IsAnimated = true;
             this.MINI_TextoClaro_textEditor.IsBigValid = false;
@@ -401,7 +401,7 @@ namespace ZENDETOR
             this.MINI_BloquesClaro_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.MINI_BloquesClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_BloquesClaro_textEditor.CleanText = "";
-            this.MINI_BloquesClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NOTIRP;
+            this.MINI_BloquesClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.DigitsAndSpaces;
             this.MINI_BloquesClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_BloquesClaro_textEditor.IsAnimated = true;
             this.MINI_BloquesClaro_textEditor.IsBigValid = true;
@@ -428,7 +428,7 @@ namespace ZENDETOR
             this.MINI_BloquesCifrado_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.MINI_BloquesCifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_BloquesCifrado_textEditor.CleanText = "";
-            this.MINI_BloquesCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NOTIRP;
+            this.MINI_BloquesCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.DigitsAndSpaces;
             this.MINI_BloquesCifrado_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_BloquesCifrado_textEditor.IsAnimated = true;
             this.MINI_BloquesCifrado_textEditor.IsBigValid = true;
@@ -455,7 +455,7 @@ namespace ZENDETOR
             this.MINI_BloquesDescifrado_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.MINI_BloquesDescifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_BloquesDescifrado_textEditor.CleanText = "";
-            this.MINI_BloquesDescifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NONE;
+            this.MINI_BloquesDescifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.MINI_BloquesDescifrado_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_BloquesDescifrado_textEditor.IsAnimated = true;
             this.MINI_BloquesDescifrado_textEditor.IsBigValid = true;

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Xml.Serialization;
-using Kernel;
 using System.Text;
 
 namespace ZENDETOR
@@ -328,7 +327,7 @@ namespace ZENDETOR
                 File.WriteAllText(RSAClave.PrivateKeysFullpath, privateKeys);
             }
 
-            string dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            string dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             // The lab prefix plus the "≡" separator limits deletion to this lab's published key
             // files in the top folder only; other labs' files are left alone.
             var files = Directory.GetFiles(dirData, Utils.GetLab() + "≡*.RSAkey.XML", SearchOption.TopDirectoryOnly);
@@ -348,7 +347,7 @@ namespace ZENDETOR
         /// </summary>
         void RSA_BorraMensajesObsoletos()
         {
-            string dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            string dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             var files = Directory.GetFiles(dirData, Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly);
             foreach (var file in files)
             {
@@ -411,7 +410,7 @@ namespace ZENDETOR
 
             // The watcher covers only this lab's files in the data folder, using the same
             // lab-plus-"≡" naming as the listings.
-            this.RSA_Monitor.Path = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            this.RSA_Monitor.Path = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             this.RSA_Monitor.Filter = Utils.GetLab() + "≡*.*";
 
             Extensions_Control.AllowMove(MENSAJE_Enviar_panelEx, MENSAJE_Enviar_panelEx);
@@ -460,7 +459,7 @@ namespace ZENDETOR
             // Mensaje Jefe a Inocencio
             string content = Encoding.UTF8.GetString(CriptoPublic.Properties.Resources.Nueva_clave_para_Inocencio_texto);
 
-            string dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            string dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             // Sender, recipient and subject become part of the file name, and the inbox reads them
             // back from it. Renaming an example changes which file counts as already present.
             string path = Path.Combine(dirData, RSAMensaje.Filename(Utils.GetLab(), "El Jefe", "Inocencio", "Nueva clave para Inocencio", Cripto.EnumTipoMensaje.Texto));
@@ -470,7 +469,7 @@ namespace ZENDETOR
             // Mensaje El hermano a Jefe
             content = Encoding.UTF8.GetString(CriptoPublic.Properties.Resources.Felicitacion_jefe);
 
-            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             path = Path.Combine(dirData, RSAMensaje.Filename(Utils.GetLab(), "El hermano", "El Jefe", "Felicitación del jefe", Cripto.EnumTipoMensaje.Imagen));
             if (!File.Exists(path)) // ModeLab2021
                 File.WriteAllText(path, content);
@@ -478,14 +477,14 @@ namespace ZENDETOR
             // Mensaje seguridad
             content = Encoding.UTF8.GetString(CriptoPublic.Properties.Resources.Arma_secreta_contra_turistas);
 
-            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             path = Path.Combine(dirData, RSAMensaje.Filename(Utils.GetLab(), "Caffe italiano", "Il turista sofferente", "Arma segreta contro i turisti", Cripto.EnumTipoMensaje.Imagen));
             if (!File.Exists(path)) // ModeLab2021
                 File.WriteAllText(path, content);
 
             // Mensaje sobre la fortaleza de los sistemas criptografícos
             string contentTaoTe = Encoding.UTF8.GetString(CriptoPublic.Properties.Resources.La_verdad_sobre_todas_las_cosas);
-            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             path = Path.Combine(dirData, RSAMensaje.Filename(Utils.GetLab(), "Lao Tse", "Los Iniciados",
                 "El Sentido de la Vida, el Universo y Todo lo Demás", Cripto.EnumTipoMensaje.Imagen));
 
@@ -495,7 +494,7 @@ namespace ZENDETOR
             // Imagen en texto claro
             content = Encoding.UTF8.GetString(CriptoPublic.Properties.Resources.El_motivo_de_su_infelicidad);
 
-            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+            dirData = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
             path = Path.Combine(dirData, RSAMensaje.Filename(Utils.GetLab(), "Psiquiatra", "Max Ambition", "El motivo de su infelicidad", Cripto.EnumTipoMensaje.Imagen));
 
             if(!File.Exists(path)) // ModeLab2021
@@ -593,7 +592,7 @@ namespace ZENDETOR
                     lvMessagesByType.Columns.Add(TraduceTexto("<ES>Para</ES><EN>To</EN>"), -1, HorizontalAlignment.Left);
                 }
 
-                string dataPath = Extensions_General.DirPath(AppSettings.PathEnum.Data);
+                string dataPath = Extensions_General.DirPath(AppSettings.PathEnum.Mensajes);
                 // The "g" format on the enum gives its name, so the suffix is ".Texto.RSA.XML" or
                 // ".Imagen.RSA.XML"; the "s" format has no effect on a string.
                 string filenameEnd = string.Format(".{0:g}.{1:s}", tipoMensaje, "RSA.XML");
@@ -658,7 +657,7 @@ namespace ZENDETOR
         /// </summary>
         string[] MENSAJES_GetFilteredFrom()
         {
-            var froms = Directory.GetFiles(Extensions_General.DirPath(AppSettings.PathEnum.Data), Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly).Select(x => RSAMensaje.GetFrom(x)).Where(x => x != "");
+            var froms = Directory.GetFiles(Extensions_General.DirPath(AppSettings.PathEnum.Mensajes), Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly).Select(x => RSAMensaje.GetFrom(x)).Where(x => x != "");
             return froms.Distinct().ToArray();
         }
         #endregion FORM

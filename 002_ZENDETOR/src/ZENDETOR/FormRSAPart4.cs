@@ -506,7 +506,7 @@ namespace ZENDETOR
             this.validaFirma_labelEx2.TabIndex = 6;
             this.validaFirma_labelEx2.Text = "Valida la firma:";
             this.validaFirma_labelEx2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.validaFirma_labelEx2.TextMultiLanguage = "<ES>Firma validada:</ES>\n<EN>Validated signature:/EN>";
+            this.validaFirma_labelEx2.TextMultiLanguage = "<ES>Firma validada:</ES>\n<EN>Validated signature:</EN>";
 
             // 
             // FIRMA_Valida_panelEx
@@ -639,7 +639,7 @@ namespace ZENDETOR
             this.FIRMA_Firma_labelEx.TabIndex = 6;
             this.FIRMA_Firma_labelEx.Text = "Firma:";
             this.FIRMA_Firma_labelEx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.FIRMA_Firma_labelEx.TextMultiLanguage = "<ES>Firma:</ES>\n<EN>Signature:/EN>";
+            this.FIRMA_Firma_labelEx.TextMultiLanguage = "<ES>Firma:</ES>\n<EN>Signature:</EN>";
 
             // 
             // FIRMA_Hash_panelEx

@@ -37,7 +37,7 @@ namespace ZENDETOR
                 // This key object exists only to build the file name, so D is passed as 0 and only
                 // the public part is read from the grid.
                 RSAClave clave = new RSAClave(N, E, 0, user);
-                string fname = Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.publickeys), clave.PublicKeyFilename());
+                string fname = Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.Intercambio), clave.PublicKeyFilename());
                 if (File.Exists(fname))
                     RSA_ShowFileXML(fname);
             }
@@ -74,9 +74,9 @@ namespace ZENDETOR
                 return;
 
             // The Tag holds the kind of message the send panel is preparing, here encrypted text.
-            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.textoCifrado;
-            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES></EN>From {0}</EN>", Utils.GetUser());
-            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES></EN>For {0}</EN>", RSA.Clave.Usuario);
+            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.Texto;
+            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES><EN>From {0}</EN>", Utils.GetUser());
+            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES><EN>For {0}</EN>", RSA.Clave.Usuario);
             MENSAJE_Enviar_panelEx.BringToFront();
             MENSAJE_Enviar_panelEx.CenterInParent();
             MENSAJE_Enviar_panelEx.Visible = true;
@@ -86,9 +86,9 @@ namespace ZENDETOR
             if (RSA.Mensaje.MensajeCifrado == null)
                 return;
 
-            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.imagenCifrada;
-            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES></EN>From {0}</EN>", Utils.GetUser());
-            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES></EN>For {0}</EN>", RSA.Clave.Usuario);
+            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.Imagen;
+            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES><EN>From {0}</EN>", Utils.GetUser());
+            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES><EN>For {0}</EN>", RSA.Clave.Usuario);
             MENSAJE_Enviar_panelEx.BringToFront();
             MENSAJE_Enviar_panelEx.CenterInParent();
             MENSAJE_Enviar_panelEx.Visible = true;
@@ -102,7 +102,7 @@ namespace ZENDETOR
         bool MENSAJE_PublicaMensajeCifrado(Cripto.EnumTipoMensaje tm)
         {
             string fname = Path.Combine(
-                Extensions_General.DirPath(AppSettings.PathEnum.publickeys),
+                Extensions_General.DirPath(AppSettings.PathEnum.Intercambio),
                 RSAMensaje.Filename (string.IsNullOrEmpty(Utils.GetLab()) ? Utils.GetLab() : Utils.GetLab(),
                                         Utils.GetUser(), 
                                         RSA.Clave.Usuario,

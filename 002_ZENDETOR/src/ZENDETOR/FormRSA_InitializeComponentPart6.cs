@@ -245,7 +245,7 @@ namespace ZENDETOR
 			this.MINI_P_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MINI_P_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_P_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-			this.MINI_P_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numbers;
+			this.MINI_P_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
 			this.MINI_P_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_P_textBoxEx.ForeColor = System.Drawing.Color.Red;
 			this.MINI_P_textBoxEx.IsAnimated = true;
@@ -265,7 +265,7 @@ namespace ZENDETOR
 			this.MINI_Q_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MINI_Q_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_Q_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-			this.MINI_Q_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numbers;
+			this.MINI_Q_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
 			this.MINI_Q_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_Q_textBoxEx.ForeColor = System.Drawing.Color.Red;
 			this.MINI_Q_textBoxEx.IsAnimated = true;
@@ -285,7 +285,7 @@ namespace ZENDETOR
 			this.MINI_N_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MINI_N_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_N_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-			this.MINI_N_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numbers;
+			this.MINI_N_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
 			this.MINI_N_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_N_textBoxEx.ForeColor = System.Drawing.Color.Blue;
 			this.MINI_N_textBoxEx.IsAnimated = true;
@@ -303,7 +303,7 @@ namespace ZENDETOR
 			this.MINI_E_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MINI_E_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_E_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-			this.MINI_E_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numbers;
+			this.MINI_E_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
 			this.MINI_E_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_E_textBoxEx.ForeColor = System.Drawing.Color.Blue;
 			this.MINI_E_textBoxEx.IsAnimated = true;
@@ -340,7 +340,7 @@ namespace ZENDETOR
 			this.MINI_D_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MINI_D_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_D_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-			this.MINI_D_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numbers;
+			this.MINI_D_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
 			this.MINI_D_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_D_textBoxEx.ForeColor = System.Drawing.Color.Red;
 			this.MINI_D_textBoxEx.IsAnimated = true;
@@ -358,7 +358,7 @@ namespace ZENDETOR
 			this.MINI_FI_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MINI_FI_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_FI_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-			this.MINI_FI_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Numbers;
+			this.MINI_FI_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
 			this.MINI_FI_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_FI_textBoxEx.ForeColor = System.Drawing.Color.Red;
 			this.MINI_FI_textBoxEx.IsAnimated = true;
@@ -480,7 +480,7 @@ namespace ZENDETOR
 			this.MINI_Alfabeto_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MINI_Alfabeto_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.MINI_Alfabeto_textBoxEx.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.MINI_Alfabeto_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+			this.MINI_Alfabeto_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
 			this.MINI_Alfabeto_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MINI_Alfabeto_textBoxEx.ForeColor = System.Drawing.Color.Blue;
 			this.MINI_Alfabeto_textBoxEx.IsAnimated = true;
@@ -625,7 +625,7 @@ namespace ZENDETOR
 			this.MENSAJE_Asunto_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
 			this.MENSAJE_Asunto_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
 			this.MENSAJE_Asunto_textBoxEx.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.MENSAJE_Asunto_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.None;
+			this.MENSAJE_Asunto_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
 			this.MENSAJE_Asunto_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.MENSAJE_Asunto_textBoxEx.IsAnimated = true;
 			this.MENSAJE_Asunto_textBoxEx.IsBigValid = true;

@@ -261,7 +261,7 @@ namespace ZENDETOR
             }
             catch
             {
-                MessageBox.Show(TraduceTexto("<ES>Error al cifrar</ES><EN>Encryption error"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(TraduceTexto("<ES>Error al cifrar</ES><EN>Encryption error</EN>"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         void MINI_Descifra_button_Click(object sender, EventArgs e)
@@ -310,7 +310,7 @@ namespace ZENDETOR
             }
             catch
             {
-                MessageBox.Show(TraduceTexto("<ES>Error al descifrar</ES><EN>Decryption error"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(TraduceTexto("<ES>Error al descifrar</ES><EN>Decryption error</EN>"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         void MINI_MuestraDescifradoFromBig(BigIntegerEx num)

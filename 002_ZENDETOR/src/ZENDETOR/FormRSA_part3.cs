@@ -1,4 +1,3 @@
-using ZENDETOR.Helper;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -221,7 +220,7 @@ namespace ZENDETOR
             this.CDT_TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.CDT_TextoClaro_textEditor.CleanText = "";
             this.CDT_TextoClaro_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CDT_TextoClaro_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.Nothing;
+            this.CDT_TextoClaro_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CDT_TextoClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CDT_TextoClaro_textEditor.ForeColor = System.Drawing.Color.Blue;
             this.CDT_TextoClaro_textEditor.IsAnimated = true;

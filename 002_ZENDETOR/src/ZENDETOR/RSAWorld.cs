@@ -242,14 +242,14 @@ namespace ZENDETOR
         public void DeletePublicKey()
         {
             string filename = PublicKeyFilename();
-            string fullpath = System.IO.Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.PublicKeys), filename);
+            string fullpath = System.IO.Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.Intercambio), filename);
             if (File.Exists(fullpath))
                 File.Delete(fullpath);
         }
         public string SavePublicKey()
         {
             string filename = PublicKeyFilename();
-            string fullpath = System.IO.Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.PublicKeys), filename);
+            string fullpath = System.IO.Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.Intercambio), filename);
             if (!System.IO.File.Exists(fullpath))
             {
                 XmlDocument doc = new XmlDocument();
@@ -357,11 +357,11 @@ namespace ZENDETOR
             errorPrime = errorPrime.TraduceTexto();
             string errorNotEqual = "<ES>p y q deben ser distintos</ES><EN>p and q must be distinct</EN>";
             errorNotEqual = errorNotEqual.TraduceTexto();
-            string errorMinLongitudModulo = "<ES>El módulo tiene que ser de al menos {0} bits</ES><EN>The module has to be at least {0} bits<EN>";
+            string errorMinLongitudModulo = "<ES>El módulo tiene que ser de al menos {0} bits</ES><EN>The module has to be at least {0} bits</EN>";
             errorMinLongitudModulo = Utils.TraduceTexto(errorMinLongitudModulo, NUMBITSMINIMUM);
-            string errorMaxLongitudModulo = "<ES>El módulo no puede ser mayor de {0} bits</ES><EN>The module has to be at most {0} bits<EN>";
+            string errorMaxLongitudModulo = "<ES>El módulo no puede ser mayor de {0} bits</ES><EN>The module has to be at most {0} bits</EN>";
             errorMaxLongitudModulo = Utils.TraduceTexto(errorMaxLongitudModulo, NUMBITSMAXIMUM);
-            string errorPrimeEdec = "<ES>El exponente de cifrado debe ser primo con φ(n)</ES><EN>The encryption exponent must be prime with φ(n)<EN>";
+            string errorPrimeEdec = "<ES>El exponente de cifrado debe ser primo con φ(n)</ES><EN>The encryption exponent must be prime with φ(n)</EN>";
             errorPrimeEdec = errorPrimeEdec.TraduceTexto();
             string errorPrivateKeyNotValid = "<ES>\nDebe dar una clave privada válida</ES><EN>\nMust be a valid private key</EN>";
             errorPrivateKeyNotValid = errorPrivateKeyNotValid.TraduceTexto();
@@ -611,7 +611,7 @@ namespace ZENDETOR
             string[] mensajesep = filename.Split(FILENAMESEPARADORES);
             if (mensajesep.Length == iNUM)
                 return (Cripto.EnumTipoMensaje)Enum.Parse(typeof(Cripto.EnumTipoMensaje), mensajesep[iTIPO]);
-            return Cripto.EnumTipoMensaje.Text;
+            return Cripto.EnumTipoMensaje.Texto;
         }
         public static string GetExt(string filename)
         {
