@@ -20,7 +20,7 @@ namespace ZENDETOR
             // GetFiles.
             IEnumerable<string> to =
               (from x in Directory.GetFiles(Extensions_General.DirPath(AppSettings.PathEnum.Mensajes), Utils.GetLab() + "≡*.RSA.XML")
-               select RSAMensaje.GetTo(x)
+               select RSAMensaje.GetTo(Path.GetFileName(x))
                into x
                where x != ""
                select x).Distinct();
@@ -144,6 +144,7 @@ namespace ZENDETOR
 
         private void CLAVES_N_textBoxEx_TextChanged(object sender, EventArgs e)
         {
+            CLAVES_IsOK_pictureBoxEx.Image = null;
             if (String.IsNullOrEmpty(CLAVES_N_textBoxEx.Text))
                 CLAVES_ClaveSize_textBoxEx.Text = "";
             else
@@ -167,7 +168,6 @@ namespace ZENDETOR
                     }
                 }
             }
-            CLAVES_IsOK_pictureBoxEx.Image = null;
         }
 
         /// <summary>

@@ -413,6 +413,7 @@ namespace ZENDETOR
             this.MINI_BloquesClaro_textEditor.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.MINI_BloquesClaro_textEditor.Size = new System.Drawing.Size(155, 100);
             this.MINI_BloquesClaro_textEditor.TabIndex = 42;
+            this.MINI_BloquesClaro_textEditor.TextChanged += new System.EventHandler(this.MINI_BloquesClaro_textBox_TextChanged);
             //
             // MINI_BloquesCifrado_textEditor
             //
@@ -440,6 +441,7 @@ namespace ZENDETOR
             this.MINI_BloquesCifrado_textEditor.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.MINI_BloquesCifrado_textEditor.Size = new System.Drawing.Size(155, 100);
             this.MINI_BloquesCifrado_textEditor.TabIndex = 71;
+            this.MINI_BloquesCifrado_textEditor.TextChanged += new System.EventHandler(this.MINI_CipherText_textBox_TextChanged);
             //
             // MINI_BloquesDescifrado_textEditor
             //
@@ -577,6 +579,7 @@ namespace ZENDETOR
             this.MINI_TextoDescifrado_rtfTextBox.Size = new System.Drawing.Size(155, 46);
             this.MINI_TextoDescifrado_rtfTextBox.TabIndex = 77;
             this.MINI_TextoDescifrado_rtfTextBox.Text = "";
+            this.MINI_TextoDescifrado_rtfTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.MINI_TextoDescifrado_textBoxEx_KeyPress);
             //
             // MINI_TextoDescifrado_label
             //
@@ -638,6 +641,7 @@ namespace ZENDETOR
             this.MINI_Claves_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.MINI_Claves_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.MINI_Claves_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 152F));
+            this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_Claves_button, 0, 0);
             this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_Clave_labelEx, 1, 0);
             this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_P_label, 0, 1);
             this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_Eq_P_label, 1, 1);

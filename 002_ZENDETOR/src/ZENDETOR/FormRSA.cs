@@ -657,7 +657,7 @@ namespace ZENDETOR
         /// </summary>
         string[] MENSAJES_GetFilteredFrom()
         {
-            var froms = Directory.GetFiles(Extensions_General.DirPath(AppSettings.PathEnum.Mensajes), Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly).Select(x => RSAMensaje.GetFrom(x)).Where(x => x != "");
+            var froms = Directory.GetFiles(Extensions_General.DirPath(AppSettings.PathEnum.Mensajes), Utils.GetLab() + "≡*.RSA.XML", SearchOption.TopDirectoryOnly).Select(x => RSAMensaje.GetFrom(Path.GetFileName(x))).Where(x => x != "");
             return froms.Distinct().ToArray();
         }
         #endregion FORM

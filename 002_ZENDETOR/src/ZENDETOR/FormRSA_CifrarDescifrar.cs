@@ -208,7 +208,7 @@ namespace ZENDETOR
         }
         private void FIRMA_ValidaFirma_buttonText_Click(object sender, EventArgs e)
         {
-            if (!RSA.Clave.EsClavePrivadaValida())
+            if (RSA.Clave.N.IsNull || RSA.Clave.N == 0 || RSA.Clave.E.IsNull || RSA.Clave.E == 0)
             {
                 SetError(FIRMA_ValidaFirma_buttonText,
                     TraduceTexto("<ES>No hay una clave pública RSA válida.</ES><EN>There is no valid public RSA key.</EN>"));
@@ -224,7 +224,7 @@ namespace ZENDETOR
                 // the last signature shown.
                 BigIntegerEx e_numfirma = new BigIntegerEx ( FIRMA_FirmaValue_labelEx.Text.FromBase64() );
                 BigIntegerEx e_numfirma_validada = RSA.Clave.ValidaFirma(e_numfirma);
-                validaFirmaValue_labelEx.Text = e_numdoc.ToBase64string();
+                validaFirmaValue_labelEx.Text = e_numfirma_validada.ToBase64string();
                 bool ok = e_numfirma_validada == e_numdoc_mod_n % RSA.Clave.N;
                 FIRMA_FirmaValidation_pictureBoxEx.Image = ok
                     ? CriptoPublic.Properties.Resources.FirmaOK

@@ -556,6 +556,7 @@ namespace ZENDETOR
 			this.MINI_Claves_button.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 			this.MINI_Claves_button.TabIndex = 65;
 			this.MINI_Claves_button.TabStop = false;
+			this.MINI_Claves_button.Click += new System.EventHandler(this.MINI_Claves_button_Click);
 			// 
 			// RSA_Monitor
 			// 

@@ -88,14 +88,14 @@ namespace ZENDETOR
                 e.KeyChar = char.ToUpper(e.KeyChar);
                 // Letters are upper-cased. Accented vowels map by position onto the plain vowel,
                 // and space maps to "□".
-                if (!" AEIOUÁÉÍÓÚÀÈÌÒÙÄËÏÖÜBCDFGHJKLMNÑOPQRSTVWZYZ".Contains(e.KeyChar))
+                if (!" AEIOUÁÉÍÓÚÀÈÌÒÙÄËÏÖÜBCDFGHJKLMNÑOPQRSTVWXYZ".Contains(e.KeyChar))
                     e.Handled = true;
                 else
                 {
-                    int idx = " AEIOUÁÉÍÓÚÀÈÌÒÙÄËÏÖÜBCDFGHJKLMNÑOPQRSTVWZYZ".IndexOf(e.KeyChar);
+                    int idx = " AEIOUÁÉÍÓÚÀÈÌÒÙÄËÏÖÜBCDFGHJKLMNÑOPQRSTVWXYZ".IndexOf(e.KeyChar);
                     if (idx == -1) e.Handled = true;
                     else
-                        e.KeyChar = "□AEIOUAEIOUAEIOUAEIOUBCDFGHJKLMNÑOPQRSTVWZYZ"[idx];
+                        e.KeyChar = "□AEIOUAEIOUAEIOUAEIOUBCDFGHJKLMNÑOPQRSTVWXYZ"[idx];
                 }
                 // A symbol already present is rejected, so every character has exactly one code.
                 if (MINI_Alfabeto_textBoxEx.Text.Contains(e.KeyChar))
@@ -354,6 +354,11 @@ namespace ZENDETOR
         {
             this.MINI_TextoDescifrado_rtfTextBox.Text = string.Empty;
             this.MINI_BloquesDescifrado_textEditor.Text = string.Empty;
+        }
+        void MINI_Claves_button_Click(object sender, EventArgs e)
+        {
+            // The new modulus is larger than the largest block number, so every block decrypts.
+            MINI_SyncRSA(new RSAWorld(MINI_MaxBlockNum().bitCount() + 1, EnumFortaleza.MINI));
         }
         void MINI_ValidaClave_buttonText_Click(object sender, EventArgs e)
         {
