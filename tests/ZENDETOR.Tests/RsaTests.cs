@@ -231,12 +231,17 @@ namespace ZENDETOR.Tests
                 Click(f, "STORE_PublicaTextoCifrado_buttonText_Click");
                 string asunto = "Cita " + DateTime.Now.Ticks;
                 Get<TextBoxEx>(f, "MENSAJE_Asunto_textBoxEx").Text = asunto;
+                var tabs = Get<TabControlEx>(f, "FORM_tabControlEx");
+                tabs.SelectedTab = Get<TabPageEx>(f, "MENSAJES_Inbox_tabPageEx");
                 Click(f, "MENSAJES_Publicar_buttonText_Click");
                 Assert.Equal(string.Empty, ErrorOf(f, "MENSAJES_Publicar_buttonText"));
                 Assert.False(Get<PanelEx>(f, "MENSAJE_Enviar_panelEx").Visible);
 
-                Click(f, "MENSAJES_Reload_PictureBoxEx_Click");
+                // The file watcher brings the new message into the open inbox.
                 var inbox = Get<ListView>(f, "MENSAJES_Texto_listView");
+                var reloj = Stopwatch.StartNew();
+                while (!inbox.Items.Cast<ListViewItem>().Any(i => i.Text == asunto) && reloj.Elapsed.TotalSeconds < 10)
+                    Application.DoEvents();
                 ListViewItem item = inbox.Items.Cast<ListViewItem>().Single(i => i.Text == asunto);
                 Assert.Equal(Utils.GetUser(), item.SubItems[1].Text);
                 Assert.Equal(Cripto.EnumTipoMensaje.Texto, RSAMensaje.GetTipo(item.Name));
@@ -244,7 +249,7 @@ namespace ZENDETOR.Tests
                 Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text = string.Empty;
                 item.Selected = true;
                 Click(f, "MENSAJES_Texto_listView_Click");
-                Assert.Same(Get<TabPageEx>(f, "MENSAJES_Texto_tabPageEx"), Get<TabControlEx>(f, "FORM_tabControlEx").SelectedTab);
+                Assert.Same(Get<TabPageEx>(f, "MENSAJES_Texto_tabPageEx"), tabs.SelectedTab);
                 Assert.NotEqual(string.Empty, Get<TextBoxEx>(f, "CLAVES_D_textBoxEx").Text);
                 Click(f, "CDT_DescifraTexto_buttonText_Click");
                 Assert.Equal("Nos vemos a las ocho", Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text.TrimEnd('\0'));
@@ -317,6 +322,14 @@ namespace ZENDETOR.Tests
             try
             {
                 Click(f, "MINI_buttonText_Click");
+                // X can be typed back into the alphabet.
+                var alfabeto = Get<TextBoxEx>(f, "MINI_Alfabeto_textBoxEx");
+                alfabeto.Text = "□ABCDEFGHIJKLMNÑOPQRSTUVWYZ";
+                var tecla = new KeyPressEventArgs('x');
+                Priv.Call(f, "MINI_Alfabeto_textBoxEx_KeyPress", alfabeto, tecla);
+                Assert.False(tecla.Handled);
+                Assert.Equal('X', tecla.KeyChar);
+                alfabeto.Text = "□ABCDEFGHIJKLMNÑOPQRSTUVWXYZ";
                 Get<ComboBoxEx>(f, "MINI_BlockSize_comboBox").SelectedIndex = 1;
                 Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "17";
                 Get<TextBoxEx>(f, "MINI_P_textBoxEx").Text = "61";
