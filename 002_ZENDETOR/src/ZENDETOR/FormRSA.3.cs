@@ -556,7 +556,8 @@ namespace ZENDETOR
                 {
                     if (MENSAJE_PublicaMensajeCifrado(tipo))
                     {
-                        NotifyIcon notifyIcon1 = new NotifyIcon(components);
+                        NotifyIcon notifyIcon1 = new NotifyIcon();
+                        components.Add(notifyIcon1);
                         notifyIcon1.Icon = CriptoPublic.Properties.Resources.send_mail.ToIcon();
                         notifyIcon1.Visible = true;
                         // The balloon is requested for 5000 ms and names the key's user as the
