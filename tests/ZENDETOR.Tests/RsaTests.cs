@@ -293,6 +293,8 @@ namespace ZENDETOR.Tests
             var f = Open();
             try
             {
+                // Another message open before: its grid must not leak into the next one.
+                Priv.Call(f, "MENSAJES_AbreCifrado", Directory.GetFiles(Messages, Utils.GetLab() + "≡Psiquiatra→*.Imagen.RSA.XML").Single());
                 string file = Directory.GetFiles(Messages, Utils.GetLab() + "≡Caffe italiano→*.Imagen.RSA.XML").Single();
                 Priv.Call(f, "MENSAJES_AbreCifrado", file);
                 Assert.Equal(string.Empty, Get<TextBoxEx>(f, "CLAVES_D_textBoxEx").Text);

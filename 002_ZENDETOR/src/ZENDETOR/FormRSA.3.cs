@@ -425,6 +425,9 @@ namespace ZENDETOR
                 var doc = new XmlDocument();
                 doc.Load(file);
 
+                // Unbinding ends an open cell edit, which the edit handler writes into the current
+                // message: it is done while that message is still the one the grids show.
+                CDT_TextoCifrado_grid.DataSource = null; CDI_ImagenCifrada_grid.DataSource = null;
                 // The whole state is replaced by the one built from the file, and the matching
                 // private key is looked up before the key is displayed.
                 RSA = new RSAWorld(doc);
