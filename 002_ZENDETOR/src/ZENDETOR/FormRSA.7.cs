@@ -36,7 +36,7 @@ namespace ZENDETOR
             this.FIRMA_HashDocumentoValue_labelEx.TabIndex = 6;
             this.FIRMA_HashDocumentoValue_labelEx.Text = "Valor resumen:";
             this.FIRMA_HashDocumentoValue_labelEx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.FIRMA_HashDocumentoValue_labelEx.TextMultiLanguage = "<ES>Valor resumen:</ES>\n<EN>Hash value:/EN>";
+            this.FIRMA_HashDocumentoValue_labelEx.TextMultiLanguage = "<ES>Valor resumen:</ES>\n<EN>Hash value:</EN>";
             //
             // FIRMA_CreaFirma_panelEx
             //
@@ -371,7 +371,7 @@ namespace ZENDETOR
             this.MINI_TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_TextoClaro_textEditor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.MINI_TextoClaro_textEditor.CleanText = "HOLA□A□TODOS";
-            this.MINI_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NONE;
+            this.MINI_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.MINI_TextoClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_TextoClaro_textEditor.IsAnimated = true;
             this.MINI_TextoClaro_textEditor.IsBigValid = false;
@@ -401,7 +401,7 @@ namespace ZENDETOR
             this.MINI_BloquesClaro_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.MINI_BloquesClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_BloquesClaro_textEditor.CleanText = "";
-            this.MINI_BloquesClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NOTIRP;
+            this.MINI_BloquesClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.DigitsAndSpaces;
             this.MINI_BloquesClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_BloquesClaro_textEditor.IsAnimated = true;
             this.MINI_BloquesClaro_textEditor.IsBigValid = true;
@@ -413,6 +413,7 @@ namespace ZENDETOR
             this.MINI_BloquesClaro_textEditor.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.MINI_BloquesClaro_textEditor.Size = new System.Drawing.Size(155, 100);
             this.MINI_BloquesClaro_textEditor.TabIndex = 42;
+            this.MINI_BloquesClaro_textEditor.TextChanged += new System.EventHandler(this.MINI_BloquesClaro_textBox_TextChanged);
             //
             // MINI_BloquesCifrado_textEditor
             //
@@ -428,7 +429,7 @@ namespace ZENDETOR
             this.MINI_BloquesCifrado_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.MINI_BloquesCifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_BloquesCifrado_textEditor.CleanText = "";
-            this.MINI_BloquesCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NOTIRP;
+            this.MINI_BloquesCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.DigitsAndSpaces;
             this.MINI_BloquesCifrado_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_BloquesCifrado_textEditor.IsAnimated = true;
             this.MINI_BloquesCifrado_textEditor.IsBigValid = true;
@@ -440,6 +441,7 @@ namespace ZENDETOR
             this.MINI_BloquesCifrado_textEditor.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.MINI_BloquesCifrado_textEditor.Size = new System.Drawing.Size(155, 100);
             this.MINI_BloquesCifrado_textEditor.TabIndex = 71;
+            this.MINI_BloquesCifrado_textEditor.TextChanged += new System.EventHandler(this.MINI_CipherText_textBox_TextChanged);
             //
             // MINI_BloquesDescifrado_textEditor
             //
@@ -455,7 +457,7 @@ namespace ZENDETOR
             this.MINI_BloquesDescifrado_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.MINI_BloquesDescifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.MINI_BloquesDescifrado_textEditor.CleanText = "";
-            this.MINI_BloquesDescifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.NONE;
+            this.MINI_BloquesDescifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.MINI_BloquesDescifrado_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MINI_BloquesDescifrado_textEditor.IsAnimated = true;
             this.MINI_BloquesDescifrado_textEditor.IsBigValid = true;
@@ -577,6 +579,7 @@ namespace ZENDETOR
             this.MINI_TextoDescifrado_rtfTextBox.Size = new System.Drawing.Size(155, 46);
             this.MINI_TextoDescifrado_rtfTextBox.TabIndex = 77;
             this.MINI_TextoDescifrado_rtfTextBox.Text = "";
+            this.MINI_TextoDescifrado_rtfTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.MINI_TextoDescifrado_textBoxEx_KeyPress);
             //
             // MINI_TextoDescifrado_label
             //
@@ -638,6 +641,7 @@ namespace ZENDETOR
             this.MINI_Claves_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.MINI_Claves_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.MINI_Claves_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 152F));
+            this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_Claves_button, 0, 0);
             this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_Clave_labelEx, 1, 0);
             this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_P_label, 0, 1);
             this.MINI_Claves_tableLayoutPanel.Controls.Add(this.MINI_Eq_P_label, 1, 1);

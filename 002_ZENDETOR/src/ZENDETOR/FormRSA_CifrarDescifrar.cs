@@ -37,7 +37,7 @@ namespace ZENDETOR
                 // This key object exists only to build the file name, so D is passed as 0 and only
                 // the public part is read from the grid.
                 RSAClave clave = new RSAClave(N, E, 0, user);
-                string fname = Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.publickeys), clave.PublicKeyFilename());
+                string fname = Path.Combine(Extensions_General.DirPath(AppSettings.PathEnum.Intercambio), clave.PublicKeyFilename());
                 if (File.Exists(fname))
                     RSA_ShowFileXML(fname);
             }
@@ -74,9 +74,9 @@ namespace ZENDETOR
                 return;
 
             // The Tag holds the kind of message the send panel is preparing, here encrypted text.
-            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.textoCifrado;
-            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES></EN>From {0}</EN>", Utils.GetUser());
-            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES></EN>For {0}</EN>", RSA.Clave.Usuario);
+            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.Texto;
+            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES><EN>From {0}</EN>", Utils.GetUser());
+            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES><EN>For {0}</EN>", RSA.Clave.Usuario);
             MENSAJE_Enviar_panelEx.BringToFront();
             MENSAJE_Enviar_panelEx.CenterInParent();
             MENSAJE_Enviar_panelEx.Visible = true;
@@ -86,9 +86,9 @@ namespace ZENDETOR
             if (RSA.Mensaje.MensajeCifrado == null)
                 return;
 
-            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.imagenCifrada;
-            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES></EN>From {0}</EN>", Utils.GetUser());
-            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES></EN>For {0}</EN>", RSA.Clave.Usuario);
+            MENSAJE_Enviar_panelEx.Tag = Cripto.EnumTipoMensaje.Imagen;
+            MENSAJE_De_labelEx.Text = TraduceTexto("<ES>De {0}</ES><EN>From {0}</EN>", Utils.GetUser());
+            MENSAJE_Para_labelEx.Text = TraduceTexto("<ES>Para {0}</ES><EN>For {0}</EN>", RSA.Clave.Usuario);
             MENSAJE_Enviar_panelEx.BringToFront();
             MENSAJE_Enviar_panelEx.CenterInParent();
             MENSAJE_Enviar_panelEx.Visible = true;
@@ -102,7 +102,7 @@ namespace ZENDETOR
         bool MENSAJE_PublicaMensajeCifrado(Cripto.EnumTipoMensaje tm)
         {
             string fname = Path.Combine(
-                Extensions_General.DirPath(AppSettings.PathEnum.publickeys),
+                Extensions_General.DirPath(AppSettings.PathEnum.Intercambio),
                 RSAMensaje.Filename (string.IsNullOrEmpty(Utils.GetLab()) ? Utils.GetLab() : Utils.GetLab(),
                                         Utils.GetUser(), 
                                         RSA.Clave.Usuario,
@@ -208,7 +208,7 @@ namespace ZENDETOR
         }
         private void FIRMA_ValidaFirma_buttonText_Click(object sender, EventArgs e)
         {
-            if (!RSA.Clave.EsClavePrivadaValida())
+            if (RSA.Clave.N.IsNull || RSA.Clave.N == 0 || RSA.Clave.E.IsNull || RSA.Clave.E == 0)
             {
                 SetError(FIRMA_ValidaFirma_buttonText,
                     TraduceTexto("<ES>No hay una clave pública RSA válida.</ES><EN>There is no valid public RSA key.</EN>"));
@@ -224,7 +224,7 @@ namespace ZENDETOR
                 // the last signature shown.
                 BigIntegerEx e_numfirma = new BigIntegerEx ( FIRMA_FirmaValue_labelEx.Text.FromBase64() );
                 BigIntegerEx e_numfirma_validada = RSA.Clave.ValidaFirma(e_numfirma);
-                validaFirmaValue_labelEx.Text = e_numdoc.ToBase64string();
+                validaFirmaValue_labelEx.Text = e_numfirma_validada.ToBase64string();
                 bool ok = e_numfirma_validada == e_numdoc_mod_n % RSA.Clave.N;
                 FIRMA_FirmaValidation_pictureBoxEx.Image = ok
                     ? CriptoPublic.Properties.Resources.FirmaOK
