@@ -10,6 +10,8 @@ namespace ZENDETOR
 	/// Entero de precisión arbitraria sobre System.Numerics.BigInteger. Las instancias no cambian:
 	/// cada operador devuelve una nueva. Null es una instancia que significa "sin valor".
 	/// / y % truncan hacia cero (el signo del resto es el del dividendo) y ^ es la potencia.
+	/// Null se compara igual a 0 (una entrada que no es un número cuenta como 0), pero no se
+	/// puede operar con él.
 	/// </summary>
 	public class BigIntegerEx
 	{
@@ -79,34 +81,43 @@ namespace ZENDETOR
 
 		#region Operadores
 
-		public static BigIntegerEx operator +(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(a.valor + b.valor); }
-		public static BigIntegerEx operator -(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(a.valor - b.valor); }
-		public static BigIntegerEx operator *(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(a.valor * b.valor); }
-		public static BigIntegerEx operator /(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(BigInteger.Divide(a.valor, b.valor)); }
-		public static BigIntegerEx operator %(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(BigInteger.Remainder(a.valor, b.valor)); }
-		public static BigIntegerEx operator -(BigIntegerEx a) { return new BigIntegerEx(-a.valor); }
-		public static BigIntegerEx operator ++(BigIntegerEx a) { return new BigIntegerEx(a.valor + 1); }
-		public static BigIntegerEx operator --(BigIntegerEx a) { return new BigIntegerEx(a.valor - 1); }
+		/// <summary>
+		/// El valor para operar; Null no tiene valor y no se puede operar con él.
+		/// </summary>
+		private static BigInteger V(BigIntegerEx x)
+		{
+			if (x.esNulo) throw new InvalidOperationException("Null no tiene valor");
+			return x.valor;
+		}
+
+		public static BigIntegerEx operator +(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(V(a) + V(b)); }
+		public static BigIntegerEx operator -(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(V(a) - V(b)); }
+		public static BigIntegerEx operator *(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(V(a) * V(b)); }
+		public static BigIntegerEx operator /(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(BigInteger.Divide(V(a), V(b))); }
+		public static BigIntegerEx operator %(BigIntegerEx a, BigIntegerEx b) { return new BigIntegerEx(BigInteger.Remainder(V(a), V(b))); }
+		public static BigIntegerEx operator -(BigIntegerEx a) { return new BigIntegerEx(-V(a)); }
+		public static BigIntegerEx operator ++(BigIntegerEx a) { return new BigIntegerEx(V(a) + 1); }
+		public static BigIntegerEx operator --(BigIntegerEx a) { return new BigIntegerEx(V(a) - 1); }
 
 		/// <summary>
 		/// Potencia: a ^ e = a elevado a e (e no negativo).
 		/// </summary>
 		public static BigIntegerEx operator ^(BigIntegerEx a, BigIntegerEx e)
 		{
-			return new BigIntegerEx(BigInteger.Pow(a.valor, (int)e.valor));
+			return new BigIntegerEx(BigInteger.Pow(V(a), (int)V(e)));
 		}
 
 		public static bool operator ==(BigIntegerEx a, BigIntegerEx b)
 		{
 			if (ReferenceEquals(a, b)) return true;
 			if (ReferenceEquals(a, null) || ReferenceEquals(b, null)) return false;
-			return a.esNulo == b.esNulo && a.valor == b.valor;
+			return a.valor == b.valor;
 		}
 		public static bool operator !=(BigIntegerEx a, BigIntegerEx b) { return !(a == b); }
-		public static bool operator <(BigIntegerEx a, BigIntegerEx b) { return a.valor < b.valor; }
-		public static bool operator >(BigIntegerEx a, BigIntegerEx b) { return a.valor > b.valor; }
-		public static bool operator <=(BigIntegerEx a, BigIntegerEx b) { return a.valor <= b.valor; }
-		public static bool operator >=(BigIntegerEx a, BigIntegerEx b) { return a.valor >= b.valor; }
+		public static bool operator <(BigIntegerEx a, BigIntegerEx b) { return V(a) < V(b); }
+		public static bool operator >(BigIntegerEx a, BigIntegerEx b) { return V(a) > V(b); }
+		public static bool operator <=(BigIntegerEx a, BigIntegerEx b) { return V(a) <= V(b); }
+		public static bool operator >=(BigIntegerEx a, BigIntegerEx b) { return V(a) >= V(b); }
 
 		public override bool Equals(object obj)
 		{
@@ -115,7 +126,7 @@ namespace ZENDETOR
 
 		public override int GetHashCode()
 		{
-			return esNulo ? -1 : valor.GetHashCode();
+			return valor.GetHashCode();
 		}
 
 		#endregion
@@ -415,7 +426,8 @@ namespace ZENDETOR
 		}
 
 		/// <summary>
-		/// Divisiones por los primos menores que 2000 y después rondas de Miller-Rabin.
+		/// Divisiones por los primos menores que 2000 y después rondas de Miller-Rabin. Null no
+		/// es primo; los tests de una sola prueba no admiten Null.
 		/// </summary>
 		public bool isProbablePrime(int rondas)
 		{
@@ -430,7 +442,7 @@ namespace ZENDETOR
 
 		public bool RabinMillerTest(int rondas)
 		{
-			if (valor < 2) return false;
+			if (V(this) < 2) return false;
 			if (valor < 4) return true;
 			if (valor.IsEven) return false;
 			BigIntegerEx n1 = this - 1;
@@ -454,7 +466,7 @@ namespace ZENDETOR
 
 		public bool SolovayStrassenTest(int rondas)
 		{
-			if (valor < 2) return false;
+			if (V(this) < 2) return false;
 			if (valor < 4) return true;
 			if (valor.IsEven) return false;
 			for (int i = 0; i < rondas; i++)
@@ -487,7 +499,7 @@ namespace ZENDETOR
 
 		public bool FermatLittleTest(int rondas)
 		{
-			if (valor < 2) return false;
+			if (V(this) < 2) return false;
 			if (valor < 4) return true;
 			for (int i = 0; i < rondas; i++)
 				if (BaseAleatoria().modPow(this - 1, this) != 1) return false;

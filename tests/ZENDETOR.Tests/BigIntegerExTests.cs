@@ -24,13 +24,16 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
-        public void Null_IsItsOwnValue()
+        public void Null_ComparesAsZeroButHasNoValue()
         {
             BigIntegerEx none = BigIntegerEx.Null;
             Assert.True(none == BigIntegerEx.Null);
-            Assert.True(BigIntegerEx.Null != 0);
+            Assert.True(BigIntegerEx.Null == 0 && BigIntegerEx.Null != 1);
             Assert.False(new BigIntegerEx(0).IsNull);
             Assert.Equal(string.Empty, BigIntegerEx.Null.ToString());
+            Assert.Throws<InvalidOperationException>(() => BigIntegerEx.Null + 1);
+            Assert.False(BigIntegerEx.Null.isProbablePrime());
+            Assert.Throws<InvalidOperationException>(() => BigIntegerEx.Null.FermatLittleTest(1));
         }
 
         [Fact]
