@@ -34,8 +34,8 @@ namespace ZENDETOR
 
         public enum EnumTipoMensaje
         {
-            texto,
-            imagen
+            Texto,
+            Imagen
         }
         //Validacion de la estructura xml
         public static bool IsCypherFile(string filePath)

@@ -322,7 +322,7 @@ namespace ZENDETOR
                     this.IsBigValid = false;
                     bigValue = BigIntegerEx.Null;
                 }
-                return bigValue;
+                return bigValue ?? BigIntegerEx.Null;
             }
         }
 

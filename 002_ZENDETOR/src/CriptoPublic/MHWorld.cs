@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
 using ZENDETOR;
-using Kernel;
 
 namespace CriptoPublic
 {
@@ -88,8 +87,7 @@ namespace CriptoPublic
                 }
             }
 
-            TextoCifrado = longitudCifrado.ToArray();
-            return TextoCifrado;
+            return longitudCifrado.ToArray();
         }
         public byte[] Descifra(BigIntegerEx[] cifrado)
         {

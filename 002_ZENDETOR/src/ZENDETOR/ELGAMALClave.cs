@@ -1,4 +1,3 @@
-using MenusWindows;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -90,10 +89,10 @@ namespace ZENDETOR
 			string mensaje = string.Empty;
 			string causantes = string.Empty;
 			string primo = "<ES>p debe ser primo</ES><EN>p must be prime</EN>";
-			string primobits = string.Format("<ES>El primo debe ser de más de {0} bits</ES><EN>Prime must be greater than {0} bits<EN>", ElgamalWorld.NUMBITS);
+			string primobits = string.Format("<ES>El primo debe ser de más de {0} bits</ES><EN>Prime must be greater than {0} bits</EN>", ElgamalWorld.NUMBITS);
 			Factorizacion f = new Factorizacion(F);
-			if (P.bitCount() < ElgamalWorld.NUMBITS) {
-				mensaje = primobits;
+			if (P.bitCount() <= ElgamalWorld.NUMBITS) {
+				mensaje = primobits.TraduceTexto();
 				causantes = "P";
 			} else {
 				if (!P.isProbablePrime()) {
@@ -111,7 +110,7 @@ namespace ZENDETOR
 			string mensaje = string.Empty;
 			string causantes = string.Empty;
 			bool isvalid = true;
-			string noFactoriza = "<ES>Debe dar la factorización de p - 1</ES><EN>It should give the factorization of p - 1<EN>";
+			string noFactoriza = "<ES>Debe dar la factorización de p - 1</ES><EN>It should give the factorization of p - 1</EN>";
 			string noGenerador = "<ES>g debe ser un generador de Zp*</ES><EN>g must be generator of Zp*</EN>";
 			string noClavePrivada = "<ES>La clave privada debe ser mayor que 1</ES><EN>Private key must be greater than 1</EN>";
 			string noClavePublica = "<ES>B debe ser g^a</ES><EN>B must be g^a</EN>";
@@ -197,6 +196,7 @@ namespace ZENDETOR
 			BigIntegerEx nro = BigIntegerEx.gencoprime((BigIntegerEx)(P.bitCount() / 2), P - (BigIntegerEx)1);
 			BigIntegerEx r = G.modPow(nro, P);
 			BigIntegerEx s = ((hash - A * r) * nro.modInverse(P - (BigIntegerEx)1)) % (P - (BigIntegerEx)1);
+			if (s < (BigIntegerEx)0) s += P - (BigIntegerEx)1;
 			return new BigsPair(r, s);
 		}
 		/// <summary>

@@ -1,4 +1,3 @@
-using MenusWindows;
 using System.Xml;
 
 namespace ZENDETOR {

@@ -4,7 +4,6 @@
 using System;
 using System.Windows.Forms;
 using ZENDETOR;
-using Kernel;
 using CriptoPublic.Properties;
 
 namespace ZENDETOR {
@@ -17,7 +16,7 @@ namespace ZENDETOR {
 
 		//-------------------------------------------------------
 		private void FIRMA_ValidaFirma_buttonText_Click(object sender, EventArgs e) {
-			if(!ELGAMAL.Clave.ValidaClaveCompleta()) {
+			if(!ELGAMAL.Clave.ValidaClavePublica()) {
 				SetError(FIRMA_ValidaFirma_buttonText,TraduceTexto("<ES>No hay una clave pública válida.</ES><EN>There is no valid public key.</EN>"));
 				return;
 			}

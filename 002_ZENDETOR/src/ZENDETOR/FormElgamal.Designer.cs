@@ -513,7 +513,7 @@ namespace ZENDETOR
             this.CLAVE_B_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVE_B_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVE_B_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVE_B_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.CLAVE_B_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVE_B_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVE_B_textBoxEx.ForeColor = System.Drawing.Color.Blue;
             this.CLAVE_B_textBoxEx.IsAnimated = false;
@@ -566,7 +566,7 @@ namespace ZENDETOR
             this.CLAVE_A_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVE_A_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVE_A_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVE_A_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.CLAVE_A_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVE_A_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVE_A_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVE_A_textBoxEx.IsAnimated = false;
@@ -647,7 +647,7 @@ namespace ZENDETOR
             this.CLAVE_G_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVE_G_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVE_G_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVE_G_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.CLAVE_G_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVE_G_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVE_G_textBoxEx.ForeColor = System.Drawing.Color.Blue;
             this.CLAVE_G_textBoxEx.IsAnimated = false;
@@ -727,7 +727,7 @@ namespace ZENDETOR
             this.CLAVE_F_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVE_F_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVE_F_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVE_F_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.CLAVE_F_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVE_F_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVE_F_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVE_F_textBoxEx.IsAnimated = true;
@@ -779,7 +779,7 @@ namespace ZENDETOR
             this.CLAVE_P_textBoxEx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CLAVE_P_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVE_P_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.CLAVE_P_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.CLAVE_P_textBoxEx.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CLAVE_P_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVE_P_textBoxEx.ForeColor = System.Drawing.Color.Blue;
             this.CLAVE_P_textBoxEx.IsAnimated = false;
@@ -998,7 +998,7 @@ namespace ZENDETOR
             this.CDT_TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.CDT_TextoClaro_textEditor.CleanText = "";
             this.CDT_TextoClaro_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CDT_TextoClaro_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.None;
+            this.CDT_TextoClaro_textEditor.FilterChars = ZENDETOR.TextBoxEx.FilterCharsOptions.AllChars;
             this.CDT_TextoClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CDT_TextoClaro_textEditor.ForeColor = System.Drawing.Color.Blue;
             this.CDT_TextoClaro_textEditor.IsAnimated = true;

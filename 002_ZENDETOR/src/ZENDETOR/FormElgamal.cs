@@ -337,14 +337,14 @@ namespace ZENDETOR
 			var a = CLAVE_A_textBoxEx.BigValue;
 			var p = CLAVE_P_textBoxEx.BigValue;
 			// B = g^a mod p, computed only when all three values exceed 1. For example, g=2, a=5,
-			// p=11 gives 32 mod 11 = 10. When A is zero, B is left as is, so a public key with no
-			// private part is kept.
+			// p=11 gives 32 mod 11 = 10. When A is zero or empty, B is left as is, so a public key with
+			// no private part is kept.
 			if (g > 1 && a > 1 && p > 1)
 			{
 				var b = g.modPow(a, p);
 				CLAVE_B_textBoxEx.Text = b.ToString();
 			}
-			else if (a != 0) CLAVE_B_textBoxEx.Text = string.Empty;
+			else if (a != 0 && !a.IsNull) CLAVE_B_textBoxEx.Text = string.Empty;
 		}
 
 		/// <summary>
@@ -387,7 +387,7 @@ namespace ZENDETOR
 				{
 						Filter = TraduceTexto("<ES>Archivo de texto|*.TXT</ES><EN>Text file|*.TXT</EN>"),
 						Title = TraduceTexto("<ES>Abre archivo de texto</ES><EN>Open text file</EN>"),
-						InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.TEXTO),
+						InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos),
 						DefaultExt = "TXT",
 						RestoreDirectory = true
 					};
@@ -412,7 +412,7 @@ namespace ZENDETOR
 				{
 						Filter = "<ES>Archivo de imagen JPG</ES><EN>JPG Image file</EN>".TraduceTexto() + "|*.png;*.bmp;*.jpg;*.jpeg;*.gif;*.jpeg;*.tiff;*.ico",
 						Title = "<ES>Abre imagen</ES><EN>Open image file</EN>".TraduceTexto(),
-						InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.IMAGENES),
+						InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Imagenes),
 						RestoreDirectory = true
 					};
 				if (openFileDialog.ShowDialog() == DialogResult.OK)
@@ -453,7 +453,7 @@ namespace ZENDETOR
 				ELGAMAL.Mensaje.MensajeClaro = CDT_TextoClaro_textEditor.Text;
 				// The text is turned into an array of ulong values before encryption.
 				ELGAMAL.Mensaje.MensajeCifrado = ELGAMAL.Clave.Cifra(ELGAMAL.Mensaje.MensajeClaro.ToUlongArray());
-				var xml = ELGAMAL.XmlCifrado(ELGAMAL.Mensaje.MensajeCifrado, Cripto.EnumTipoMensaje.TEXTO);
+				var xml = ELGAMAL.XmlCifrado(ELGAMAL.Mensaje.MensajeCifrado, Cripto.EnumTipoMensaje.Texto);
 				CDX_MuestraCifradoEnGrid(xml, CDT_TextoCifrado_grid);
 			}
 		}
@@ -472,7 +472,7 @@ namespace ZENDETOR
 				if (CDI_ImagenClaro_pictureBoxEx.Image != null)
 				{
 					ELGAMAL.Mensaje.MensajeCifrado = ELGAMAL.Clave.Cifra(CDI_ImagenClaro_pictureBoxEx.Image);
-					var xml = ELGAMAL.XmlCifrado(ELGAMAL.Mensaje.MensajeCifrado, Cripto.EnumTipoMensaje.IMAGEN);
+					var xml = ELGAMAL.XmlCifrado(ELGAMAL.Mensaje.MensajeCifrado, Cripto.EnumTipoMensaje.Imagen);
 					CDX_MuestraCifradoEnGrid(xml, CDI_ImagenCifrada_grid);
 				}
 			}
@@ -591,12 +591,12 @@ namespace ZENDETOR
 
 		private void CDT_GuardaTextoCifrado_buttonText_Click(object sender, EventArgs e)
 		{
-			CDX_GuardaCifradoXml(Cripto.EnumTipoMensaje.TEXTO);
+			CDX_GuardaCifradoXml(Cripto.EnumTipoMensaje.Texto);
 		}
 
 		private void CDI_GuardaImagenCifrada_buttonText_Click(object sender, EventArgs e)
 		{
-			CDX_GuardaCifradoXml(Cripto.EnumTipoMensaje.IMAGEN);
+			CDX_GuardaCifradoXml(Cripto.EnumTipoMensaje.Imagen);
 		}
 
 		private void CDX_GuardaCifradoXml(Cripto.EnumTipoMensaje tm)
@@ -612,13 +612,13 @@ namespace ZENDETOR
 			// Lo guarda donde el usuario quiera
 			var titulo = TraduceTexto("<ES>Guarda cifrado</ES><EN>Save cypher</EN>");
 			var saveFileDialog = new SaveFileDialog();
-			// The enum name gives the extension, e.g. TEXTO gives "TEXTO.ELGAMAL" and the filter
-			// "*.TEXTO.ELGAMAL". Text and image cyphers therefore never show in each other's
+			// The enum name gives the extension, e.g. Texto gives "Texto.ELGAMAL" and the filter
+			// "*.Texto.ELGAMAL". Text and image cyphers therefore never show in each other's
 			// dialogs.
 			var ext = tm.ToString("g") + ".ELGAMAL";
 			saveFileDialog.Filter = TraduceTexto("<ES>Cifrado Elgamal</ES><EN>Elgamal cypher</EN>") + "|*." + ext;
 			saveFileDialog.Title = titulo;
-			saveFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.CIFRADOS);
+			saveFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Cifrados);
 			saveFileDialog.DefaultExt = ext.Substring(1);
 			// The dialog adds no extension itself; the check below appends the full two-part
 			// extension instead.
@@ -627,12 +627,17 @@ namespace ZENDETOR
 			// An existing file with the same name is overwritten by Save without asking.
 			saveFileDialog.OverwritePrompt = false;
 			if (saveFileDialog.ShowDialog() != DialogResult.OK) return;
+			CDX_GuardaArchivoCifrado(xml, ext, saveFileDialog.FileName);
+		}
+
+		private void CDX_GuardaArchivoCifrado(XmlDocument xml, string ext, string fileName)
+		{
 			string filename;
-			// EndsWith is case-sensitive. "datos" becomes "datos.TEXTO.ELGAMAL", and "notas.txt"
-			// becomes "notas.TEXTO.ELGAMAL" because ChangeExtension swaps only the last extension.
-			// "x.texto.elgamal" becomes "x.texto.TEXTO.ELGAMAL".
-			if (saveFileDialog.FileName.EndsWith(ext)) filename = saveFileDialog.FileName;
-			else filename = Path.ChangeExtension(saveFileDialog.FileName, ext);
+			// EndsWith is case-sensitive. "datos" becomes "datos.Texto.ELGAMAL", and "notas.txt"
+			// becomes "notas.Texto.ELGAMAL" because ChangeExtension swaps only the last extension.
+			// "x.texto.elgamal" becomes "x.texto.Texto.ELGAMAL".
+			if (fileName.EndsWith(ext)) filename = fileName;
+			else filename = Path.ChangeExtension(fileName, ext);
 
 			xml.Save(filename);
 		}
@@ -660,11 +665,15 @@ namespace ZENDETOR
 			openFileDialog.Filter = textoElgamalCyphertext + "|*." + ext;
 			var textoOpenCyphertext = TraduceTexto("<ES>Abrir cifrado</ES><EN>Open cyphertext</EN>");
 			openFileDialog.Title = textoOpenCyphertext;
-			openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.CIFRADOS);
+			openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Cifrados);
 			openFileDialog.DefaultExt = ext;
 			openFileDialog.RestoreDirectory = true;
 			if (openFileDialog.ShowDialog() != DialogResult.OK) return;
+			CDX_LeeArchivoCifrado(tm, openFileDialog.FileName);
+		}
 
+		private void CDX_LeeArchivoCifrado(Cripto.EnumTipoMensaje tm, string fileName)
+		{
 			// Inicializa elgamal con lo que venga en el archivo
 			var xml = new XmlDocument();
 			// With no resolver, Load does not fetch external DTDs or entities that the file refers
@@ -672,7 +681,7 @@ namespace ZENDETOR
 			xml.XmlResolver = null;
 			// Exceptions from Load are not caught here. If the file cannot be read, ELGAMAL and
 			// the key fields stay as they were.
-			xml.Load(openFileDialog.FileName);
+			xml.Load(fileName);
 			// ELGAMAL is rebuilt from the XML before the grid is filled. The grid step rewrites
 			// '/' to '\n' in the same document, so reversing these two steps would feed the
 			// altered text into the key and message.
@@ -681,7 +690,7 @@ namespace ZENDETOR
 			// Sincroniza las claves de la clase Elgamal con lo que ha venido del XML
 			CLAVE_SyncElgamal(true);
 
-			if (tm == Cripto.EnumTipoMensaje.TEXTO)
+			if (tm == Cripto.EnumTipoMensaje.Texto)
 			{
 				CDX_MuestraCifradoEnGrid(xml, CDT_TextoCifrado_grid);
 				CDT_TextoClaro_textEditor.Text = string.Empty;
@@ -702,12 +711,12 @@ namespace ZENDETOR
 
 		private void CDX_AbreTextoCifrado_buttonText_Click(object sender, EventArgs e)
 		{
-			CDX_AbreArchivoCifrado(Cripto.EnumTipoMensaje.TEXTO);
+			CDX_AbreArchivoCifrado(Cripto.EnumTipoMensaje.Texto);
 		}
 
 		private void CDI_AbreImagenCifrada_buttonText_Click(object sender, EventArgs e)
 		{
-			CDX_AbreArchivoCifrado(Cripto.EnumTipoMensaje.IMAGEN);
+			CDX_AbreArchivoCifrado(Cripto.EnumTipoMensaje.Imagen);
 		}
 
 		/**************************************************************************

@@ -322,7 +322,7 @@ namespace ZENDETOR
 				return;
 			}
 			string text = FormEx.TraduceTexto("<ES>Error: a y b deben estar en el intervalo [0, {0:d}]</ES><EN>Error: a y b should be in the range [0, {0:d}]</EN>");
-			string text2 = FormEx.TraduceTexto("<ES>Error: el discriminante 4·a + 27·b ^ 2 no debe ser 0 en Zp</ES><EN>Error: the discriminant 4·a+27·b^2 must be different from 0 in Zp</EN>");
+			string text2 = FormEx.TraduceTexto("<ES>Error: el discriminante 4·a ^ 3 + 27·b ^ 2 no debe ser 0 en Zp</ES><EN>Error: the discriminant 4·a^3+27·b^2 must be different from 0 in Zp</EN>");
 			StringBuilder stringBuilder = new StringBuilder();
 			A = result;
 			B = result2;
@@ -332,7 +332,7 @@ namespace ZENDETOR
 			{
 				stringBuilder.AppendLine(string.Format(text, CURVA_MaxAB, CURVA_MaxAB));
 			}
-			int num2 = (4 * A + 27 * B * B) % P;
+			int num2 = (4 * A * A * A + 27 * B * B) % P;
 			if (num2 == 0)
 			{
 				stringBuilder.AppendLine(text2);
@@ -539,6 +539,7 @@ namespace ZENDETOR
 				case 1:
 					OP_Multiplicacion_panelEx.Enabled = true;
 					OP_Subgrupo_panelEx.Enabled = true;
+					OP_Subgrupo_panelEx.Visible = true;
 					break;
 				default:
 					OP_Suma_panelEx.Enabled = true;

@@ -248,7 +248,7 @@ namespace ZENDETOR
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = TraduceTexto("<ES>Archivo de texto|*.TXT</ES><EN>Text file|*.TXT</EN>");
                 openFileDialog.Title= TraduceTexto("<ES>Abre archivo de texto</ES><EN>Open text file</EN>");
-                openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Input);
+                openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 openFileDialog.DefaultExt = "TXT";				
                 openFileDialog.RestoreDirectory = true;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
@@ -262,8 +262,8 @@ namespace ZENDETOR
             if (CDT_TextoClaro_textEditor.Text == "")
                 return;
             String texto = CDT_TextoClaro_textEditor.Text;
-            BigIntegerEx[] cifrado = MH.Cifra(Conversiones.ToByteArray(texto));
-            XmlDocument xdoc = MH.ToXmlCifrado(cifrado);
+            MH.TextoCifrado = MH.Cifra(Conversiones.ToByteArray(texto));
+            XmlDocument xdoc = MH.ToXmlCifrado(MH.TextoCifrado);
             CDX_MuestraCifradoEnGrid(xdoc, CDT_TextoCifrado_grid);
         }
 
@@ -324,7 +324,7 @@ namespace ZENDETOR
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = "<ES>Archivo de imagen JPG</ES><EN>JPG Image file</EN>".TraduceTexto() + "|*.png;*.bmp;*.jpg;*.jpeg;*.gif;*.jpeg;*.ico";
                 openFileDialog.Title = "<ES>Abre imagen</ES><EN>Open image file</EN>".TraduceTexto();
-                openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.InputImages);
+                openFileDialog.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Imagenes);
                 openFileDialog.RestoreDirectory = true;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -834,7 +834,7 @@ namespace ZENDETOR
             this.CLAVES_W_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_W_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.CLAVES_W_textBoxEx.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CLAVES_W_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Integer;
+            this.CLAVES_W_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.CLAVES_W_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_W_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVES_W_textBoxEx.IsAnimated = false;
@@ -885,7 +885,7 @@ namespace ZENDETOR
             this.CLAVES_Modulo_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_Modulo_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.CLAVES_Modulo_textBoxEx.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CLAVES_Modulo_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Integer;
+            this.CLAVES_Modulo_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.CLAVES_Modulo_textBoxEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLAVES_Modulo_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVES_Modulo_textBoxEx.IsAnimated = false;
@@ -1047,7 +1047,7 @@ namespace ZENDETOR
             this.CLAVES_PrimerElemento_textBoxEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_PrimerElemento_textBoxEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
             this.CLAVES_PrimerElemento_textBoxEx.Dock = System.Windows.Forms.DockStyle.Left;
-            this.CLAVES_PrimerElemento_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.Integer;
+            this.CLAVES_PrimerElemento_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.OnlyDigits;
             this.CLAVES_PrimerElemento_textBoxEx.Font = new System.Drawing.Font("Verdana", 10.875F);
             this.CLAVES_PrimerElemento_textBoxEx.ForeColor = System.Drawing.Color.Red;
             this.CLAVES_PrimerElemento_textBoxEx.IsAnimated = false;
@@ -1303,7 +1303,7 @@ namespace ZENDETOR
             this.CDT_TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.CDT_TextoClaro_textEditor.CleanText = "";
             this.CDT_TextoClaro_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CDT_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.None;
+            this.CDT_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.CDT_TextoClaro_textEditor.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CDT_TextoClaro_textEditor.ForeColor = System.Drawing.Color.Blue;
             this.CDT_TextoClaro_textEditor.IsAnimated = true;
