@@ -56,6 +56,9 @@ namespace ZENDETOR
 
         void task_WorkStart(object sender, EventArgs e)
         {
+            // The task raises this on its own thread; under Mono the button is only safe to touch
+            // from the UI thread.
+            if (InvokeRequired) { BeginInvoke(new EventHandler(task_WorkStart), sender, e); return; }
             // The stop image set here is replaced by the play image a few lines below, and
             // OnWorkStart then sets the stop image again, so only the last one stays.
             Image = ImageStop;
@@ -73,6 +76,7 @@ namespace ZENDETOR
 
         void task_WorkCompleted(object sender, EventArgs e)
         {
+            if (InvokeRequired) { BeginInvoke(new EventHandler(task_WorkCompleted), sender, e); return; }
             // The stopwatch keeps the final time so the hover tooltip can still show how long the
             // last run took.
             Timer.Stop();

@@ -214,9 +214,11 @@ namespace ZENDETOR
 		private void CLAVE_FindGenerator_Start()
 		{
 			// The generator is checked against the factors typed in F, so F must hold the
-			// factorization of P-1 for this P.
+			// factorization of P-1 for this P. This runs on the OnOffEx task, so the controls are
+			// reached on the UI thread (Mono requires it).
 			var factores = new Factorizacion(CLAVE_F_textBoxEx.Text);
-			CLAVE_G_textBoxEx.Text = BigIntegerEx.FindGenerator(CLAVE_P_textBoxEx.BigValue, factores).ToString();
+			var p = (BigIntegerEx)Invoke(new Func<BigIntegerEx>(() => CLAVE_P_textBoxEx.BigValue));
+			CLAVE_G_textBoxEx.SetControlPropertyThreadSafe("Text", BigIntegerEx.FindGenerator(p, factores).ToString());
 		}
 
 		#endregion
@@ -229,14 +231,15 @@ namespace ZENDETOR
 		/// </summary>
 		private void CLAVE_F_Start()
 		{
-			CLAVE_F_textBoxEx.Text = string.Empty;
+			// Runs on the OnOffEx task: the controls are reached on the UI thread (Mono requires it).
+			CLAVE_F_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
 			try
 			{
-				var p = CLAVE_P_textBoxEx.BigValue;
-				CLAVE_F_textBoxEx.Text = TraduceTexto("<ES>Trabajando...</ES><EN>Working...</EN>");
+				var p = (BigIntegerEx)Invoke(new Func<BigIntegerEx>(() => CLAVE_P_textBoxEx.BigValue));
+				CLAVE_F_textBoxEx.SetControlPropertyThreadSafe("Text", TraduceTexto("<ES>Trabajando...</ES><EN>Working...</EN>"));
 				var f = new FactorizeLenstra();
 				f.Factorize(p - 1);
-				CLAVE_F_textBoxEx.Text = f.Factors.ToString();
+				CLAVE_F_textBoxEx.SetControlPropertyThreadSafe("Text", f.Factors.ToString());
 			}
 			catch
 			{
