@@ -10,7 +10,7 @@ namespace ZENDETOR
 	/// Entero de precisión arbitraria sobre System.Numerics.BigInteger. Las instancias no cambian:
 	/// cada operador devuelve una nueva. Null es una instancia que significa "sin valor".
 	/// / y % truncan hacia cero (el signo del resto es el del dividendo) y ^ es la potencia.
-	/// Null se compara igual a 0 (una entrada que no es un número cuenta como 0), pero no se
+	/// Null se compara como 0 (una entrada que no es un número cuenta como 0), pero no se
 	/// puede operar con él.
 	/// </summary>
 	public class BigIntegerEx
@@ -114,10 +114,10 @@ namespace ZENDETOR
 			return a.valor == b.valor;
 		}
 		public static bool operator !=(BigIntegerEx a, BigIntegerEx b) { return !(a == b); }
-		public static bool operator <(BigIntegerEx a, BigIntegerEx b) { return V(a) < V(b); }
-		public static bool operator >(BigIntegerEx a, BigIntegerEx b) { return V(a) > V(b); }
-		public static bool operator <=(BigIntegerEx a, BigIntegerEx b) { return V(a) <= V(b); }
-		public static bool operator >=(BigIntegerEx a, BigIntegerEx b) { return V(a) >= V(b); }
+		public static bool operator <(BigIntegerEx a, BigIntegerEx b) { return a.valor < b.valor; }
+		public static bool operator >(BigIntegerEx a, BigIntegerEx b) { return a.valor > b.valor; }
+		public static bool operator <=(BigIntegerEx a, BigIntegerEx b) { return a.valor <= b.valor; }
+		public static bool operator >=(BigIntegerEx a, BigIntegerEx b) { return a.valor >= b.valor; }
 
 		public override bool Equals(object obj)
 		{
