@@ -109,7 +109,7 @@ namespace ZENDETOR
             this.Sc_CifraDescifra_TextoClaro_textEditor.ButtonBorderColor = System.Drawing.Color.Silver;
             this.Sc_CifraDescifra_TextoClaro_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.Sc_CifraDescifra_TextoClaro_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Sc_CifraDescifra_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.Nothing;
+            this.Sc_CifraDescifra_TextoClaro_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.Sc_CifraDescifra_TextoClaro_textEditor.Font = new System.Drawing.Font("Verdana", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Sc_CifraDescifra_TextoClaro_textEditor.ForeColor = System.Drawing.Color.Blue;
             this.Sc_CifraDescifra_TextoClaro_textEditor.IsAnimated = true;
@@ -453,7 +453,7 @@ namespace ZENDETOR
             this.Sh_AlKindi_TextoCifrado_textEditor.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.Sh_AlKindi_TextoCifrado_textEditor.CleanText = "";
             this.Sh_AlKindi_TextoCifrado_textEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Sh_AlKindi_TextoCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.Nothing;
+            this.Sh_AlKindi_TextoCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             this.Sh_AlKindi_TextoCifrado_textEditor.Font = new System.Drawing.Font("Lucida Sans Typewriter", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Sh_AlKindi_TextoCifrado_textEditor.ForeColor = System.Drawing.Color.Red;
             this.Sh_AlKindi_TextoCifrado_textEditor.IsAnimated = true;

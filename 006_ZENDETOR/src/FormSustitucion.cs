@@ -5,7 +5,6 @@ using System.Linq;
 using System.Numerics;
 using System.Text;
 using System.Windows.Forms;
-using Kernel;
 
 namespace ZENDETOR
 {
@@ -300,7 +299,7 @@ namespace ZENDETOR
             Sc_clave_Semilla_textBoxEx.BorderStyle = BorderStyle.None;
             Sc_clave_Semilla_textBoxEx.ButtonBorderColor = Color.Silver;
             Sc_clave_Semilla_textBoxEx.ButtonBorderStyle = ButtonBorderStyle.Solid;
-            Sc_clave_Semilla_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            Sc_clave_Semilla_textBoxEx.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             Sc_clave_Semilla_textBoxEx.Font = new Font("Lucida Sans Typewriter", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             Sc_clave_Semilla_textBoxEx.IsAnimated = true;
             Sc_clave_Semilla_textBoxEx.IsBigValid = true;
@@ -522,7 +521,7 @@ namespace ZENDETOR
             Sc_clave_label.Size = new Size(1497, 62);
             Sc_clave_label.TabIndex = 34;
             Sc_clave_label.Text = "Clave:";
-            Sc_clave_label.TextMultiLanguage = "<ES>Clave:</ES><ES>Key:</ES>";
+            Sc_clave_label.TextMultiLanguage = "<ES>Clave:</ES><EN>Key:</EN>";
             // 
             // Sc_Alfabeto_panelEx
             // 
@@ -552,7 +551,7 @@ namespace ZENDETOR
             Sc_alfabeto_textEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
             Sc_alfabeto_textEditor.CleanText = "□ABCDEFGHIJKLMNÑOPQRSTUVWXYZ";
             Sc_alfabeto_textEditor.Dock = DockStyle.Fill;
-            Sc_alfabeto_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            Sc_alfabeto_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             Sc_alfabeto_textEditor.Font = new Font("Lucida Sans Typewriter", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             Sc_alfabeto_textEditor.IsAnimated = true;
             Sc_alfabeto_textEditor.IsBigValid = false;
@@ -667,7 +666,7 @@ namespace ZENDETOR
             Sc_CifraDescifra_TextoCifrado_textEditor.ButtonBorderStyle = ButtonBorderStyle.Solid;
             Sc_CifraDescifra_TextoCifrado_textEditor.CleanText = "";
             Sc_CifraDescifra_TextoCifrado_textEditor.Dock = DockStyle.Fill;
-            Sc_CifraDescifra_TextoCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.All;
+            Sc_CifraDescifra_TextoCifrado_textEditor.FilterChars = TextBoxEx.FilterCharsOptions.AllChars;
             Sc_CifraDescifra_TextoCifrado_textEditor.Font = new Font("Verdana", 10.125F, FontStyle.Regular, GraphicsUnit.Point, 0);
             Sc_CifraDescifra_TextoCifrado_textEditor.ForeColor = Color.Red;
             Sc_CifraDescifra_TextoCifrado_textEditor.IsAnimated = true;

@@ -254,49 +254,6 @@ namespace ZENDETOR
     }
    }
 
-   //13.Hallamos C en CON. 
-   if (SHWorld.GenesHallados.ContainsKey('P') && SHWorld.GenesHallados.ContainsKey('N') && SHWorld.GenesHallados.ContainsKey('O') && SHWorld.GenesHallados.ContainsKey('S'))
-   {
-    // Three-letter ?ON words whose first symbol is not P. The most frequent first symbol is taken
-    // as C.
-    var _x_on_ = words.Where(p => p.Length == 3
-     && p[1] == SHWorld.GenesHallados['O'].CharCifrado && p[2] == SHWorld.GenesHallados['N'].CharCifrado && !(p[0] == SHWorld.GenesHallados['P'].CharCifrado));
-    var _x_ = new Dictionary<char, int>();
-    foreach (var p in _x_on_)
-    {
-     if (!_x_.ContainsKey(p[0])) _x_.Add(p[0], 1);
-     else _x_[p[0]]++;
-    }
-    if (_x_.Count > 0)
-    {
-     var results = _x_.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
-     SHWorld.GenesHallados.AddIfNew('C', results.First().Key, SHFixEnum.AlKindi);
-     bp("Con P, N, S y O encontramos la C en la palabra CON.", "With P, N, S and O we find the C in the word CON.", ref sbAlKindiES, ref sbAlKindiEN);
-    }
-   }
-
-   //14.Hallamos M 
-   if (SHWorld.GenesHallados.ContainsKey('A') && SHWorld.GenesHallados.ContainsKey('L') && SHWorld.GenesHallados.ContainsKey('S'))
-   {
-    StringBuilder rm = new StringBuilder();
-    // lista1 holds the leading symbols of two-letter words ending in A. Any symbol seen there is
-    // excluded from the M candidates.
-    var lista1 = words.Where(p => p.Length == 2 && (p[1] == SHWorld.GenesHallados['A'].CharCifrado))
-                             .Select(p => p[0]); // .A
-    // The query reads lista1 lazily, so lista1 is evaluated again for every three-letter word
-    // checked.
-    var lista2 = words.Where(p => p.Length == 3 && (p[0] != SHWorld.GenesHallados['L'].CharCifrado)
-                             && (p[1] == SHWorld.GenesHallados['A'].CharCifrado && p[2] == SHWorld.GenesHallados['S'].CharCifrado) && !lista1.Contains(p[0])) // [^LA]AS
-                              .Select(p => p[0]);
-    // M is assigned only when one distinct leading symbol remains among the ?AS words that survive
-    // both exclusions.
-    if (lista2.Distinct().Count() == 1)
-    {
-     SHWorld.GenesHallados.AddIfNew('M', lista2.ElementAt(0), SHFixEnum.AlKindi);
-     bp("Si tenemos L, A, S podemos buscar la M:\n   1. El primer caracter de [^L]A nunca es M (lista1)\n   2. Del primer caracter de [^L]AS (lista2) podemos\n      obtener la M porque no está en lista1.", "If we have L, A, S we can look for the M:\n  1. The first character of [^L]A is never M (list1)\n  2. From the first character of [^L]AS (list2) we can\n  get the M because it's not in list1.", ref sbAlKindiES, ref sbAlKindiEN);
-    }
-   }
-
    //15.Hallamos P 
    if (SHWorld.GenesHallados.ContainsKey('A') && SHWorld.GenesHallados.ContainsKey('R') && SHWorld.GenesHallados.ContainsKey('O'))
    {
@@ -339,8 +296,48 @@ namespace ZENDETOR
     }
    }
 
-   sbAlKindiES.Append("</ES>");
-   sbAlKindiEN.Append("</EN>");
+   //13.Hallamos C en CON. 
+   if (SHWorld.GenesHallados.ContainsKey('P') && SHWorld.GenesHallados.ContainsKey('N') && SHWorld.GenesHallados.ContainsKey('O') && SHWorld.GenesHallados.ContainsKey('S'))
+   {
+    // Three-letter ?ON words whose first symbol is not P. The most frequent first symbol is taken
+    // as C.
+    var _x_on_ = words.Where(p => p.Length == 3
+     && p[1] == SHWorld.GenesHallados['O'].CharCifrado && p[2] == SHWorld.GenesHallados['N'].CharCifrado && !(p[0] == SHWorld.GenesHallados['P'].CharCifrado));
+    var _x_ = new Dictionary<char, int>();
+    foreach (var p in _x_on_)
+    {
+     if (!_x_.ContainsKey(p[0])) _x_.Add(p[0], 1);
+     else _x_[p[0]]++;
+    }
+    if (_x_.Count > 0)
+    {
+     var results = _x_.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
+     SHWorld.GenesHallados.AddIfNew('C', results.First().Key, SHFixEnum.AlKindi);
+     bp("Con P, N, S y O encontramos la C en la palabra CON.", "With P, N, S and O we find the C in the word CON.", ref sbAlKindiES, ref sbAlKindiEN);
+    }
+   }
+
+   //14.Hallamos M 
+   if (SHWorld.GenesHallados.ContainsKey('A') && SHWorld.GenesHallados.ContainsKey('L') && SHWorld.GenesHallados.ContainsKey('S'))
+   {
+    StringBuilder rm = new StringBuilder();
+    // lista1 holds the leading symbols of two-letter words ending in A. Any symbol seen there is
+    // excluded from the M candidates.
+    var lista1 = words.Where(p => p.Length == 2 && (p[1] == SHWorld.GenesHallados['A'].CharCifrado))
+                             .Select(p => p[0]); // .A
+    // The query reads lista1 lazily, so lista1 is evaluated again for every three-letter word
+    // checked.
+    var lista2 = words.Where(p => p.Length == 3 && (p[0] != SHWorld.GenesHallados['L'].CharCifrado)
+                             && (p[1] == SHWorld.GenesHallados['A'].CharCifrado && p[2] == SHWorld.GenesHallados['S'].CharCifrado) && !lista1.Contains(p[0])) // [^LA]AS
+                              .Select(p => p[0]);
+    // M is assigned only when one distinct leading symbol remains among the ?AS words that survive
+    // both exclusions.
+    if (lista2.Distinct().Count() == 1)
+    {
+     SHWorld.GenesHallados.AddIfNew('M', lista2.ElementAt(0), SHFixEnum.AlKindi);
+     bp("Si tenemos L, A, S podemos buscar la M:\n   1. El primer caracter de [^L]A nunca es M (lista1)\n   2. Del primer caracter de [^L]AS (lista2) podemos\n      obtener la M porque no está en lista1.", "If we have L, A, S we can look for the M:\n  1. The first character of [^L]A is never M (list1)\n  2. From the first character of [^L]AS (list2) we can\n  get the M because it's not in list1.", ref sbAlKindiES, ref sbAlKindiEN);
+    }
+   }
 
    //16.Hallamos V .ER
    if (SHWorld.GenesHallados.ContainsKey('S') && SHWorld.GenesHallados.ContainsKey('E') && SHWorld.GenesHallados.ContainsKey('R'))

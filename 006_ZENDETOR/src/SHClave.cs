@@ -40,7 +40,7 @@ namespace ZENDETOR
         /// Copia de la clave
         /// </summary>
         /// <returns></returns>
-        public SHClave Copy()
+        public new SHClave Copy()
         {
             // Rebuilt as an SHClave rather than through the base Copy, so the result keeps the
             // derived type.
@@ -150,7 +150,7 @@ namespace ZENDETOR
         /// Completa los valores de manere aleatoria, sin localizar promedio
         /// </summary>
         /// <param name="charsAlfabeto">listado concatenado de caracteres</param>
-        void CompletaAleatoriamente(string charsAlfabeto)
+        public void CompletaAleatoriamente(string charsAlfabeto)
         {
             // definir los que están utilizados en ambos lados
             string xUsed = "";
@@ -202,19 +202,17 @@ namespace ZENDETOR
         public string CifraTexto(string textoClaro)
         {
             StringBuilder sb = new StringBuilder();
-            // Any character missing from the key throws KeyNotFoundException. The empty catch then
-            // returns only the text encrypted so far, truncated at that character.
-            try
-            {
-                if (string.IsNullOrEmpty(textoClaro))
-                    return string.Empty;
+            if (string.IsNullOrEmpty(textoClaro))
+                return string.Empty;
 
-                foreach (var ch in textoClaro)
-                {
+            // Characters outside the key, such as a line break, pass through unchanged.
+            foreach (var ch in textoClaro)
+            {
+                if (ContainsKey(ch))
                     sb.Append(this[ch].CharCifrado);
-                }
+                else
+                    sb.Append(ch);
             }
-            catch { }
 
             string termina = sb.ToString();
             return termina;
@@ -305,7 +303,9 @@ namespace ZENDETOR
                 }
                 grid.ReadOnly = true;
                 grid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
-                grid.AutoResizeRows();
+                // Mono sizes the rows to 20 px, too low for its text drawing, which then leaves the
+                // cells blank.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) grid.AutoResizeRows();
                 grid.AutoResizeColumns();
                 // Fits the grid to the header plus one data row, which is why the row height is
                 // counted twice, plus a horizontal scroll bar.

@@ -15,7 +15,7 @@ namespace ZENDETOR
         /// <summary>
         /// The dictionary lives in the app's base directory, one word per line.
         /// </summary>
-        private static readonly string filenameDiccionario = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.BASE),"Diccionario.txt");
+        private static readonly string filenameDiccionario = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documentos),"Diccionario.txt");
         public readonly static int MAXLENTEXTO = 1000;
 
         /// <summary>
@@ -119,8 +119,6 @@ namespace ZENDETOR
         {
             frecuenciasModelo = new Dictionary<char, int>();
 
-            // As in CuentaRepeticiones, the first occurrence stores 0, so each count is one less
-            // than the real number of occurrences.
             foreach (string w in ALLWORDS[0])
             {
                 foreach (char ch in w)
@@ -128,7 +126,7 @@ namespace ZENDETOR
                     if (frecuenciasModelo.ContainsKey(ch))
                         frecuenciasModelo[ch]++;
                     else
-                        frecuenciasModelo[ch] = 0;
+                        frecuenciasModelo[ch] = 1;
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace ZENDETOR
                 if (vals.ContainsKey(c))
                     vals[c]++;
                 else
-                    vals.Add(c, 0);
+                    vals.Add(c, 1);
             }
 
             int s = vals.Sum(x => x.Value);

@@ -1,0 +1,242 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZENDETOR;
+
+namespace ZENDETOR.Tests
+{
+    public class SubstitutionTests : IClassFixture<MainWindow>
+    {
+        public SubstitutionTests(MainWindow window) { }
+
+        static readonly string Sample = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Textos), "sustitucion_el_rey_y_el_mar.txt");
+
+        static void WaitFor(Func<bool> done, int seconds = 30)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Application.DoEvents();
+            Assert.True(done(), "background work did not finish");
+        }
+
+        static void Click(FormSustitucion f, string handler)
+        {
+            Priv.Call(f, handler, null, EventArgs.Empty);
+        }
+
+        static SHClave Key(FormSustitucion f)
+        {
+            return Priv.Get<SHClave>(f, "Sc_Clave");
+        }
+
+        static string Error(FormSustitucion f, string control)
+        {
+            return Priv.Get<ErrorProvider>(f, "fex_errorProvider").GetError(Priv.Get<Control>(f, control));
+        }
+
+        /// <summary>
+        /// Encrypts the sample with a random key, saves it and opens the file for analysis.
+        /// </summary>
+        static string CipherSampleForAnalysis(FormSustitucion f)
+        {
+            Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+            Priv.Call(f, "Sc_AbreArchivoClaro", Sample);
+            Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
+            string file = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Cifrados), "test_" + Guid.NewGuid().ToString("N") + ".SUST");
+            Priv.Call(f, "Sc_GuardaArchivoCifrado", file);
+            Priv.Call(f, "Sh_AbreArchivoCifrado", file);
+            File.Delete(file);
+            Click(f, "Hack_buttonText_Click");
+            return file;
+        }
+
+        [Fact]
+        public void Key_RandomKeyKeepsTypedPairsAndEncryptsAndDecryptsBack()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                var grid = Priv.Get<DataGridView>(f, "Sc_clave_dataGridView");
+                int columnA = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "A").Index;
+                grid.CurrentCell = grid[columnA, 0];
+                Priv.Call(f, "Sc_clave_dataGridView_KeyPress", grid, new KeyPressEventArgs('q'));
+                Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+                Assert.Equal('Q', Key(f)['A'].CharCifrado);
+                Assert.Equal(28, Key(f).Values.Select(g => g.CharCifrado).Distinct().Count());
+
+                Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text = "Hola, mundo\r\nadiós";
+                Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
+                var cifrado = Priv.Get<TextEditor>(f, "Sc_CifraDescifra_TextoCifrado_textEditor");
+                Assert.Equal(Key(f).CifraTexto("HOLA□□MUNDO□ADIOS"), cifrado.CleanText);
+
+                Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text = string.Empty;
+                Click(f, "Sc_DescifraTexto_toolStripButtonEx_Click");
+                Assert.Equal("HOLA  MUNDO ADIOS", Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Key_SequentialKeyFromSeedIsTheSameTwice()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                Priv.Get<Control>(f, "Sc_clave_Semilla_textBoxEx").Text = "clave";
+                Click(f, "Sc_clave_Secuencial_buttonEx_Click");
+                string first = Key(f).ToString();
+                Assert.Equal("LAV", Key(f).CifraTexto("ABC"));
+                Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+                Click(f, "Sc_clave_Secuencial_buttonEx_Click");
+                Assert.Equal(first, Key(f).ToString());
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void KeyGrid_CharacterOutsideTheAlphabetIsRefused()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                string before = Key(f).ToString();
+                var grid = Priv.Get<DataGridView>(f, "Sc_clave_dataGridView");
+                grid.CurrentCell = grid[3, 0];
+                Priv.Call(f, "Sc_clave_dataGridView_KeyPress", grid, new KeyPressEventArgs('7'));
+                Assert.Contains("'7'", Error(f, "Sc_clave_dataGridView"));
+                Assert.Equal(before, Key(f).ToString());
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Files_SavedCipherOpensWithItsAlphabet()
+        {
+            var f = new FormSustitucion();
+            string file = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Cifrados), "test_" + Guid.NewGuid().ToString("N") + ".SUST");
+            try
+            {
+                f.Show();
+                Priv.Call(f, "Sc_AbreArchivoClaro", Sample);
+                Click(f, "Sc_GetAlfabeto_toolStripButtonEx_Click");
+                var alfabeto = Priv.Get<Control>(f, "Sc_alfabeto_textEditor");
+                Assert.Equal("□ABCDEFGHIJLMNÑOPQRSTUVXYZ.,¶", alfabeto.Text);
+                Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+                Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
+                var cifrado = Priv.Get<TextEditor>(f, "Sc_CifraDescifra_TextoCifrado_textEditor");
+                string texto = cifrado.CleanText;
+                Priv.Call(f, "Sc_GuardaArchivoCifrado", file);
+
+                alfabeto.Text = "□ABCDEFGHIJKLMNÑOPQRSTUVWXYZ";
+                cifrado.Text = string.Empty;
+                Priv.Call(f, "Sc_AbreArchivoCifrado", file);
+                Assert.Equal("□ABCDEFGHIJLMNÑOPQRSTUVXYZ.,¶", alfabeto.Text);
+                Assert.Equal(texto, cifrado.CleanText);
+                Assert.Contains("tipo=\"SUSTITUCION\"", File.ReadAllText(file));
+            }
+            finally
+            {
+                f.Close();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void Decrypt_KeepsCharactersOutsideTheKey()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                Priv.Get<TextEditor>(f, "Sc_CifraDescifra_TextoCifrado_textEditor").CleanText = "AB\nCD";
+                Click(f, "Sc_DescifraTexto_toolStripButtonEx_Click");
+                Assert.Equal("AB\r\nCD", Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void AlKindi_FixesTheFrequentLettersOfALongSpanishText()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                CipherSampleForAnalysis(f);
+                var info = Priv.Get<Control>(f, "InfoResult_panelEx");
+                Priv.Call(Priv.Get<OnOffEx>(f, "Sha_AnalisisAlKindi_onOffEx"), "OnClick", EventArgs.Empty);
+                WaitFor(() => info.Visible);
+
+                SHClave key = Key(f);
+                foreach (char ch in "□AELNSOUYRHQPCMV")
+                {
+                    Assert.True(SHWorld.GenesHallados.ContainsKey(ch), "not found: " + ch);
+                    Assert.Equal(key[ch].CharCifrado, SHWorld.GenesHallados[ch].CharCifrado);
+                }
+                string steps = Priv.Get<Control>(f, "InfoResult_RichTextBoxEx").Text;
+                Assert.Contains("CON", steps);
+                Assert.Contains("VER", steps);
+                string descifrado = Priv.Get<RichTextBox>(f, "Sha_TextoDescifrado_RTFTextBox").Text;
+                Assert.Equal(SHWorld.ClaveElegida.DescifraTexto(SHWorld.TextoCifrado).Replace('□', ' '), descifrado);
+                Assert.StartsWith("EL REY Y EL MAR", descifrado);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void AlKindi_ManualSwapThenUndoRestoresThePreviousKey()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                CipherSampleForAnalysis(f);
+                Click(f, "Sh_AbreAnalizador_toolStripButtonEx_Click");
+                string before = SHWorld.ClaveElegida.ToString();
+                var grid = Priv.Get<DataGridView>(f, "Sh_AlKindi_dataGridView");
+                // The most frequent symbol is the space: say it is a K instead.
+                grid.CurrentCell = grid[0, 0];
+                Priv.Call(f, "Sh_Descifrado_dataGridView_KeyPress", grid, new KeyPressEventArgs('k'));
+                char symbol = (char)grid.Rows[0].Tag;
+                Assert.Equal('K', SHWorld.ClaveElegida.Inversa()[symbol].CharCifrado);
+                Assert.Equal(SHFixEnum.Manual, SHWorld.GenesHallados['K'].FijadoPor);
+                Assert.False(SHWorld.GenesHallados.ContainsKey('□'));
+                Assert.True(Priv.Get<Control>(f, "Sha_Deshacer_buttonEx").Enabled);
+
+                Click(f, "Sha_Deshacer_buttonEx_Click");
+                Assert.Equal(before, SHWorld.ClaveElegida.ToString());
+                Assert.Equal(symbol, SHWorld.GenesHallados['□'].CharCifrado);
+                Assert.False(SHWorld.GenesHallados.ContainsKey('K'));
+                Assert.False(Priv.Get<Control>(f, "Sha_Deshacer_buttonEx").Enabled);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+    }
+}
