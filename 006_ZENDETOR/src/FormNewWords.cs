@@ -403,6 +403,7 @@ namespace ZENDETOR
             this.Padding = new Padding(8);
             this.Text = "Nuevas palabras";
             this.Load += new EventHandler(this.FormNewWords_Load);
+            this.FormClosed += new FormClosedEventHandler(this.FormNewWords_FormClosed);
             ((ISupportInitialize)(this.pictureBoxEx1)).EndInit();
             this.Words_panelEx.ResumeLayout(false);
             this.Palabras_panelEx.ResumeLayout(false);

@@ -202,6 +202,8 @@ namespace ZENDETOR
                 foreach (DataGridView grid in new[] { Sc_clave_dataGridView, Sh_AlKindi_dataGridView, Sha_Clave_dataGridView })
                     grid.DefaultCellStyle.Padding = Padding.Empty;
             Sha_TextoClaro_tipEx.TipTextMultiLanguage = "<ES>Corrige una letra|Pulsa sobre una letra del texto y escribe la letra en claro que le corresponde.</ES><EN>Fix a letter|Click a letter of the text and type the plain letter it stands for.</EN>";
+            // The advanced analysis and the new words read the dictionary.
+            SHDiccionario.LoadWords();
             Main_tabControl.ShowTabPages(Clave_tabPageEx, CifraDescifra_tabPageEx);
             AjustaControles();
             Sc_MuestraClave();
@@ -237,8 +239,9 @@ namespace ZENDETOR
             Sh_Textos_panel.Height = AlKindi_tabPageEx.ClientSize.Height / 2;
             Sh_TextoCifrado_panel.Width = Sh_Textos_panel.ClientSize.Width / 2;
 
-            // Avanzado: room for two lines in the labels of the analysis buttons
-            Sha_Controles_panelEx.Height = 110;
+            // Avanzado: room for the labels of the analysis buttons
+            Sha_AnalisiAlKindi_panelEx.Width = 320;
+            Sha_AnalisisAvanzado_panelEx.Width = 420;
 
             // Principal
             MainMenu_panelEx.Height = 70;
@@ -970,24 +973,6 @@ namespace ZENDETOR
         private void ConfigClose_buttonEx_Click(object sender, EventArgs e)
         {
             ConfigMain_panelEx.Visible = false;
-        }
-
-        #endregion
-
-        #region Análisis avanzado y nuevas palabras ([substitution-attack])
-
-        private void Sha_AnalisisAvanzado_onOffEx_Click(object sender, EventArgs e)
-        {
-            // No driver yet: the button does not start any work.
-            Sha_AnalisisAvanzado_onOffEx.Active = false;
-        }
-
-        private void Sha_AnalisisAvanzado_WorkCompleted(object sender, EventArgs e)
-        {
-        }
-
-        private void Sha_NuevasPalabras_buttonEx_Click(object sender, EventArgs e)
-        {
         }
 
         #endregion

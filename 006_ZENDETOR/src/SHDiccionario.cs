@@ -103,6 +103,7 @@ namespace ZENDETOR
             // The full list is kept sorted and deduplicated against the existing words.
             ALLWORDS.Add(allWords.OrderBy(x => x).ToArray());
             ClasificaSegunLongitud();
+            CalculaFrecuencias();
             // FileMode.Create truncates the file; the StreamWriter below then rewrites the whole
             // list.
             FileStream fs = new FileStream(filenameDiccionario, FileMode.Create, FileAccess.Write, FileShare.Write);

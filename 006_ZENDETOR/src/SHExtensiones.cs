@@ -184,8 +184,9 @@ namespace ZENDETOR
 
             var regex = new Regex(pattern);
             
-            // ALLWORDS[n] holds words of length n. A word longer than the longest dictionary word
-            // is out of range and throws.
+            // ALLWORDS[n] holds words of length n; none is longer than the longest dictionary word.
+            if (palabra.Length >= SHDiccionario.ALLWORDS.Count)
+                return archaic;
             foreach (string w in SHDiccionario.ALLWORDS[palabra.Length])
             {
                 if (regex.IsMatch(w))
@@ -202,7 +203,7 @@ namespace ZENDETOR
         {
             var pattern = Extensions_String.RegexPattern(palabra, charsHallados);
 
-            if (!pattern.Contains("."))
+            if (!pattern.Contains(".") || palabra.Length >= SHDiccionario.ALLWORDS.Count)
                 return string.Empty;
 
             var regex = new Regex(pattern);

@@ -41,19 +41,35 @@ namespace ZENDETOR.Tests
         }
 
         /// <summary>
-        /// Encrypts the sample with a random key, saves it and opens the file for analysis.
+        /// Encrypts the sample with a key from a seed, saves it and opens the file for analysis.
         /// </summary>
-        static string CipherSampleForAnalysis(FormSustitucion f)
+        static void CipherSampleForAnalysis(FormSustitucion f, string extra = "")
         {
-            Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+            Priv.Get<Control>(f, "Sc_clave_Semilla_textBoxEx").Text = "murcielago";
+            Click(f, "Sc_clave_Secuencial_buttonEx_Click");
             Priv.Call(f, "Sc_AbreArchivoClaro", Sample);
+            Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text += extra;
             Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
             string file = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Cifrados), "test_" + Guid.NewGuid().ToString("N") + ".SUST");
             Priv.Call(f, "Sc_GuardaArchivoCifrado", file);
             Priv.Call(f, "Sh_AbreArchivoCifrado", file);
             File.Delete(file);
             Click(f, "Hack_buttonText_Click");
-            return file;
+        }
+
+        /// <summary>
+        /// Runs the advanced analysis up to the whole text, always taking the first candidate.
+        /// </summary>
+        static void RunAttack(FormSustitucion f)
+        {
+            Click(f, "Sha_Config_buttonEx_Click");
+            Priv.Get<NumericUpDown>(f, "Descifrado_numericUpDown").Value = 100;
+            Priv.Get<CheckBox>(f, "Random_checkBoxEx").Checked = false;
+            Click(f, "Config_buttonEx_Click");
+            var onOff = Priv.Get<OnOffEx>(f, "Sha_AnalisisAvanzado_onOffEx");
+            var progress = Priv.Get<Control>(f, "Sha_InfoProgreso_labelEx");
+            Priv.Call(onOff, "OnClick", EventArgs.Empty);
+            WaitFor(() => !onOff.Task.IsRunning && progress.Text.Contains("%"));
         }
 
         [Fact]
@@ -236,6 +252,77 @@ namespace ZENDETOR.Tests
             finally
             {
                 f.Close();
+            }
+        }
+
+        [Fact]
+        public void Attack_DecryptsASpanishTextWhoseWordsAreInTheDictionary()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                CipherSampleForAnalysis(f);
+                RunAttack(f);
+
+                string expected = Priv.Get<CC_Alfabeto>(f, "Sc_Alfabeto").Normaliza(File.ReadAllText(Sample).Replace("\r", "")).Replace('□', ' ');
+                Assert.Equal(expected, Priv.Get<RichTextBox>(f, "Sha_TextoDescifrado_RTFTextBox").Text);
+                Assert.StartsWith("100 %", Priv.Get<Control>(f, "Sha_InfoProgreso_labelEx").Text);
+                Assert.True(Priv.Get<Control>(f, "Sha_Deshacer_buttonEx").Enabled);
+                Assert.False(Priv.Get<Control>(f, "Sha_NuevasPalabras_buttonEx").Enabled);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void NewWords_UnknownWordsAreOfferedAndClosingDisablesTheButton()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                // INTERPLANETARIOS is longer than any dictionary word: the attack must pass over it.
+                CipherSampleForAnalysis(f, " Zendetor interplanetarios");
+                RunAttack(f);
+
+                var button = Priv.Get<Control>(f, "Sha_NuevasPalabras_buttonEx");
+                Assert.True(button.Enabled);
+                Click(f, "Sha_NuevasPalabras_buttonEx_Click");
+                var words = Application.OpenForms.OfType<FormNewWords>().Single();
+                Assert.Equal(new[] { "INTERPLANETARIOS", "ZENDETOR" }, words.Sha_words_checkedListBox.Items.Cast<string>().ToArray());
+                words.Close();
+                Assert.False(button.Enabled);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void NewWords_SavedWordIsInTheDictionaryOnTheNextLoad()
+        {
+            var f = new FormSustitucion();
+            string file = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documentos), "Diccionario.txt");
+            string saved = File.ReadAllText(file);
+            try
+            {
+                f.Show();
+                int z = SHDiccionario.FrecuenciaEnModelo('Z');
+                Assert.Equal(1, SHDiccionario.SaveNewWords(new System.Collections.Generic.List<string> { "ZENDETOR", "REY" }));
+                Assert.Equal(z + 1, SHDiccionario.FrecuenciaEnModelo('Z'));
+                Assert.Contains("ZENDETOR", File.ReadAllLines(file));
+                SHDiccionario.LoadWords();
+                Assert.Contains("ZENDETOR", SHDiccionario.ALLWORDS[8]);
+            }
+            finally
+            {
+                f.Close();
+                File.WriteAllText(file, saved);
+                SHDiccionario.LoadWords();
             }
         }
     }
