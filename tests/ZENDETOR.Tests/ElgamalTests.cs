@@ -42,19 +42,6 @@ namespace ZENDETOR.Tests
             return dir;
         }
 
-        /// <summary>Waits for the background work of an F/G button, pumping the UI.</summary>
-        static void WaitFor(Func<bool> done, int seconds = 60)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            Application.DoEvents();
-            Assert.True(done(), "background work did not finish");
-        }
-
         // ---------------------------------------------------------------- ElGamal
 
         static string ElgamalError(FormElgamal f, string box)
@@ -167,9 +154,9 @@ namespace ZENDETOR.Tests
                 Assert.False(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
 
                 Priv.Call(Priv.Get<OnOffEx>(f, "CLAVE_F_onOffEx"), "OnClick", EventArgs.Empty);
-                WaitFor(() => { try { return new Factorizacion(Text(f, "CLAVE_F_textBoxEx")).Resultado == p - 1; } catch { return false; } });
+                Priv.WaitFor(() => { try { return new Factorizacion(Text(f, "CLAVE_F_textBoxEx")).Resultado == p - 1; } catch { return false; } });
                 Priv.Call(Priv.Get<OnOffEx>(f, "CLAVE_G_onOffEx"), "OnClick", EventArgs.Empty);
-                WaitFor(() => Text(f, "CLAVE_G_textBoxEx") != string.Empty);
+                Priv.WaitFor(() => Text(f, "CLAVE_G_textBoxEx") != string.Empty);
                 BigIntegerEx g = new BigIntegerEx(Text(f, "CLAVE_G_textBoxEx"));
                 Assert.True(g.IsGenerator(p));
 

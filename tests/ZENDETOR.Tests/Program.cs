@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 // The forms share static state (language, current folder, configuration file): one test at a time.
@@ -34,6 +35,21 @@ namespace ZENDETOR.Tests
                 if (m != null) return m.Invoke(o, args);
             }
             throw new MissingMethodException(o.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Waits for the background work of an OnOffEx button, pumping the UI.
+        /// </summary>
+        public static void WaitFor(Func<bool> done, int seconds = 60)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Application.DoEvents();
+            Assert.True(done(), "background work did not finish");
         }
     }
 }

@@ -13,18 +13,6 @@ namespace ZENDETOR.Tests
 
         static readonly string Sample = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Textos), "sustitucion_el_rey_y_el_mar.txt");
 
-        static void WaitFor(Func<bool> done, int seconds = 30)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            Application.DoEvents();
-            Assert.True(done(), "background work did not finish");
-        }
-
         static void Click(FormSustitucion f, string handler)
         {
             Priv.Call(f, handler, null, EventArgs.Empty);
@@ -69,7 +57,7 @@ namespace ZENDETOR.Tests
             var onOff = Priv.Get<OnOffEx>(f, "Sha_AnalisisAvanzado_onOffEx");
             var progress = Priv.Get<Control>(f, "Sha_InfoProgreso_labelEx");
             Priv.Call(onOff, "OnClick", EventArgs.Empty);
-            WaitFor(() => !onOff.Task.IsRunning && progress.Text.Contains("%"));
+            Priv.WaitFor(() => !onOff.Task.IsRunning && progress.Text.Contains("%"));
         }
 
         [Fact]
@@ -202,7 +190,7 @@ namespace ZENDETOR.Tests
                 CipherSampleForAnalysis(f);
                 var info = Priv.Get<Control>(f, "InfoResult_panelEx");
                 Priv.Call(Priv.Get<OnOffEx>(f, "Sha_AnalisisAlKindi_onOffEx"), "OnClick", EventArgs.Empty);
-                WaitFor(() => info.Visible);
+                Priv.WaitFor(() => info.Visible);
 
                 SHClave key = Key(f);
                 foreach (char ch in "□AELNSOUYRHQPCMV")
