@@ -20,16 +20,6 @@ namespace ZENDETOR.Tests
             // The tools are opened from the main window, which takes the focus back when the last closes.
         }
 
-        static void Click(object form, string handler)
-        {
-            Priv.Call(form, handler, null, EventArgs.Empty);
-        }
-
-        static string Text(object form, string control)
-        {
-            return Priv.Get<Control>(form, control).Text;
-        }
-
         static void SetText(object form, string control, string text)
         {
             Priv.Get<Control>(form, control).Text = text;
@@ -56,26 +46,26 @@ namespace ZENDETOR.Tests
             try
             {
                 f.Show();
-                string p = Text(f, "CLAVE_P_textBoxEx");
+                string p = Priv.Text(f, "CLAVE_P_textBoxEx");
                 Assert.Equal(65, new BigIntegerEx(p).bitCount());
-                Click(f, "CLAVE_RandomKey_buttonText_Click");
-                Assert.NotEqual(p, Text(f, "CLAVE_P_textBoxEx"));
+                Priv.Click(f, "CLAVE_RandomKey_buttonText_Click");
+                Assert.NotEqual(p, Priv.Text(f, "CLAVE_P_textBoxEx"));
                 Assert.True(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
 
-                Click(f, "FORM_CifraDescifra_buttonText_Click");
+                Priv.Click(f, "FORM_CifraDescifra_buttonText_Click");
                 string plain = "Hola, ElGamal: cifrado por bloques de 8 bytes.";
                 SetText(f, "CDT_TextoClaro_textEditor", plain);
-                Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
                 Assert.True(Priv.Get<DataGridView>(f, "CDT_TextoCifrado_grid").RowCount > 0);
                 SetText(f, "CDT_TextoClaro_textEditor", string.Empty);
-                Click(f, "CDT_DescifraTexto_buttonText_Click");
-                Assert.Equal(plain, Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Assert.Equal(plain, Priv.Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
 
                 var picture = Priv.Get<PictureBox>(f, "CDI_ImagenClaro_pictureBoxEx");
                 Assert.NotNull(picture.Image);
-                Click(f, "CDI_CifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_CifraImagen_buttonText_Click");
                 picture.Image = null;
-                Click(f, "CDI_DescifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_DescifraImagen_buttonText_Click");
                 Assert.Equal(new Size(32, 32), picture.Image.Size);
             }
             finally
@@ -95,12 +85,12 @@ namespace ZENDETOR.Tests
         static void OpenCiphertextAndTypePrivateKey(FormElgamal f, Cripto.EnumTipoMensaje tipo, string file, string p, string b, string factors, string a)
         {
             Priv.Call(f, "CDX_LeeArchivoCifrado", tipo, file);
-            Assert.Equal(p, Text(f, "CLAVE_P_textBoxEx"));
-            Assert.Equal(b, Text(f, "CLAVE_B_textBoxEx"));
-            Assert.Equal(string.Empty, Text(f, "CLAVE_A_textBoxEx"));
+            Assert.Equal(p, Priv.Text(f, "CLAVE_P_textBoxEx"));
+            Assert.Equal(b, Priv.Text(f, "CLAVE_B_textBoxEx"));
+            Assert.Equal(string.Empty, Priv.Text(f, "CLAVE_A_textBoxEx"));
             SetText(f, "CLAVE_F_textBoxEx", factors);
             SetText(f, "CLAVE_A_textBoxEx", a);
-            Click(f, "CLAVE_ValidaClave_buttonText_Click");
+            Priv.Click(f, "CLAVE_ValidaClave_buttonText_Click");
             Assert.True(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
         }
 
@@ -112,26 +102,26 @@ namespace ZENDETOR.Tests
             try
             {
                 f.Show();
-                string p = Text(f, "CLAVE_P_textBoxEx"), a = Text(f, "CLAVE_A_textBoxEx"), factors = Text(f, "CLAVE_F_textBoxEx"), b = Text(f, "CLAVE_B_textBoxEx");
-                Click(f, "FORM_CifraDescifra_buttonText_Click");
+                string p = Priv.Text(f, "CLAVE_P_textBoxEx"), a = Priv.Text(f, "CLAVE_A_textBoxEx"), factors = Priv.Text(f, "CLAVE_F_textBoxEx"), b = Priv.Text(f, "CLAVE_B_textBoxEx");
+                Priv.Click(f, "FORM_CifraDescifra_buttonText_Click");
                 string plain = "Mensaje guardado en Cifrados";
                 SetText(f, "CDT_TextoClaro_textEditor", plain);
-                Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
                 SaveCiphertext(f, Cripto.EnumTipoMensaje.Texto, Path.Combine(dir, "texto"));
-                Click(f, "CDI_CifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_CifraImagen_buttonText_Click");
                 SaveCiphertext(f, Cripto.EnumTipoMensaje.Imagen, Path.Combine(dir, "imagen.png"));
-                Click(f, "CLAVE_RandomKey_buttonText_Click");
+                Priv.Click(f, "CLAVE_RandomKey_buttonText_Click");
 
                 var picture = Priv.Get<PictureBox>(f, "CDI_ImagenClaro_pictureBoxEx");
                 OpenCiphertextAndTypePrivateKey(f, Cripto.EnumTipoMensaje.Imagen, Path.Combine(dir, "imagen.Imagen.ELGAMAL"), p, b, factors, a);
                 Assert.Null(picture.Image);
-                Click(f, "CDI_DescifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_DescifraImagen_buttonText_Click");
                 Assert.Equal(new Size(32, 32), picture.Image.Size);
 
                 OpenCiphertextAndTypePrivateKey(f, Cripto.EnumTipoMensaje.Texto, Path.Combine(dir, "texto.Texto.ELGAMAL"), p, b, factors, a);
-                Assert.Equal(string.Empty, Text(f, "CDT_TextoClaro_textEditor"));
-                Click(f, "CDT_DescifraTexto_buttonText_Click");
-                Assert.Equal(plain, Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
+                Assert.Equal(string.Empty, Priv.Text(f, "CDT_TextoClaro_textEditor"));
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Assert.Equal(plain, Priv.Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
             }
             finally
             {
@@ -154,15 +144,15 @@ namespace ZENDETOR.Tests
                 Assert.False(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
 
                 Priv.Call(Priv.Get<OnOffEx>(f, "CLAVE_F_onOffEx"), "OnClick", EventArgs.Empty);
-                Priv.WaitFor(() => { try { return new Factorizacion(Text(f, "CLAVE_F_textBoxEx")).Resultado == p - 1; } catch { return false; } });
+                Priv.WaitFor(() => { try { return new Factorizacion(Priv.Text(f, "CLAVE_F_textBoxEx")).Resultado == p - 1; } catch { return false; } });
                 Priv.Call(Priv.Get<OnOffEx>(f, "CLAVE_G_onOffEx"), "OnClick", EventArgs.Empty);
-                Priv.WaitFor(() => Text(f, "CLAVE_G_textBoxEx") != string.Empty);
-                BigIntegerEx g = new BigIntegerEx(Text(f, "CLAVE_G_textBoxEx"));
+                Priv.WaitFor(() => Priv.Text(f, "CLAVE_G_textBoxEx") != string.Empty);
+                BigIntegerEx g = new BigIntegerEx(Priv.Text(f, "CLAVE_G_textBoxEx"));
                 Assert.True(g.IsGenerator(p));
 
                 SetText(f, "CLAVE_A_textBoxEx", "123456789");
-                Assert.Equal(g.modPow(123456789, p).ToString(), Text(f, "CLAVE_B_textBoxEx"));
-                Click(f, "CLAVE_ValidaClave_buttonText_Click");
+                Assert.Equal(g.modPow(123456789, p).ToString(), Priv.Text(f, "CLAVE_B_textBoxEx"));
+                Priv.Click(f, "CLAVE_ValidaClave_buttonText_Click");
                 Assert.Equal(string.Empty, ElgamalError(f, "CLAVE_P_textBoxEx"));
                 Assert.True(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
             }
@@ -182,14 +172,14 @@ namespace ZENDETOR.Tests
                 f.Show();
                 // 2^64 - 59, the largest 64-bit prime: 8-byte blocks would not fit below it.
                 SetText(f, "CLAVE_P_textBoxEx", "18446744073709551557");
-                Click(f, "CLAVE_ValidaClave_buttonText_Click");
+                Priv.Click(f, "CLAVE_ValidaClave_buttonText_Click");
                 Assert.Equal("<ES>El primo debe ser de más de 64 bits</ES><EN>Prime must be greater than 64 bits</EN>".TraduceTexto(), ElgamalError(f, "CLAVE_P_textBoxEx"));
                 Assert.False(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
 
                 LanguageManager.SetLanguage("EN");
-                Click(f, "CLAVE_RandomKey_buttonText_Click");
+                Priv.Click(f, "CLAVE_RandomKey_buttonText_Click");
                 SetText(f, "CLAVE_F_textBoxEx", string.Empty);
-                Click(f, "CLAVE_ValidaClave_buttonText_Click");
+                Priv.Click(f, "CLAVE_ValidaClave_buttonText_Click");
                 Assert.Equal("It should give the factorization of p - 1", ElgamalError(f, "CLAVE_F_textBoxEx"));
                 Assert.False(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
             }
@@ -217,21 +207,21 @@ namespace ZENDETOR.Tests
                 {
                     SetText(f, "v1_value_labelEx", string.Empty);
                     SetText(f, "v2_value_labelEx", string.Empty);
-                    Click(f, "FIRMA_ValidaFirma_buttonText_Click");
-                    return Text(f, "v1_value_labelEx") != string.Empty && Text(f, "v1_value_labelEx") == Text(f, "v2_value_labelEx");
+                    Priv.Click(f, "FIRMA_ValidaFirma_buttonText_Click");
+                    return Priv.Text(f, "v1_value_labelEx") != string.Empty && Priv.Text(f, "v1_value_labelEx") == Priv.Text(f, "v2_value_labelEx");
                 };
                 foreach (string hash in new[] { "MD5", "SHA256" })
                 {
                     Priv.Get<RadioButton>(f, "FIRMA_Hash" + hash + "_radioButton").Checked = true;
-                    Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
-                    Assert.NotEqual(string.Empty, Text(f, "FIRMA_Firma2_LabelEx"));
+                    Priv.Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
+                    Assert.NotEqual(string.Empty, Priv.Text(f, "FIRMA_Firma2_LabelEx"));
                     Assert.True(verifies(), hash);
                 }
 
                 // Opening a ciphertext keeps only the signer's public key.
-                Click(f, "FORM_CifraDescifra_buttonText_Click");
+                Priv.Click(f, "FORM_CifraDescifra_buttonText_Click");
                 SetText(f, "CDT_TextoClaro_textEditor", "clave pública del firmante");
-                Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
                 SaveCiphertext(f, Cripto.EnumTipoMensaje.Texto, Path.Combine(dir, "publica"));
                 Priv.Call(f, "CDX_LeeArchivoCifrado", Cripto.EnumTipoMensaje.Texto, Path.Combine(dir, "publica.Texto.ELGAMAL"));
                 Assert.True(Priv.Get<ElgamalWorld>(f, "ELGAMAL").Clave.A.IsNull);
@@ -279,27 +269,27 @@ namespace ZENDETOR.Tests
                 // y^2 = x^3 + x + 6 mod 11: 12 points plus infinity, cyclic, 2·(2,7) = (5,2), 3·(2,7) = (8,3).
                 SetCurve(f, 11, 1, 6);
                 Assert.Equal(12, Priv.Get<List<Point>>(f, "CURVA_Puntos").Count);
-                Assert.Contains("13", Text(f, "CURVA_Info_labelEx"));
+                Assert.Contains("13", Priv.Text(f, "CURVA_Info_labelEx"));
                 Assert.NotEqual(new Point(-1, -1), Priv.Get<Point>(f, "CURVA_Generador"));
 
                 ClickPoint(f, 2, 7);
                 Assert.Equal(new[] { new Point(2, 7) }, Priv.Get<List<Point>>(f, "CURVA_PuntosSeleccionados"));
                 SetText(f, "textBoxMultiplicator", "2");
-                Click(f, "OP_Multiplica_buttonText_Click");
+                Priv.Click(f, "OP_Multiplica_buttonText_Click");
                 Assert.Equal(new[] { new Point(5, 2) }, Resultado(f));
 
                 ClickPoint(f, 5, 2);
-                Click(f, "OP_SUMA_buttonText_Click");
+                Priv.Click(f, "OP_SUMA_buttonText_Click");
                 Assert.Equal(new[] { new Point(8, 3) }, Resultado(f));
 
                 // Back to one selected point: the subgroup is offered again after the multiplication.
                 ClickPoint(f, 2, 7);
                 Assert.True(Priv.Get<Control>(f, "OP_Subgrupo_panelEx").Visible);
-                Click(f, "OP_Subgrupo_buttonText_Click");
+                Priv.Click(f, "OP_Subgrupo_buttonText_Click");
                 Assert.Equal(11, Resultado(f).Count);
-                Assert.Contains("13", Text(f, "OP_Orden_labelEx"));
+                Assert.Contains("13", Priv.Text(f, "OP_Orden_labelEx"));
 
-                Click(f, "OP_Clear_buttonText_Click");
+                Priv.Click(f, "OP_Clear_buttonText_Click");
                 Assert.Empty(Resultado(f));
                 Assert.Empty(Priv.Get<List<Point>>(f, "CURVA_PuntosSeleccionados"));
             }
@@ -320,11 +310,11 @@ namespace ZENDETOR.Tests
                 // 4·8^3 + 27·2^2 = 2156 = 196·11: singular (4·a + 27·b^2 would be 8).
                 SetCurve(f, 11, 8, 2);
                 Assert.Null(puntos.Image);
-                Assert.Contains("4·a", Text(f, "CURVA_Info_labelEx"));
+                Assert.Contains("4·a", Priv.Text(f, "CURVA_Info_labelEx"));
                 // 4·7^3 + 27 = 1399 = 2 mod 11: a curve (4·a + 27·b^2 would be 0).
                 SetCurve(f, 11, 7, 1);
                 Assert.NotNull(puntos.Image);
-                Assert.DoesNotContain("4·a", Text(f, "CURVA_Info_labelEx"));
+                Assert.DoesNotContain("4·a", Priv.Text(f, "CURVA_Info_labelEx"));
             }
             finally
             {
@@ -343,7 +333,7 @@ namespace ZENDETOR.Tests
                 f.Show();
                 Priv.Get<NumericUpDown>(f, "CLAVES_Size_numericUpDown").Value = 24;
                 SetText(f, "CLAVES_PrimerElemento_textBoxEx", "7");
-                Click(f, "CLAVES_GeneraClave_buttonText_Click");
+                Priv.Click(f, "CLAVES_GeneraClave_buttonText_Click");
                 // MHWorld is internal to the program: its key is read by name.
                 object mh = Priv.Get<object>(f, "MH");
                 var privada = Priv.Get<List<BigIntegerEx>>(mh, "MochilaSupercreciente");
@@ -359,7 +349,7 @@ namespace ZENDETOR.Tests
                     Assert.Equal(w * privada[permutacion[i]] % modulo, publica[i]);
                 Assert.Equal(3, Priv.Get<DataGridView>(f, "CLAVES_MPublica_grid").RowCount);
                 Assert.Equal(24, Priv.Get<DataGridView>(f, "CLAVES_Permutacion_grid").ColumnCount);
-                Assert.Equal(modulo.ToString(), Text(f, "CLAVES_Modulo_textBoxEx"));
+                Assert.Equal(modulo.ToString(), Priv.Text(f, "CLAVES_Modulo_textBoxEx"));
             }
             finally
             {
@@ -374,23 +364,23 @@ namespace ZENDETOR.Tests
             try
             {
                 f.Show();
-                Click(f, "FORM_CifraDescifra_buttonText_Click");
+                Priv.Click(f, "FORM_CifraDescifra_buttonText_Click");
                 string plain = "Mochila de Merkle-Hellman: ¡texto con acentos!";
                 SetText(f, "CDT_TextoClaro_textEditor", plain);
-                Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
                 Assert.True(Priv.Get<DataGridView>(f, "CDT_TextoCifrado_grid").RowCount > 0);
 
                 var picture = Priv.Get<PictureBox>(f, "CDI_ImagenClaro_pictureBoxEx");
-                Click(f, "CDI_CifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_CifraImagen_buttonText_Click");
                 Assert.True(Priv.Get<DataGridView>(f, "CDI_ImagenCifrada_grid").RowCount > 0);
                 picture.Image = null;
-                Click(f, "CDI_DescifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_DescifraImagen_buttonText_Click");
                 Assert.Equal(new Size(32, 32), picture.Image.Size);
 
                 // The image ciphertext must not replace the text one.
                 SetText(f, "CDT_TextoClaro_textEditor", string.Empty);
-                Click(f, "CDT_DescifraTexto_buttonText_Click");
-                Assert.Equal(plain, Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Assert.Equal(plain, Priv.Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
             }
             finally
             {

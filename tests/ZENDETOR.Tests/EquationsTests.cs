@@ -23,11 +23,6 @@ namespace ZENDETOR.Tests
             Priv.Get<Control>(f, box).Text = text;
         }
 
-        static string Text(Form f, string box)
-        {
-            return Priv.Get<Control>(f, box).Text;
-        }
-
         static string SolveED(FormEcuaciones f, string a, string b, string c, params string[] restricciones)
         {
             Type(f, "ED_a_textBoxEx", a);
@@ -35,7 +30,7 @@ namespace ZENDETOR.Tests
             Type(f, "ED_c_textBoxEx", c);
             Type(f, "ED_Restricciones_richTextBoxEx", string.Join("\n", restricciones));
             Priv.Call(f, "ED_Resultados_button_Click", null, EventArgs.Empty);
-            return Text(f, "ED_SolGeneral_richTextBoxEx");
+            return Priv.Text(f, "ED_SolGeneral_richTextBoxEx");
         }
 
         [Fact]
@@ -52,7 +47,7 @@ namespace ZENDETOR.Tests
                 Assert.Contains("x = 2 + 3 k", general);
                 Assert.Contains("x = 5 + 3 k", general);
                 Assert.True(Priv.Get<RadioButton>(f, "ED_RX_radioButton").Visible);
-                string restr = Text(f, "ED_SolRestricciones_richTextBoxEx");
+                string restr = Priv.Text(f, "ED_SolRestricciones_richTextBoxEx");
                 Assert.Contains("[3, 8]", restr);
                 Assert.Contains("k=3", restr);
                 Assert.Contains("x = 2, y = 1", restr);
@@ -62,7 +57,7 @@ namespace ZENDETOR.Tests
                 // The same restrictions over the X-reduced form (x = 2 + 3k) shift k by 3.
                 Priv.Get<RadioButton>(f, "ED_RX_radioButton").Checked = true;
                 Priv.Call(f, "ED_Resultados_button_Click", null, EventArgs.Empty);
-                Assert.Contains("[0, 5]", Text(f, "ED_SolRestricciones_richTextBoxEx"));
+                Assert.Contains("[0, 5]", Priv.Text(f, "ED_SolRestricciones_richTextBoxEx"));
             }
             finally
             {
@@ -80,7 +75,7 @@ namespace ZENDETOR.Tests
                 string general = SolveED(f, "0", "3", "6", "x ≥ 4", "x ≤ 4");
                 Assert.Contains("x = 0 + 1 k", general);
                 Assert.Contains("y = 2 + 0 k", general);
-                Assert.Contains("x = 4, y = 2", Text(f, "ED_SolRestricciones_richTextBoxEx"));
+                Assert.Contains("x = 4, y = 2", Priv.Text(f, "ED_SolRestricciones_richTextBoxEx"));
 
                 Assert.Contains("y = 0 - 1 k", SolveED(f, "4", "0", "8"));
                 Assert.Equal("Sin soluciones", SolveED(f, "0", "3", "7"));
@@ -103,7 +98,7 @@ namespace ZENDETOR.Tests
                 Type(f, "TCR_n_" + i + "_textBoxEx", bn[2 * i + 1]);
             }
             Priv.Call(f, "TCR_Resuelve_buttonEx_Click", null, EventArgs.Empty);
-            return Text(f, "TCR_SolucionParametrizada_richTextBoxEx");
+            return Priv.Text(f, "TCR_SolucionParametrizada_richTextBoxEx");
         }
 
         [Fact]
@@ -131,7 +126,7 @@ namespace ZENDETOR.Tests
         {
             Type(f, "INQ_Editor_richTextBoxEx", text);
             Priv.Call(f, "INQ_Resuelve_buttonEx_Click", null, EventArgs.Empty);
-            return Text(f, "INQ_Solucion_richTextBoxEx");
+            return Priv.Text(f, "INQ_Solucion_richTextBoxEx");
         }
 
         [Fact]
@@ -177,14 +172,14 @@ namespace ZENDETOR.Tests
                 var tip = Priv.Get<Control>(f, "EC_tip_panelEx");
                 Priv.Call(f, "EC_INQ_Info_buttonEx2_Click", null, EventArgs.Empty);
                 Assert.True(tip.Visible);
-                Assert.Equal("Resuelve desigualdades lineales enteras en una variable", Text(f, "EC_Tip_labelEx"));
-                Assert.StartsWith("Los signos válidos son", Text(f, "EC_tip_richTextBoxEx"));
+                Assert.Equal("Resuelve desigualdades lineales enteras en una variable", Priv.Text(f, "EC_Tip_labelEx"));
+                Assert.StartsWith("Los signos válidos son", Priv.Text(f, "EC_tip_richTextBoxEx"));
                 Priv.Call(f, "EC_Close_buttonEx_Click", null, EventArgs.Empty);
                 Assert.False(tip.Visible);
 
                 Priv.Call(f, "EC_Restricciones_Info_buttonEx2_MouseEnter", null, EventArgs.Empty);
                 Assert.True(tip.Visible);
-                Assert.Equal("Igualdad de Bézout", Text(f, "EC_Tip_labelEx"));
+                Assert.Equal("Igualdad de Bézout", Priv.Text(f, "EC_Tip_labelEx"));
                 Priv.Call(f, "EC_Restricciones_Info_buttonEx2_MouseLeave", null, EventArgs.Empty);
                 Assert.False(tip.Visible);
             }
@@ -223,10 +218,10 @@ namespace ZENDETOR.Tests
             {
                 f.Show();
                 f.EC_AbreArchivo(Sample);
-                Assert.Equal("Euclides.cs", Text(f, "EC_NombreArchivo_labelEx"));
+                Assert.Equal("Euclides.cs", Priv.Text(f, "EC_NombreArchivo_labelEx"));
                 RunScript(f);
-                Assert.Equal("21", Text(f, "EC_ValorRetornado_richTextBoxEx"));
-                string trace = Text(f, "EC_Traza_richTextBoxEx");
+                Assert.Equal("21", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                string trace = Priv.Text(f, "EC_Traza_richTextBoxEx");
                 Assert.Contains("1071 = 2 * 462 + 147", trace);
                 Assert.EndsWith("Máximo común divisor: 21\r\n", trace);
             }
@@ -255,7 +250,7 @@ namespace ZENDETOR.Tests
                 Priv.Call(f, "EC_Stop_toolStripButtonEx_Click", null, EventArgs.Empty);
                 Assert.True(thread.Join(10000));
                 Application.DoEvents();
-                Assert.Equal("parado", Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.Equal("parado", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
                 Assert.True(Priv.Get<bool>(f, "PermiteSuspension"));
             }
             finally
@@ -292,17 +287,17 @@ namespace ZENDETOR.Tests
                 Assert.True(editor.TextModified);
                 f.EC_GuardaArchivo(file);
                 Assert.False(editor.TextModified);
-                Assert.Equal(Path.GetFileName(file), Text(f, "EC_NombreArchivo_labelEx"));
+                Assert.Equal(Path.GetFileName(file), Priv.Text(f, "EC_NombreArchivo_labelEx"));
 
                 Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty);
                 Assert.Equal("", editor.Text);
-                Assert.Equal("Nuevo", Text(f, "EC_NombreArchivo_labelEx"));
+                Assert.Equal("Nuevo", Priv.Text(f, "EC_NombreArchivo_labelEx"));
 
                 f.EC_AbreArchivo(file);
                 Assert.Equal(code, editor.Text);
                 Assert.False(editor.TextModified);
                 RunScript(f);
-                Assert.Equal("15", Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.Equal("15", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
             }
             finally
             {

@@ -30,8 +30,6 @@ namespace ZENDETOR.Tests
 
         static T C<T>(FormPrimos f, string name) { return Priv.Get<T>(f, name); }
 
-        static string Text(FormPrimos f, string name) { return Priv.Get<Control>(f, name).Text; }
-
         /// <summary>
         /// Clicks the tab of a page, as the user does.
         /// </summary>
@@ -73,7 +71,7 @@ namespace ZENDETOR.Tests
                 foreach (string test in PrimalityTests)
                 {
                     Run(f, test + "_onOff");
-                    Assert.Equal("Compuesto", Text(f, test + "Result_labelEx"));
+                    Assert.Equal("Compuesto", Priv.Text(f, test + "Result_labelEx"));
                 }
 
                 SetText(f, "CE_Limite_textBox", "30");
@@ -103,15 +101,15 @@ namespace ZENDETOR.Tests
                 Priv.Call(f, "PRIMOS_Factoriza_buttonText_Click", null, EventArgs.Empty);
                 SetText(f, "TP_Candidato_textBoxEx", "561");
                 Run(f, "TP_MillerRabin_onOff");
-                Assert.Equal("Compuesto", Text(f, "TP_MillerRabinResult_labelEx"));
+                Assert.Equal("Compuesto", Priv.Text(f, "TP_MillerRabinResult_labelEx"));
 
                 // A Carmichael number with three large prime factors (6000307·12000613·18000919):
                 // the random bases of the Fermat test are coprime to it, so it passes.
                 SetText(f, "TP_Candidato_textBoxEx", "1296198694153288947529");
                 Run(f, "TP_Fermat_onOff");
                 Run(f, "TP_MillerRabin_onOff");
-                Assert.Equal("Primo (probable)", Text(f, "TP_FermatResult_labelEx"));
-                Assert.Equal("Compuesto", Text(f, "TP_MillerRabinResult_labelEx"));
+                Assert.Equal("Primo (probable)", Priv.Text(f, "TP_FermatResult_labelEx"));
+                Assert.Equal("Compuesto", Priv.Text(f, "TP_MillerRabinResult_labelEx"));
             }
             finally
             {
@@ -130,7 +128,7 @@ namespace ZENDETOR.Tests
                 foreach (string test in PrimalityTests)
                 {
                     Run(f, test + "_onOff");
-                    Assert.Equal(string.Empty, Text(f, test + "Result_labelEx"));
+                    Assert.Equal(string.Empty, Priv.Text(f, test + "Result_labelEx"));
                 }
 
                 SetText(f, "TP_Candidato_textBoxEx", "0");
@@ -154,8 +152,8 @@ namespace ZENDETOR.Tests
                 Show(f, "FACT_tabPageEx");
                 SetText(f, "FACT_NumFactorizar_textBoxEx", "4012009");
                 Run(f, "FACT_FuerzaBruta_onOff");
-                Assert.Equal("(2003^2)", Text(f, "FACT_FuerzaBrutaResult_textBoxEx"));
-                Assert.Equal("4010006", Text(f, "FACT_EulerFi_textBoxEx"));
+                Assert.Equal("(2003^2)", Priv.Text(f, "FACT_FuerzaBrutaResult_textBoxEx"));
+                Assert.Equal("4010006", Priv.Text(f, "FACT_EulerFi_textBoxEx"));
 
                 // 1000003 · 1000033: both factors are beyond the small primes every method strips first.
                 SetText(f, "FACT_NumFactorizar_textBoxEx", "1000036000099");
@@ -163,10 +161,10 @@ namespace ZENDETOR.Tests
                 {
                     SetText(f, "FACT_EulerFi_textBoxEx", string.Empty);
                     Run(f, method + "_onOff");
-                    Assert.Equal("1000003 · 1000033", Text(f, method + "Result_textBoxEx"));
-                    Assert.Equal("1000034000064", Text(f, "FACT_EulerFi_textBoxEx"));
+                    Assert.Equal("1000003 · 1000033", Priv.Text(f, method + "Result_textBoxEx"));
+                    Assert.Equal("1000034000064", Priv.Text(f, "FACT_EulerFi_textBoxEx"));
                 }
-                Assert.Equal("Φ(1000036000099):", Text(f, "FACT_EulerFi_labelEx"));
+                Assert.Equal("Φ(1000036000099):", Priv.Text(f, "FACT_EulerFi_labelEx"));
             }
             finally
             {
@@ -187,9 +185,9 @@ namespace ZENDETOR.Tests
                 SetText(f, "FACT_NumFactorizar_textBoxEx", "7688451648728695809");
                 SetText(f, "FACT_EulerFi_textBoxEx", "stale");
                 Run(f, "FACT_Fermat_onOff");
-                Assert.Equal("3 · ¿2562817216242898603?", Text(f, "FACT_FermatResult_textBoxEx"));
+                Assert.Equal("3 · ¿2562817216242898603?", Priv.Text(f, "FACT_FermatResult_textBoxEx"));
                 // Phi is unknown while a factor is not prime.
-                Assert.Equal(string.Empty, Text(f, "FACT_EulerFi_textBoxEx"));
+                Assert.Equal(string.Empty, Priv.Text(f, "FACT_EulerFi_textBoxEx"));
             }
             finally
             {
@@ -204,14 +202,14 @@ namespace ZENDETOR.Tests
             try
             {
                 // The load finds the primes around the default n, itself prime.
-                Assert.Equal("1000000000000066599999999999967", Text(f, "BP_PrimoAnterior_textBoxEx"));
-                Assert.Equal("1000000000000066600000000000229", Text(f, "BP_PrimoSiguiente_textBoxEx"));
+                Assert.Equal("1000000000000066599999999999967", Priv.Text(f, "BP_PrimoAnterior_textBoxEx"));
+                Assert.Equal("1000000000000066600000000000229", Priv.Text(f, "BP_PrimoSiguiente_textBoxEx"));
 
                 SetText(f, "BP_n_textBoxEx", "1000");
-                Assert.Equal(string.Empty, Text(f, "BP_PrimoAnterior_textBoxEx"));
+                Assert.Equal(string.Empty, Priv.Text(f, "BP_PrimoAnterior_textBoxEx"));
                 Run(f, "BP_PrimosCercanos_onOff");
-                Assert.Equal("997", Text(f, "BP_PrimoAnterior_textBoxEx"));
-                Assert.Equal("1009", Text(f, "BP_PrimoSiguiente_textBoxEx"));
+                Assert.Equal("997", Priv.Text(f, "BP_PrimoAnterior_textBoxEx"));
+                Assert.Equal("1009", Priv.Text(f, "BP_PrimoSiguiente_textBoxEx"));
                 var chart = Priv.Get<Panel>(f, "BP_Cercanos_grafica");
                 Assert.Equal(new BigIntegerEx(997), Priv.Get<BigIntegerEx>(chart, "PrimoAnterior"));
                 Assert.Equal(new BigIntegerEx(1009), Priv.Get<BigIntegerEx>(chart, "PrimoSiguiente"));
@@ -219,13 +217,13 @@ namespace ZENDETOR.Tests
 
                 SetText(f, "BP_PrimoProbable_Size_textBoxEx", "64");
                 Run(f, "BP_PrimoProbable_onOff");
-                var p = new BigIntegerEx(Text(f, "BP_PrimoProbable_textBoxEx"));
+                var p = new BigIntegerEx(Priv.Text(f, "BP_PrimoProbable_textBoxEx"));
                 Assert.Equal(64, p.bitCount());
                 Assert.True(p.isProbablePrime(100));
 
                 SetText(f, "BP_RelativoSize_textBoxEx", "20");
                 Run(f, "BP_PrimoRelativo_onOff");
-                var c = new BigIntegerEx(Text(f, "BP_Relativo_textBoxEx"));
+                var c = new BigIntegerEx(Priv.Text(f, "BP_Relativo_textBoxEx"));
                 Assert.Equal(20, c.bitCount());
                 Assert.Equal(new BigIntegerEx(1), c.gcd(1000));
             }
@@ -253,7 +251,7 @@ namespace ZENDETOR.Tests
             {
                 SetText(f, "BP_PrimoFuerte_Size_textBoxEx", "64");
                 Run(f, "BP_PrimoFuerte_onOff");
-                var p = new BigIntegerEx(Text(f, "BP_PrimoFuerte_textBoxEx"));
+                var p = new BigIntegerEx(Priv.Text(f, "BP_PrimoFuerte_textBoxEx"));
                 Assert.True(p.isProbablePrime(100));
                 Assert.InRange(p.bitCount(), 62, 66);
                 // Gordon: s and t are primes of 64/2 - 10 = 22 bits, p0 = 2·j·t + 1 with j >= 512,
@@ -264,8 +262,8 @@ namespace ZENDETOR.Tests
                 // A size below the minimum is raised to it and written back.
                 SetText(f, "BP_PrimoFuerte_Size_textBoxEx", "10");
                 Run(f, "BP_PrimoFuerte_onOff");
-                Assert.Equal(FormPrimos.MINSIZEPRIMOFUERTE.ToString(), Text(f, "BP_PrimoFuerte_Size_textBoxEx"));
-                Assert.True(new BigIntegerEx(Text(f, "BP_PrimoFuerte_textBoxEx")).isProbablePrime());
+                Assert.Equal(FormPrimos.MINSIZEPRIMOFUERTE.ToString(), Priv.Text(f, "BP_PrimoFuerte_Size_textBoxEx"));
+                Assert.True(new BigIntegerEx(Priv.Text(f, "BP_PrimoFuerte_textBoxEx")).isProbablePrime());
             }
             finally
             {
@@ -305,17 +303,17 @@ namespace ZENDETOR.Tests
                 // Showing the page for the first time makes p, factors p-1 and finds a generator.
                 Priv.Call(f, "PLD_ZnGenLog_buttonText_Click", null, EventArgs.Empty);
                 Application.DoEvents();
-                var p = new BigIntegerEx(Text(f, "PLD_P_textBoxEx"));
+                var p = new BigIntegerEx(Priv.Text(f, "PLD_P_textBoxEx"));
                 Assert.Equal(64, p.bitCount());
                 Assert.True(p.isProbablePrime(100));
-                var factors = new Factorizacion(Text(f, "PLD_F_textBoxEx"));
+                var factors = new Factorizacion(Priv.Text(f, "PLD_F_textBoxEx"));
                 Assert.Equal(p - 1, factors.Resultado);
-                var g = new BigIntegerEx(Text(f, "PLD_G_textBoxEx"));
+                var g = new BigIntegerEx(Priv.Text(f, "PLD_G_textBoxEx"));
                 Assert.True(g.IsGenerator(p, factors));
 
                 SetText(f, "PLD_B_textBoxEx", "123456789");
                 Run(f, "PLD_Solve_buttonOnOff");
-                var x = new BigIntegerEx(Text(f, "PLD_X_textBoxEx"));
+                var x = new BigIntegerEx(Priv.Text(f, "PLD_X_textBoxEx"));
                 Assert.Equal(new BigIntegerEx(123456789), g.modPow(x, p));
             }
             finally
@@ -334,7 +332,7 @@ namespace ZENDETOR.Tests
                 Application.DoEvents();
                 var button = C<OnOffEx>(f, "PLD_F_onOffEx");
                 Run(f, "PLD_F_onOffEx");
-                Assert.NotEqual(string.Empty, Text(f, "PLD_F_textBoxEx"));
+                Assert.NotEqual(string.Empty, Priv.Text(f, "PLD_F_textBoxEx"));
                 var task = button.Task;
 
                 SetText(f, "PLD_P_textBoxEx", "4012009");
@@ -342,7 +340,7 @@ namespace ZENDETOR.Tests
                 Application.DoEvents();
                 Assert.False(button.Active);
                 Assert.Same(task, button.Task);
-                Assert.Equal(string.Empty, Text(f, "PLD_F_textBoxEx"));
+                Assert.Equal(string.Empty, Priv.Text(f, "PLD_F_textBoxEx"));
                 Assert.Equal("Debe dar una expresión que se evalue a un número primo", C<ErrorProvider>(f, "fex_errorProvider").GetError(C<TextBoxEx>(f, "PLD_P_textBoxEx")));
             }
             finally

@@ -38,6 +38,19 @@ namespace ZENDETOR.Tests
         }
 
         /// <summary>
+        /// Runs a handler of the form as its control's event would.
+        /// </summary>
+        public static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+
+        public static string Text(object form, string control)
+        {
+            return Get<Control>(form, control).Text;
+        }
+
+        /// <summary>
         /// Waits for the background work of an OnOffEx button, pumping the UI.
         /// </summary>
         public static void WaitFor(Func<bool> done, int seconds = 60)

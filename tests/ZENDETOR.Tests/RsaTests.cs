@@ -36,13 +36,11 @@ namespace ZENDETOR.Tests
 
         static T Get<T>(FormRSA f, string name) { return Priv.Get<T>(f, name); }
 
-        static void Click(FormRSA f, string handler) { Priv.Call(f, handler, null, EventArgs.Empty); }
-
         /// <summary>A random key of the size written in the size box, as the key button makes it.</summary>
         static RSAClave NewKey(FormRSA f, int bits)
         {
             Get<TextBoxEx>(f, "CLAVES_ClaveSize_textBoxEx").Text = $"({bits} bits)";
-            Click(f, "CLAVES_RandomKey_buttonText_Click");
+            Priv.Click(f, "CLAVES_RandomKey_buttonText_Click");
             return Get<RSAWorld>(f, "RSA").Clave;
         }
 
@@ -67,7 +65,7 @@ namespace ZENDETOR.Tests
                 Assert.Equal(key.D.ToString(), Get<TextBoxEx>(f, "CLAVES_D_textBoxEx").Text);
                 Assert.Equal("(80 bits)", Get<TextBoxEx>(f, "CLAVES_ClaveSize_textBoxEx").Text);
 
-                Click(f, "CLAVES_PublicaClave_buttonText_Click");
+                Priv.Click(f, "CLAVES_PublicaClave_buttonText_Click");
                 Assert.True(File.Exists(Path.Combine(Messages, key.PublicKeyFilename())));
                 var privadas = Get<DataGridView>(f, "CLAVES_ClavesPrivadas_grid");
                 var publicas = Get<DataGridView>(f, "CLAVES_ClavesPublicas_grid");
@@ -125,7 +123,7 @@ namespace ZENDETOR.Tests
             {
                 NewKey(f, 70);
                 Get<TextBoxEx>(f, "CLAVES_P_textBoxEx").Text = "4294967313"; // 3 · 1431655771
-                Click(f, "CLAVES_PublicaClave_buttonText_Click");
+                Priv.Click(f, "CLAVES_PublicaClave_buttonText_Click");
                 Assert.Contains("P debe ser primo", ErrorOf(f, "CLAVES_P_textBoxEx"));
                 Assert.Equal(string.Empty, ErrorOf(f, "CLAVES_Q_textBoxEx"));
                 Assert.Same(Get<TabPageEx>(f, "CLAVES_Actual_tabPageEx"), Get<TabControlEx>(f, "FORM_tabControlEx").SelectedTab);
@@ -144,14 +142,14 @@ namespace ZENDETOR.Tests
             try
             {
                 NewKey(f, 72);
-                Click(f, "MENSAJES_buttonText_Click");
+                Priv.Click(f, "MENSAJES_buttonText_Click");
                 var claro = Get<TextEditor>(f, "CDT_TextoClaro_textEditor");
                 claro.Text = "Texto claro: ñandú, 8-byte blocks";
-                Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
                 var grid = Get<DataGridView>(f, "CDT_TextoCifrado_grid");
                 Assert.Equal(1, grid.Rows.Count);
                 claro.Text = string.Empty;
-                Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
                 Assert.Equal("Texto claro: ñandú, 8-byte blocks", claro.Text.TrimEnd('\0'));
 
                 using (var bmp = new Bitmap(30, 20))
@@ -161,10 +159,10 @@ namespace ZENDETOR.Tests
                 }
                 var picture = Get<PictureBoxEx>(f, "CDI_ImagenClaro_pictureBoxEx");
                 picture.Image = Image.FromFile(png);
-                Click(f, "CDI_CifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_CifraImagen_buttonText_Click");
                 Assert.True(Get<DataGridView>(f, "CDI_ImagenCifrada_grid").Rows.Count > 0);
                 picture.Image = null;
-                Click(f, "CDI_DescifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_DescifraImagen_buttonText_Click");
                 var imagen = (Bitmap)picture.Image;
                 Assert.Equal(new Size(30, 20), imagen.Size);
                 Assert.Equal(Color.Orange.ToArgb(), imagen.GetPixel(15, 10).ToArgb());
@@ -186,22 +184,22 @@ namespace ZENDETOR.Tests
             {
                 File.WriteAllText(doc, "Documento firmado");
                 RSAClave key = NewKey(f, 300);
-                Click(f, "FIRMA_buttonText_Click");
+                Priv.Click(f, "FIRMA_buttonText_Click");
                 Get<LabelEx2>(f, "FIRMA_DocumentoFilename_labelEx").Text = doc;
                 Get<RadioButton>(f, "FIRMA_HashSHA256_radioButton").Checked = true;
-                Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
+                Priv.Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
                 BigIntegerEx hash = Cripto.ComputeHashDocument(doc, Cripto.EnumHash.SHA256);
                 Assert.Equal(hash.modPow(key.D, key.N).ToBase64string(), Get<LabelEx>(f, "FIRMA_FirmaValue_labelEx").Text);
 
                 // Only the public key is needed to verify: the shown value is s^E mod N.
                 var rsa = Get<RSAWorld>(f, "RSA");
                 rsa.Clave = new RSAClave(key.N, key.E, 0, "otro");
-                Click(f, "FIRMA_ValidaFirma_buttonText_Click");
+                Priv.Click(f, "FIRMA_ValidaFirma_buttonText_Click");
                 Assert.Equal(string.Empty, ErrorOf(f, "FIRMA_ValidaFirma_buttonText"));
                 Assert.Equal(hash.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
 
                 File.AppendAllText(doc, ".");
-                Click(f, "FIRMA_ValidaFirma_buttonText_Click");
+                Priv.Click(f, "FIRMA_ValidaFirma_buttonText_Click");
                 BigIntegerEx otro = Cripto.ComputeHashDocument(doc, Cripto.EnumHash.SHA256);
                 Assert.NotEqual(otro.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
                 Assert.Equal(hash.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
@@ -224,16 +222,16 @@ namespace ZENDETOR.Tests
                     Assert.Single(Directory.GetFiles(Messages, Utils.GetLab() + "≡*≡" + ejemplo + ".RSA.XML"));
 
                 NewKey(f, 72);
-                Click(f, "CLAVES_PublicaClave_buttonText_Click");
-                Click(f, "MENSAJES_buttonText_Click");
+                Priv.Click(f, "CLAVES_PublicaClave_buttonText_Click");
+                Priv.Click(f, "MENSAJES_buttonText_Click");
                 Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text = "Nos vemos a las ocho";
-                Click(f, "CDT_CifraTexto_buttonText_Click");
-                Click(f, "STORE_PublicaTextoCifrado_buttonText_Click");
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "STORE_PublicaTextoCifrado_buttonText_Click");
                 string asunto = "Cita " + DateTime.Now.Ticks;
                 Get<TextBoxEx>(f, "MENSAJE_Asunto_textBoxEx").Text = asunto;
                 var tabs = Get<TabControlEx>(f, "FORM_tabControlEx");
                 tabs.SelectedTab = Get<TabPageEx>(f, "MENSAJES_Inbox_tabPageEx");
-                Click(f, "MENSAJES_Publicar_buttonText_Click");
+                Priv.Click(f, "MENSAJES_Publicar_buttonText_Click");
                 Assert.Equal(string.Empty, ErrorOf(f, "MENSAJES_Publicar_buttonText"));
                 Assert.False(Get<PanelEx>(f, "MENSAJE_Enviar_panelEx").Visible);
 
@@ -248,10 +246,10 @@ namespace ZENDETOR.Tests
 
                 Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text = string.Empty;
                 item.Selected = true;
-                Click(f, "MENSAJES_Texto_listView_Click");
+                Priv.Click(f, "MENSAJES_Texto_listView_Click");
                 Assert.Same(Get<TabPageEx>(f, "MENSAJES_Texto_tabPageEx"), tabs.SelectedTab);
                 Assert.NotEqual(string.Empty, Get<TextBoxEx>(f, "CLAVES_D_textBoxEx").Text);
-                Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
                 Assert.Equal("Nos vemos a las ocho", Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text.TrimEnd('\0'));
 
                 // The sender filter keeps only that sender's messages.
@@ -278,7 +276,7 @@ namespace ZENDETOR.Tests
                 Priv.Call(f, "MENSAJES_AbreCifrado", file);
                 Assert.Equal(key.GetAttribute("N"), Get<TextBoxEx>(f, "CLAVES_N_textBoxEx").Text);
                 Get<TextBoxEx>(f, "CLAVES_D_textBoxEx").Text = key.GetAttribute("D");
-                Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
                 Assert.StartsWith("Querido Inocencio:", Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text);
             }
             finally
@@ -308,7 +306,7 @@ namespace ZENDETOR.Tests
                 Assert.Equal(key.N, key.P * key.Q);
                 Assert.Equal(key.D.ToString(), Get<TextBoxEx>(f, "CLAVES_D_textBoxEx").Text);
 
-                Click(f, "CDI_DescifraImagen_buttonText_Click");
+                Priv.Click(f, "CDI_DescifraImagen_buttonText_Click");
                 Assert.Equal(new Size(240, 142), Get<PictureBoxEx>(f, "CDI_ImagenClaro_pictureBoxEx").Image.Size);
             }
             finally
@@ -323,7 +321,7 @@ namespace ZENDETOR.Tests
             var f = Open();
             try
             {
-                Click(f, "MINI_buttonText_Click");
+                Priv.Click(f, "MINI_buttonText_Click");
                 // X can be typed back into the alphabet.
                 var alfabeto = Get<TextBoxEx>(f, "MINI_Alfabeto_textBoxEx");
                 alfabeto.Text = "□ABCDEFGHIJKLMNÑOPQRSTUVWYZ";
@@ -340,17 +338,17 @@ namespace ZENDETOR.Tests
                 Assert.Equal("2753", Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
 
                 Get<TextEditor>(f, "MINI_TextoClaro_textEditor").Text = "EXAMEN□RSA";
-                Click(f, "MINI_Cifra_button_Click");
+                Priv.Click(f, "MINI_Cifra_button_Click");
                 // E=05 X=25 → block 0525, 525^17 mod 3233.
                 Assert.StartsWith("525 ", Get<TextEditor>(f, "MINI_BloquesClaro_textEditor").Text);
                 Assert.Equal(new BigIntegerEx(525).modPow(17, 3233).ToString(), Get<TextEditor>(f, "MINI_BloquesCifrado_textEditor").Text.Split(' ')[0]);
-                Click(f, "MINI_Descifra_button_Click");
+                Priv.Click(f, "MINI_Descifra_button_Click");
                 Assert.Equal("EXAMEN□RSA", Get<RichTextBoxEx>(f, "MINI_TextoDescifrado_rtfTextBox").Text);
 
                 // A new key from the keys button is valid for the alphabet and block size.
-                Click(f, "MINI_Claves_button_Click");
+                Priv.Click(f, "MINI_Claves_button_Click");
                 Assert.NotEqual("3233", Get<TextBoxEx>(f, "MINI_N_textBoxEx").Text);
-                Click(f, "MINI_ValidaClave_buttonText_Click");
+                Priv.Click(f, "MINI_ValidaClave_buttonText_Click");
                 foreach (var box in new[] { "MINI_P_textBoxEx", "MINI_N_textBoxEx", "MINI_E_textBoxEx", "MINI_D_textBoxEx" })
                     Assert.Equal(string.Empty, ErrorOf(f, box));
             }

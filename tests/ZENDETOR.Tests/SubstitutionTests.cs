@@ -13,11 +13,6 @@ namespace ZENDETOR.Tests
 
         static readonly string Sample = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Textos), "sustitucion_el_rey_y_el_mar.txt");
 
-        static void Click(FormSustitucion f, string handler)
-        {
-            Priv.Call(f, handler, null, EventArgs.Empty);
-        }
-
         static SHClave Key(FormSustitucion f)
         {
             return Priv.Get<SHClave>(f, "Sc_Clave");
@@ -34,15 +29,15 @@ namespace ZENDETOR.Tests
         static void CipherSampleForAnalysis(FormSustitucion f, string extra = "")
         {
             Priv.Get<Control>(f, "Sc_clave_Semilla_textBoxEx").Text = "murcielago";
-            Click(f, "Sc_clave_Secuencial_buttonEx_Click");
+            Priv.Click(f, "Sc_clave_Secuencial_buttonEx_Click");
             Priv.Call(f, "Sc_AbreArchivoClaro", Sample);
             Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text += extra;
-            Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
+            Priv.Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
             string file = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Cifrados), "test_" + Guid.NewGuid().ToString("N") + ".SUST");
             Priv.Call(f, "Sc_GuardaArchivoCifrado", file);
             Priv.Call(f, "Sh_AbreArchivoCifrado", file);
             File.Delete(file);
-            Click(f, "Hack_buttonText_Click");
+            Priv.Click(f, "Hack_buttonText_Click");
         }
 
         /// <summary>
@@ -50,10 +45,10 @@ namespace ZENDETOR.Tests
         /// </summary>
         static void RunAttack(FormSustitucion f)
         {
-            Click(f, "Sha_Config_buttonEx_Click");
+            Priv.Click(f, "Sha_Config_buttonEx_Click");
             Priv.Get<NumericUpDown>(f, "Descifrado_numericUpDown").Value = 100;
             Priv.Get<CheckBox>(f, "Random_checkBoxEx").Checked = false;
-            Click(f, "Config_buttonEx_Click");
+            Priv.Click(f, "Config_buttonEx_Click");
             var onOff = Priv.Get<OnOffEx>(f, "Sha_AnalisisAvanzado_onOffEx");
             var progress = Priv.Get<Control>(f, "Sha_InfoProgreso_labelEx");
             Priv.Call(onOff, "OnClick", EventArgs.Empty);
@@ -71,17 +66,17 @@ namespace ZENDETOR.Tests
                 int columnA = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "A").Index;
                 grid.CurrentCell = grid[columnA, 0];
                 Priv.Call(f, "Sc_clave_dataGridView_KeyPress", grid, new KeyPressEventArgs('q'));
-                Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+                Priv.Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
                 Assert.Equal('Q', Key(f)['A'].CharCifrado);
                 Assert.Equal(28, Key(f).Values.Select(g => g.CharCifrado).Distinct().Count());
 
                 Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text = "Hola, mundo\r\nadiós";
-                Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
+                Priv.Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
                 var cifrado = Priv.Get<TextEditor>(f, "Sc_CifraDescifra_TextoCifrado_textEditor");
                 Assert.Equal(Key(f).CifraTexto("HOLA□□MUNDO□ADIOS"), cifrado.CleanText);
 
                 Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text = string.Empty;
-                Click(f, "Sc_DescifraTexto_toolStripButtonEx_Click");
+                Priv.Click(f, "Sc_DescifraTexto_toolStripButtonEx_Click");
                 Assert.Equal("HOLA  MUNDO ADIOS", Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text);
             }
             finally
@@ -98,11 +93,11 @@ namespace ZENDETOR.Tests
             {
                 f.Show();
                 Priv.Get<Control>(f, "Sc_clave_Semilla_textBoxEx").Text = "clave";
-                Click(f, "Sc_clave_Secuencial_buttonEx_Click");
+                Priv.Click(f, "Sc_clave_Secuencial_buttonEx_Click");
                 string first = Key(f).ToString();
                 Assert.Equal("LAV", Key(f).CifraTexto("ABC"));
-                Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
-                Click(f, "Sc_clave_Secuencial_buttonEx_Click");
+                Priv.Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+                Priv.Click(f, "Sc_clave_Secuencial_buttonEx_Click");
                 Assert.Equal(first, Key(f).ToString());
             }
             finally
@@ -140,11 +135,11 @@ namespace ZENDETOR.Tests
             {
                 f.Show();
                 Priv.Call(f, "Sc_AbreArchivoClaro", Sample);
-                Click(f, "Sc_GetAlfabeto_toolStripButtonEx_Click");
+                Priv.Click(f, "Sc_GetAlfabeto_toolStripButtonEx_Click");
                 var alfabeto = Priv.Get<Control>(f, "Sc_alfabeto_textEditor");
                 Assert.Equal("□ABCDEFGHIJLMNÑOPQRSTUVXYZ.,¶", alfabeto.Text);
-                Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
-                Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
+                Priv.Click(f, "Sc_clave_Aleatoria_buttonEx_Click");
+                Priv.Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
                 var cifrado = Priv.Get<TextEditor>(f, "Sc_CifraDescifra_TextoCifrado_textEditor");
                 string texto = cifrado.CleanText;
                 Priv.Call(f, "Sc_GuardaArchivoCifrado", file);
@@ -171,7 +166,7 @@ namespace ZENDETOR.Tests
             {
                 f.Show();
                 Priv.Get<TextEditor>(f, "Sc_CifraDescifra_TextoCifrado_textEditor").CleanText = "AB\nCD";
-                Click(f, "Sc_DescifraTexto_toolStripButtonEx_Click");
+                Priv.Click(f, "Sc_DescifraTexto_toolStripButtonEx_Click");
                 Assert.Equal("AB\r\nCD", Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text);
             }
             finally
@@ -219,7 +214,7 @@ namespace ZENDETOR.Tests
             {
                 f.Show();
                 CipherSampleForAnalysis(f);
-                Click(f, "Sh_AbreAnalizador_toolStripButtonEx_Click");
+                Priv.Click(f, "Sh_AbreAnalizador_toolStripButtonEx_Click");
                 string before = SHWorld.ClaveElegida.ToString();
                 var grid = Priv.Get<DataGridView>(f, "Sh_AlKindi_dataGridView");
                 // The most frequent symbol is the space: say it is a K instead.
@@ -231,7 +226,7 @@ namespace ZENDETOR.Tests
                 Assert.False(SHWorld.GenesHallados.ContainsKey('□'));
                 Assert.True(Priv.Get<Control>(f, "Sha_Deshacer_buttonEx").Enabled);
 
-                Click(f, "Sha_Deshacer_buttonEx_Click");
+                Priv.Click(f, "Sha_Deshacer_buttonEx_Click");
                 Assert.Equal(before, SHWorld.ClaveElegida.ToString());
                 Assert.Equal(symbol, SHWorld.GenesHallados['□'].CharCifrado);
                 Assert.False(SHWorld.GenesHallados.ContainsKey('K'));
@@ -278,7 +273,7 @@ namespace ZENDETOR.Tests
 
                 var button = Priv.Get<Control>(f, "Sha_NuevasPalabras_buttonEx");
                 Assert.True(button.Enabled);
-                Click(f, "Sha_NuevasPalabras_buttonEx_Click");
+                Priv.Click(f, "Sha_NuevasPalabras_buttonEx_Click");
                 var words = Application.OpenForms.OfType<FormNewWords>().Single();
                 Assert.Equal(new[] { "INTERPLANETARIOS", "ZENDETOR" }, words.Sha_words_checkedListBox.Items.Cast<string>().ToArray());
                 words.Close();
