@@ -12,7 +12,7 @@ namespace ZENDETOR
 		private void FACT_Brute()
 		{
 			TextBoxEx tb = FACT_FuerzaBrutaResult_textBoxEx;
-			tb.Text = string.Empty;
+			tb.SetControlPropertyThreadSafe("Text", string.Empty);
 			try
 			{
 				// A missing or zero value gets an error marker and no factorization. Any exception
@@ -24,12 +24,12 @@ namespace ZENDETOR
 					base.SetError(FACT_NumFactorizar_textBoxEx, TraduceTexto(FACT_NoNumber));
 					return;
 				}
-				tb.Text = TraduceTexto(PF_msgTrabajando);
+				tb.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
 				// The three factorization methods differ only in the FactorizeMethod instance and
 				// the result box they write to.
 				FactorizeMethod fm = (FactorizeMethod)new FactorizeBrute();
 				fm.Factorize(n);
-				tb.Text = fm.Factors.ToString();
+				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 				FACT_EulerFi(fm.Factors);
 			}
 			catch
@@ -40,7 +40,7 @@ namespace ZENDETOR
 		private void FACT_Pollard()
 		{
 			TextBoxEx tb = FACT_PollardResult_textBoxEx;
-			tb.Text = string.Empty;
+			tb.SetControlPropertyThreadSafe("Text", string.Empty);
 			try
 			{
 				BigIntegerEx n = FACT_NumFactorizar_textBoxEx.BigValue;
@@ -49,10 +49,10 @@ namespace ZENDETOR
 					base.SetError(FACT_NumFactorizar_textBoxEx, TraduceTexto(FACT_NoNumber));
 					return;
 				}
-				tb.Text = TraduceTexto(PF_msgTrabajando);
+				tb.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
 				FactorizeMethod fm = (FactorizeMethod)new FactorizePollardRho();
 				fm.Factorize(n);
-				tb.Text = fm.Factors.ToString();
+				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 				FACT_EulerFi(fm.Factors);
 			}
 			catch
@@ -63,7 +63,7 @@ namespace ZENDETOR
 		private void FACT_Lenstra()
 		{
 			TextBoxEx tb = FACT_LenstraResult_textBoxEx;
-			tb.Text = string.Empty;
+			tb.SetControlPropertyThreadSafe("Text", string.Empty);
 			try
 			{
 				BigIntegerEx n = FACT_NumFactorizar_textBoxEx.BigValue;
@@ -72,10 +72,10 @@ namespace ZENDETOR
 					base.SetError(FACT_NumFactorizar_textBoxEx, TraduceTexto(FACT_NoNumber));
 					return;
 				}
-				tb.Text = TraduceTexto(PF_msgTrabajando);
+				tb.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
 				FactorizeMethod fm = (FactorizeMethod)new FactorizeLenstra();
 				fm.Factorize(n);
-				tb.Text = fm.Factors.ToString();
+				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 				FACT_EulerFi(fm.Factors);
 			}
 			catch
@@ -90,21 +90,21 @@ namespace ZENDETOR
 			// parsed value.
 			if (string.IsNullOrEmpty(FACT_NumFactorizar_textBoxEx.Text.Trim()))
 			{
-				FACT_EulerFi_labelEx.Text = null;
-				FACT_EulerFi_textBoxEx.Text = string.Empty;
+				FACT_EulerFi_labelEx.SetControlPropertyThreadSafe("Text", null);
+				FACT_EulerFi_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
 			}
 			else
 			{
 				string n = FACT_NumFactorizar_textBoxEx.Text;
-				this.FACT_EulerFi_labelEx.Text = string.Format(TraduceTexto(frm), n);
+				this.FACT_EulerFi_labelEx.SetControlPropertyThreadSafe("Text", string.Format(TraduceTexto(frm), n));
 			}
 			// Phi is computed from the factors even when the input box is empty. A zero result is
 			// shown as blank rather than as 0.
 			BigIntegerEx fi = factors.EulerPhi();
 			if (fi == 0)
-				FACT_EulerFi_textBoxEx.Text = string.Empty;
+				FACT_EulerFi_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
 			else
-				FACT_EulerFi_textBoxEx.Text = fi.ToString();
+				FACT_EulerFi_textBoxEx.SetControlPropertyThreadSafe("Text", fi.ToString());
 		}
 
 		private void FACT_NumFactorizar_textBoxEx_Leave(object sender, EventArgs e)
@@ -142,26 +142,26 @@ namespace ZENDETOR
 		BigIntegerEx PLD_P { get { return PLD_P_textBoxEx.BigValue; } }
 		BigIntegerEx PLD_G { get { return PLD_G_textBoxEx.BigValue; } }
 		/// <summary>
-		/// The base is reduced modulo p only when p is positive, so a zero or negative p leaves the
-		/// typed value unchanged instead of dividing by it.
+		/// The base is reduced modulo p only when p is positive and the box holds a number, so a
+		/// zero or negative p leaves the typed value unchanged and an empty box stays Null.
 		/// </summary>
-		BigIntegerEx PLD_B { get { return PLD_P > 0 ? PLD_B_textBoxEx.BigValue % PLD_P : PLD_B_textBoxEx.BigValue; } }
+		BigIntegerEx PLD_B { get { return PLD_P > 0 && !PLD_B_textBoxEx.BigValue.IsNull ? PLD_B_textBoxEx.BigValue % PLD_P : PLD_B_textBoxEx.BigValue; } }
 		Factorizacion PLD_F { get { return new Factorizacion(PLD_F_textBoxEx.Text); } }
 
 		void PLD_F_Start()
 		{
-			PLD_F_textBoxEx.Text = string.Empty;
+			PLD_F_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
 			TextBoxEx tb = PLD_F_textBoxEx;
-			tb.Text = string.Empty;
+			tb.SetControlPropertyThreadSafe("Text", string.Empty);
 			try
 			{
 				BigIntegerEx p = PLD_P;
-				PLD_F_textBoxEx.Text = TraduceTexto(PF_msgTrabajando);
+				PLD_F_textBoxEx.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
 				FactorizeMethod fm = (FactorizeMethod)new FactorizeLenstra();
 				// Factors p-1, the group order needed for the generator test and for the discrete
 				// log.
 				fm.Factorize(p - 1);
-				tb.Text = fm.Factors.ToString();
+				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 			}
 			catch
 			{
@@ -170,7 +170,7 @@ namespace ZENDETOR
 
 		void PLD_G_Start()
 		{
-			PLD_G_textBoxEx.Text = BigIntegerEx.FindGenerator(PLD_P, PLD_F).ToString();
+			PLD_G_textBoxEx.SetControlPropertyThreadSafe("Text", BigIntegerEx.FindGenerator(PLD_P, PLD_F).ToString());
 		}
 
 		void PLD_Solve_Start()
@@ -182,16 +182,16 @@ namespace ZENDETOR
 			{
 				string omg = TraduceTexto("<ES>Deben haberse establecido correctamente el primo p, la factorización de p-1 y un generador g</ES><EN>The prime p, the factorization of p-1, and a generator g must have been established correctly.</EN>");
 				MessageBox.Show(omg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				this.PLD_X_textBoxEx.Text = string.Empty;
+				this.PLD_X_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
 				return;
 			}
 			bool? r = dl.Solve();
 			// A null result from Solve shows the error image, the same as false.
 			if (r == true)
-				PLD_X_OK_pictureBoxEx.Image = General.Properties.Resources.checkOK;
+				PLD_X_OK_pictureBoxEx.SetControlPropertyThreadSafe("Image", General.Properties.Resources.checkOK);
 			else
-				PLD_X_OK_pictureBoxEx.Image = General.Properties.Resources.Check_Error;
-			PLD_X_textBoxEx.Text = dl.X.ToString();
+				PLD_X_OK_pictureBoxEx.SetControlPropertyThreadSafe("Image", General.Properties.Resources.Check_Error);
+			PLD_X_textBoxEx.SetControlPropertyThreadSafe("Text", dl.X.ToString());
 		}
 
 		bool PLD_IsValidP()
@@ -373,7 +373,7 @@ namespace ZENDETOR
 		private void PLD_B_textBoxEx_TextChanged(object sender, EventArgs e)
 		{
 			// The base check mark needs a probable prime p and a base not divisible by p.
-			PLD_B_OK_pictureBoxEx.Image = PLD_P.isProbablePrime() && PLD_B % PLD_P != 0 ? General.Properties.Resources.checkOK : General.Properties.Resources.Check_Error;
+			PLD_B_OK_pictureBoxEx.Image = PLD_P.isProbablePrime() && PLD_IsValidB() ? General.Properties.Resources.checkOK : General.Properties.Resources.Check_Error;
 		}
 
 		private void PLD_P_textBoxEx_TextChanged(object sender, EventArgs e)
@@ -391,7 +391,7 @@ namespace ZENDETOR
 
 		private void PLD_G_textBoxEx_TextChanged(object sender, EventArgs e)
 		{
-			PLD_G_OK_pictureBoxEx.Image = PLD_P.isProbablePrime() && PLD_G.IsGenerator(PLD_P) ? General.Properties.Resources.checkOK : General.Properties.Resources.Check_Error;
+			PLD_G_OK_pictureBoxEx.Image = PLD_P.isProbablePrime() && PLD_IsValidG() ? General.Properties.Resources.checkOK : General.Properties.Resources.Check_Error;
 		}
 
 		private void PLD_P_Random_buttonText_Click(object sender, EventArgs e)
@@ -408,7 +408,7 @@ namespace ZENDETOR
 		{
 			// Generating p feeds the next two steps in order: p-1 is factored from the new p, and
 			// the generator search reads that factorization back from its text box.
-			this.PLD_P_textBoxEx.Text = BigIntegerEx.PLDSmartPrime(64).ToString();
+			this.PLD_P_textBoxEx.SetControlPropertyThreadSafe("Text", BigIntegerEx.PLDSmartPrime(64).ToString());
 			this.PLD_F_Start();
 			this.PLD_G_Start();
 		}

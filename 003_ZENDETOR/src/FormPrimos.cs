@@ -161,8 +161,8 @@ namespace ZENDETOR
         public FormPrimos()
         {
             InitializeComponent();
-            // Turning off cross-thread checks lets the on/off workers write labels and text boxes
-            // from background threads without Invoke.
+            // Turning off cross-thread checks lets the on/off workers read the boxes from
+            // background threads; their writes go through the UI thread.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -340,15 +340,15 @@ namespace ZENDETOR
                     SetError(TP_Candidato_textBoxEx, FormEx.TraduceTexto(FACT_NoNumber));
                     return;
                 }
-                rslt.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 TP_PrimeStatus isPrime = TP_isPrimeBrute(n);
-                if (isPrime == TP_PrimeStatus.Primo) rslt.Text = FormEx.TraduceTexto(PF_msgPrimo);
-                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.Text = FormEx.TraduceTexto(PF_msgCompuesto);
-                else rslt.Text = string.Empty;
+                if (isPrime == TP_PrimeStatus.Primo) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgPrimo));
+                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgCompuesto));
+                else rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
             catch
             {
-                rslt.Text = string.Empty;
+                rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
         }
 
@@ -390,19 +390,19 @@ namespace ZENDETOR
                     return;
                 }
                 TP_PrimeStatus isPrime = TP_PrimeStatus.Nosabe;
-                rslt.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 // The initial 100 is overwritten by TryParse; when the confidence text is not an
                 // integer the result stays unknown and the label is cleared.
                 int veces = 100;
                 if (!int.TryParse(TP_Confianza_textBoxEx.Text, out veces)) isPrime = TP_PrimeStatus.Nosabe;
                 else isPrime = TP_isPrimeFermat(n, veces);
-                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.Text = FormEx.TraduceTexto(PF_msgPrimoProbable);
-                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.Text = FormEx.TraduceTexto(PF_msgCompuesto);
-                else rslt.Text = string.Empty;
+                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgPrimoProbable));
+                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgCompuesto));
+                else rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
             catch
             {
-                rslt.Text = string.Empty;
+                rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
         }
 
@@ -443,17 +443,17 @@ namespace ZENDETOR
                     return;
                 }
                 TP_PrimeStatus isPrime = TP_PrimeStatus.Nosabe;
-                rslt.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 int veces = 100;
                 if (!int.TryParse(TP_Confianza_textBoxEx.Text, out veces)) isPrime = TP_PrimeStatus.Nosabe;
                 else isPrime = TP_isPrimeLucas(n, veces);
-                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.Text = FormEx.TraduceTexto(PF_msgPrimoProbable);
-                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.Text = FormEx.TraduceTexto(PF_msgCompuesto);
-                else rslt.Text = string.Empty;
+                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgPrimoProbable));
+                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgCompuesto));
+                else rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
             catch
             {
-                rslt.Text = string.Empty;
+                rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
         }
 
@@ -490,17 +490,17 @@ namespace ZENDETOR
                 // the test.
                 BigIntegerEx n = TP_Candidato_textBoxEx.BigValue;
                 TP_PrimeStatus isPrime = TP_PrimeStatus.Nosabe;
-                rslt.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 int veces = 100;
                 if (!int.TryParse(TP_Confianza_textBoxEx.Text, out veces)) isPrime = TP_PrimeStatus.Nosabe;
                 else isPrime = TP_isPrimeSolovayStrassen(n, veces);
-                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.Text = FormEx.TraduceTexto(PF_msgPrimoProbable);
-                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.Text = FormEx.TraduceTexto(PF_msgCompuesto);
-                else rslt.Text = string.Empty;
+                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgPrimoProbable));
+                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgCompuesto));
+                else rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
             catch
             {
-                rslt.Text = string.Empty;
+                rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
         }
 
@@ -539,17 +539,17 @@ namespace ZENDETOR
                     return;
                 }
                 TP_PrimeStatus isPrime = TP_PrimeStatus.Nosabe;
-                rslt.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 int veces = 100;
                 if (!int.TryParse(TP_Confianza_textBoxEx.Text, out veces)) isPrime = TP_PrimeStatus.Nosabe;
                 else isPrime = TP_isPrimeMillerRabin(n, veces);
-                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.Text = FormEx.TraduceTexto(PF_msgPrimoProbable);
-                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.Text = FormEx.TraduceTexto(PF_msgCompuesto);
-                else rslt.Text = string.Empty;
+                if (isPrime == TP_PrimeStatus.ProbablePrimo) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgPrimoProbable));
+                else if (isPrime == TP_PrimeStatus.Compuesto) rslt.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgCompuesto));
+                else rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
             catch
             {
-                rslt.Text = string.Empty;
+                rslt.SetControlPropertyThreadSafe("Text", string.Empty);
             }
         }
 
@@ -700,11 +700,16 @@ namespace ZENDETOR
             {
                 BigIntegerEx npb = BP_n_textBoxEx.BigValue;
                 int rlt = int.Parse(BP_RelativoSize_textBoxEx.Text);
+                if (npb == 0)
+                {
+                    SetError(BP_n_textBoxEx, FormEx.TraduceTexto(FACT_NoNumber));
+                    return;
+                }
 
                 // The size text must parse as an integer; any parse or generation failure is
                 // swallowed and leaves the previous result in place.
                 BigIntegerEx prime = BigIntegerEx.gencoprime(rlt, npb);
-                BP_Relativo_textBoxEx.Text = "" + prime;
+                BP_Relativo_textBoxEx.SetControlPropertyThreadSafe("Text", "" + prime);
                 // Reading BigValue back checks that the text just written parses as a number; the
                 // value itself is not used.
                 BigIntegerEx v1 = BP_Relativo_textBoxEx.BigValue; //Comprobación.
@@ -752,22 +757,22 @@ namespace ZENDETOR
             {
                 // The layout is adjusted first so the graph has its final size before the new
                 // values are drawn.
-                FORMEX_AdjustLayout();
+                Invoke(new Action(FORMEX_AdjustLayout));
                 BigIntegerEx nu = BP_n_textBoxEx.BigValue;
-                BP_PrimoAnterior_textBoxEx.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                BP_PrimoAnterior_textBoxEx.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 // The text box shows a working message while the previous and next primes are
                 // searched, which can take long for large n.
                 BigIntegerEx pa = nu.PrevPrime();
                 BigIntegerEx ps = nu.NextPrime();
                 BigIntegerEx na = nu - pa;
                 BigIntegerEx nb = ps - nu;
-                BP_PrimoAnterior_textBoxEx.Text = pa.ToString();
-                BP_PrimoSiguiente_textBoxEx.Text = ps.ToString();
+                BP_PrimoAnterior_textBoxEx.SetControlPropertyThreadSafe("Text", pa.ToString());
+                BP_PrimoSiguiente_textBoxEx.SetControlPropertyThreadSafe("Text", ps.ToString());
                 // Representamos los polígonos.
                 BP_Cercanos_grafica.PrimoAnterior = pa;
                 BP_Cercanos_grafica.PrimoSiguiente = ps;
                 BP_Cercanos_grafica.Numero = nu;
-                BP_Cercanos_grafica.Invalidate();
+                Invoke(new Action(BP_Cercanos_grafica.Invalidate));
                 // Comprobación.
                 BigIntegerEx vpa = BP_PrimoAnterior_textBoxEx.BigValue;
                 vpa = BP_PrimoSiguiente_textBoxEx.BigValue;
@@ -775,9 +780,9 @@ namespace ZENDETOR
             }
             catch
             {
-                BP_PrimoAnterior_textBoxEx.Text = string.Empty;
-                BP_PrimoSiguiente_textBoxEx.Text = string.Empty;
-                BP_Cercanos_grafica.Clear();
+                BP_PrimoAnterior_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
+                BP_PrimoSiguiente_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
+                Invoke(new Action(BP_Cercanos_grafica.Clear));
             }
         }
 
@@ -809,12 +814,12 @@ namespace ZENDETOR
                 int sMin = MINSIZEPRIMOFUERTE;
                 int size = int.Parse(BP_PrimoFuerte_Size_textBoxEx.Text);
                 if (size < sMin) size = sMin;
-                BP_PrimoFuerte_Size_textBoxEx.Text = size.ToString();
+                BP_PrimoFuerte_Size_textBoxEx.SetControlPropertyThreadSafe("Text", size.ToString());
                 StrongPrimes pf = new StrongPrimes();
                 // A non-integer size throws before generation; the empty catch leaves the previous
                 // prime on screen.
                 BigIntegerEx prime = pf.GordonStrongPrime(size);
-                BP_PrimoFuerte_textBoxEx.Text = "" + prime;
+                BP_PrimoFuerte_textBoxEx.SetControlPropertyThreadSafe("Text", "" + prime);
                 BigIntegerEx v1 = BP_PrimoFuerte_textBoxEx.BigValue; //Comprobación.
             }
             catch
@@ -837,7 +842,7 @@ namespace ZENDETOR
                 {
                     prime = BigIntegerEx.genprime(size);
                 } while (!prime.isProbablePrime(100));
-                BP_PrimoProbable_textBoxEx.Text = "" + prime;
+                BP_PrimoProbable_textBoxEx.SetControlPropertyThreadSafe("Text", "" + prime);
                 BigIntegerEx v1 = BP_PrimoProbable_textBoxEx.BigValue; //Comprobación.
             }
             catch
@@ -864,7 +869,7 @@ namespace ZENDETOR
             var tbx = FACT_FermatResult_textBoxEx;
             // The result is cleared first so an exception, which is swallowed below, never leaves
             // an older factorization on screen.
-            tbx.Text = string.Empty;
+            tbx.SetControlPropertyThreadSafe("Text", string.Empty);
             try
             {
                 BigIntegerEx n = FACT_NumFactorizar_textBoxEx.BigValue;
@@ -875,17 +880,17 @@ namespace ZENDETOR
                     SetError(FACT_NumFactorizar_textBoxEx, FormEx.TraduceTexto(FACT_NoNumber));
                     return;
                 }
-                tbx.Text = FormEx.TraduceTexto(PF_msgTrabajando);
+                tbx.SetControlPropertyThreadSafe("Text", FormEx.TraduceTexto(PF_msgTrabajando));
                 FactorizeFermat fact = new FactorizeFermat();
                 // The cofactor Fermat could not split into two primes is kept as one factor.
                 BigIntegerEx resto = fact.Factorize(n);
                 if (!fact.Factorizado) fact.Factors.Add(resto);
                 // Null factors are shown as an error; otherwise the factors are displayed and
                 // reused to compute Euler's function without factoring again.
-                if (fact.Factors == null) tbx.Text = "Error";
+                if (fact.Factors == null) tbx.SetControlPropertyThreadSafe("Text", "Error");
                 else
                 {
-                    tbx.Text = fact.Factors.ToString();
+                    tbx.SetControlPropertyThreadSafe("Text", fact.Factors.ToString());
                     FACT_EulerFi(fact.Factors);
                 }
             }

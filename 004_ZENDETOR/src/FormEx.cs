@@ -159,6 +159,8 @@ namespace ZENDETOR
     /// </summary>
     public void SetError(Control control, string mensaje)
     {
+      // Background work (OnOffEx) reaches the error marks through the UI thread.
+      if (InvokeRequired) { Invoke(new Action<Control, string>(SetError), control, mensaje); return; }
       fex_errorProvider.SetError(control, mensaje);
     }
     public void SetTip(Control control, string mensaje, Image icon = null)

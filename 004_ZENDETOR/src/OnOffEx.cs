@@ -57,8 +57,8 @@ namespace ZENDETOR
         void task_WorkStart(object sender, EventArgs e)
         {
             // The task raises this on its own thread; under Mono the button is only safe to touch
-            // from the UI thread.
-            if (InvokeRequired) { BeginInvoke(new EventHandler(task_WorkStart), sender, e); return; }
+            // from the UI thread. The worker waits, so the start text is written before the work.
+            if (InvokeRequired) { Invoke(new EventHandler(task_WorkStart), sender, e); return; }
             // The stop image set here is replaced by the play image a few lines below, and
             // OnWorkStart then sets the stop image again, so only the last one stays.
             Image = ImageStop;

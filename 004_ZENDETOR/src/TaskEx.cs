@@ -38,6 +38,9 @@ namespace ZENDETOR
         Task task = null;        
         CancellationTokenSource cancellationTokenSource = null;
         CancellationToken cancellationToken;
+        // Under Mono a task whose thread was aborted never leaves the Running state, so the
+        // task keeps its own flag: set by Start, cleared when the work ends or is cancelled.
+        volatile bool running = false;
 
         public TaskEx()
         {
@@ -56,12 +59,14 @@ namespace ZENDETOR
             {
                 DoWork();
             }
+            running = false;
             if (WorkCompleted != null) OnWorkCompleted(EventArgs.Empty);
         }
 
 
         public void Start()
         {
+            running = true;
             task.Start();
             OnWorkStart(EventArgs.Empty);
         }
@@ -69,15 +74,15 @@ namespace ZENDETOR
         public void Cancel()
         {
             cancellationTokenSource.Cancel();
+            running = false;
             // WorkCanceled is raised even if the work never started or has already finished.
             if (WorkCanceled != null) OnWorkCanceled(EventArgs.Empty);
         }
 
         public bool IsRunning
         {
-            // True only in the Running state; a task that is created or waiting to run reports
-            // false.
-            get { return task.Status == TaskStatus.Running; }
+            // True from Start until the work ends or is cancelled.
+            get { return running; }
         }
     }
 }

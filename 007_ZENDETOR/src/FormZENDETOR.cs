@@ -427,8 +427,13 @@ namespace ZENDETOR {
 
       private void FormZENDETOR_FormClosing(object sender, FormClosingEventArgs e) {
          // Closing this window ends the whole application, including any open tool windows;
-         // Application.Exit closes this window again, which must not call it once more.
-         if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
+         // Application.Exit closes this window again, which must not call it once more. The tool
+         // windows are closed first: the DoEvents of their closing would take the quit message
+         // that Application.Exit posts.
+         if (e.CloseReason != CloseReason.ApplicationExitCall) {
+            foreach (Form f in Application.OpenForms.OfType<FormEx>().ToList()) f.Close();
+            Application.Exit();
+         }
       }
 
       protected override void Dispose(bool disposing) {

@@ -43,8 +43,7 @@ namespace ZENDETOR.Tests
 
         /// <summary>
         /// Runs an on/off button's job: the form's Click handler assigns DoWork, and DoWork runs
-        /// here as the button's background task would run it (the task itself writes the
-        /// controls from another thread, which Mono's drawing does not bear).
+        /// here as the button's background task would run it.
         /// </summary>
         static void Run(FormPrimos f, string button)
         {
@@ -53,6 +52,17 @@ namespace ZENDETOR.Tests
             TaskEx.DoWorkFunction work = b is OnOffEx ? ((OnOffEx)b).DoWork : ((ButtonOnOff)b).DoWork;
             work();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks an on/off button as the user does and pumps the UI until its work has ended.
+        /// </summary>
+        static OnOffEx Click(FormPrimos f, string button)
+        {
+            var b = C<OnOffEx>(f, button);
+            Priv.Call(b, "OnClick", EventArgs.Empty);
+            Priv.WaitFor(() => !b.Task.IsRunning);
+            return b;
         }
 
         static readonly string[] PrimalityTests = { "TP_FuerzaBruta", "TP_Fermat", "TP_Lucas", "TP_SolovayStrassen", "TP_MillerRabin" };
@@ -110,6 +120,41 @@ namespace ZENDETOR.Tests
                 Run(f, "TP_MillerRabin_onOff");
                 Assert.Equal("Primo (probable)", Priv.Text(f, "TP_FermatResult_labelEx"));
                 Assert.Equal("Compuesto", Priv.Text(f, "TP_MillerRabinResult_labelEx"));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OnOff_ResultStaysOnScreen_AndStopThenStartRunsAgain()
+        {
+            var f = Open();
+            try
+            {
+                Priv.Call(f, "PRIMOS_Factoriza_buttonText_Click", null, EventArgs.Empty);
+                SetText(f, "TP_Candidato_textBoxEx", "1000003");
+                for (int i = 0; i < 3; i++)
+                {
+                    Click(f, "TP_MillerRabin_onOff");
+                    System.Threading.Thread.Sleep(200);
+                    Application.DoEvents();
+                    Assert.Equal("Primo (probable)", Priv.Text(f, "TP_MillerRabinResult_labelEx"));
+                }
+
+                // Fermat's factorization of 10010667476007013 runs for minutes: stopped, the next
+                // click starts a new run.
+                Show(f, "FACT_tabPageEx");
+                SetText(f, "FACT_NumFactorizar_textBoxEx", "10010667476007013");
+                var fermat = C<OnOffEx>(f, "FACT_Fermat_onOff");
+                Priv.Call(fermat, "OnClick", EventArgs.Empty);
+                Priv.WaitFor(() => Priv.Text(f, "FACT_FermatResult_textBoxEx") == "Trabajando...");
+                Priv.Call(fermat, "OnClick", EventArgs.Empty);
+                Assert.False(fermat.Task.IsRunning);
+                SetText(f, "FACT_NumFactorizar_textBoxEx", "4012009");
+                Click(f, "FACT_Fermat_onOff");
+                Assert.Equal("(2003^2)", Priv.Text(f, "FACT_FermatResult_textBoxEx"));
             }
             finally
             {
@@ -318,6 +363,37 @@ namespace ZENDETOR.Tests
             }
             finally
             {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void EmptyBoxes_AreNotValid_InDiscreteLogAndCoprime()
+        {
+            var f = Open();
+            // Solve's "not valid" report comes as a message box: closed as it shows.
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close(); };
+            try
+            {
+                Priv.Call(f, "PLD_ZnGenLog_buttonText_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                SetText(f, "PLD_B_textBoxEx", "5");
+                SetText(f, "PLD_B_textBoxEx", string.Empty);
+                timer.Start();
+                Run(f, "PLD_Solve_buttonOnOff");
+                var errors = C<ErrorProvider>(f, "fex_errorProvider");
+                Assert.Equal("Debe dar una expresión que se evalue a un número", errors.GetError(C<TextBoxEx>(f, "PLD_B_textBoxEx")));
+                SetText(f, "PLD_P_textBoxEx", "1000003");
+                Assert.Equal(string.Empty, Priv.Text(f, "PLD_G_textBoxEx"));
+
+                SetText(f, "BP_n_textBoxEx", string.Empty);
+                Click(f, "BP_PrimoRelativo_onOff");
+                Assert.Equal("Debe dar una expresión que se evalue a un número", errors.GetError(C<TextBoxEx>(f, "BP_n_textBoxEx")));
+            }
+            finally
+            {
+                timer.Dispose();
                 f.Close();
             }
         }

@@ -155,4 +155,32 @@ namespace ZENDETOR.Tests
             }
         }
     }
+    /// <summary>
+    /// The program's own message loop, on a thread of its own: no other window may be open, as
+    /// closing the main window closes every window of the program.
+    /// </summary>
+    public class ClosingTests
+    {
+        [Fact]
+        public void ClosingTheMainWindowWithPrimosOpenEndsTheProgram()
+        {
+            bool ended = false;
+            var ui = new System.Threading.Thread(() =>
+            {
+                var main = new FormZENDETOR();
+                main.Shown += (s, e) =>
+                {
+                    var items = Priv.Get<System.Collections.Generic.List<ToolStripMenuItemEx>>(main, "FL_MenuItemList");
+                    Priv.Call(main, "FL_MenuItem_Click", items.Single(i => i.FormType == typeof(FormPrimos)), EventArgs.Empty);
+                    main.BeginInvoke(new Action(main.Close));
+                };
+                Application.Run(main);
+                ended = true;
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(System.Threading.ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(TimeSpan.FromSeconds(60)) && ended, "the message loop did not end");
+        }
+    }
 }
