@@ -98,10 +98,16 @@ namespace ZENDETOR
                         if (k == BigIntegerEx.primesBelow2000.Length - 1)
                         {
                             al = 2;
-                            next_phase();
-                            t *= 100;
-                            k++;
-                            continue;
+                            // Lenstra's method: a z with no inverse modulo n (here z1 or z2) shares
+                            // the factor gcd(z, n) with n; k = 0 takes that gcd at once below.
+                            try
+                            {
+                                next_phase();
+                                t *= 100;
+                                k++;
+                                continue;
+                            }
+                            catch (System.ArithmeticException) { q = z1 * z2; k = 0; }
                         }
                         else
                         {
@@ -117,8 +123,14 @@ namespace ZENDETOR
                     { /* phase 2 */
                         p += 2;
                         int start_phase2 = (int)(p % MULT);
-                        if (start_phase2 > MULT / 2)
-                            start_phase2 = giant_step();
+                        try
+                        {
+                            if (start_phase2 > MULT / 2)
+                                start_phase2 = giant_step();
+                        }
+                        // As in next_phase: the z2 with no inverse goes to q and its gcd is taken
+                        // at the next step.
+                        catch (System.ArithmeticException) { q = z1 * z2; k = 0; start_phase2 = 1; }
                         if (!cp[start_phase2])
                         {
                             continue;

@@ -163,6 +163,24 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
+        public void Elgamal_FactorButtonTakesTheFactorOfAFailedInverse()
+        {
+            var f = new FormElgamal();
+            try
+            {
+                f.Show();
+                // Lenstra's baby steps on 104729 · 247138687 meet a z with no inverse modulo it.
+                SetText(f, "CLAVE_P_textBoxEx", "73787115893388241321");
+                Priv.Call(Priv.Get<OnOffEx>(f, "CLAVE_F_onOffEx"), "OnClick", EventArgs.Empty);
+                Priv.WaitFor(() => Priv.Text(f, "CLAVE_F_textBoxEx") == "(2^3) · (3^2) · 5 · 7919 · 104729 · 247138687", 30);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void Elgamal_ManualKeyWith64BitPrimeOrNoFactorsIsRefusedWithItsMessage()
         {
             var f = new FormElgamal();
