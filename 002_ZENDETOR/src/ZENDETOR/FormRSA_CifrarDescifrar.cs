@@ -152,11 +152,13 @@ namespace ZENDETOR
             }
         }
         /// <summary>
-        /// N, E and D are taken from the key boxes, not from the selected grid row, so signing uses
-        /// whatever values the user typed.
+        /// P, Q, N, E and D are taken from the key boxes, not from the selected grid row, so signing
+        /// uses whatever values the user typed.
         /// </summary>
         private void FIRMA_FirmaDocumento_buttonText_Click(object sender, EventArgs e)
         {
+            RSA.Clave.P = CLAVES_P_textBoxEx.BigValue;
+            RSA.Clave.Q = CLAVES_Q_textBoxEx.BigValue;
             RSA.Clave.N = CLAVES_N_textBoxEx.BigValue;
             RSA.Clave.E = CLAVES_E_textBoxEx.BigValue;
             RSA.Clave.D = CLAVES_D_textBoxEx.BigValue;
