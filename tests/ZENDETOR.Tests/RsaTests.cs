@@ -384,5 +384,29 @@ namespace ZENDETOR.Tests
                 f.Close();
             }
         }
+
+        [Fact]
+        public void Mini_ExponentWithNoInverseBlanksD()
+        {
+            var f = Open();
+            try
+            {
+                Priv.Click(f, "MINI_buttonText_Click");
+                Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "17";
+                Get<TextBoxEx>(f, "MINI_P_textBoxEx").Text = "61";
+                Get<TextBoxEx>(f, "MINI_Q_textBoxEx").Text = "53";
+                Assert.Equal("2753", Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
+                // 15 and Φ = 3120 share 15; then q = 103 makes Φ = 6120, a multiple of 17.
+                Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "15";
+                Assert.Equal(string.Empty, Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
+                Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "17";
+                Get<TextBoxEx>(f, "MINI_Q_textBoxEx").Text = "103";
+                Assert.Equal(string.Empty, Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
     }
 }

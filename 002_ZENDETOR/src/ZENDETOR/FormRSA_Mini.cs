@@ -404,7 +404,7 @@ namespace ZENDETOR
                 // unchanged.
                 BigIntegerEx FI = MINI_FI_textBoxEx.BigValue;
                 BigIntegerEx E = MINI_E_textBoxEx.BigValue;
-                BigIntegerEx D = E.modInverse(FI);
+                BigIntegerEx D = E.gcd(FI) == 1 ? E.modInverse(FI) : 0;
                 if (D == 0)
                     MINI_D_textBoxEx.Text = "";
                 else
@@ -429,7 +429,7 @@ namespace ZENDETOR
                 BigIntegerEx FI = (p - 1) * (q - 1);
                 MINI_FI_textBoxEx.Text = FI.ToString();
                 BigIntegerEx E = MINI_E_textBoxEx.BigValue;
-                BigIntegerEx D = E.modInverse(FI);
+                BigIntegerEx D = E.gcd(FI) == 1 ? E.modInverse(FI) : 0;
                 // Changing p or q also refreshes D for the current E.
                 MINI_D_textBoxEx.Text = D == 0 ? string.Empty : D.ToString();
             }
