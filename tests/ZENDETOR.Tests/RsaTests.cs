@@ -212,6 +212,33 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
+        public void Signature_RightAfterEncryptingAndDecryptingWithTheShownKey()
+        {
+            var f = Open();
+            string doc = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(doc, "Documento firmado");
+                RSAClave key = NewKey(f, 300);
+                Priv.Click(f, "MENSAJES_buttonText_Click");
+                Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text = "Hola";
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
+                Priv.Click(f, "FIRMA_buttonText_Click");
+                Get<LabelEx2>(f, "FIRMA_DocumentoFilename_labelEx").Text = doc;
+                Get<RadioButton>(f, "FIRMA_HashSHA256_radioButton").Checked = true;
+                Priv.Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
+                BigIntegerEx hash = Cripto.ComputeHashDocument(doc, Cripto.EnumHash.SHA256);
+                Assert.Equal(hash.modPow(key.D, key.N).ToBase64string(), Get<LabelEx>(f, "FIRMA_FirmaValue_labelEx").Text);
+            }
+            finally
+            {
+                f.Close();
+                File.Delete(doc);
+            }
+        }
+
+        [Fact]
         public void Messages_SentTextReachesTheInboxAndOpensWithThePrivateKey()
         {
             var f = Open();
@@ -351,6 +378,30 @@ namespace ZENDETOR.Tests
                 Priv.Click(f, "MINI_ValidaClave_buttonText_Click");
                 foreach (var box in new[] { "MINI_P_textBoxEx", "MINI_N_textBoxEx", "MINI_E_textBoxEx", "MINI_D_textBoxEx" })
                     Assert.Equal(string.Empty, ErrorOf(f, box));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Mini_ExponentWithNoInverseBlanksD()
+        {
+            var f = Open();
+            try
+            {
+                Priv.Click(f, "MINI_buttonText_Click");
+                Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "17";
+                Get<TextBoxEx>(f, "MINI_P_textBoxEx").Text = "61";
+                Get<TextBoxEx>(f, "MINI_Q_textBoxEx").Text = "53";
+                Assert.Equal("2753", Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
+                // 15 and Φ = 3120 share 15; then q = 103 makes Φ = 6120, a multiple of 17.
+                Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "15";
+                Assert.Equal(string.Empty, Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
+                Get<TextBoxEx>(f, "MINI_E_textBoxEx").Text = "17";
+                Get<TextBoxEx>(f, "MINI_Q_textBoxEx").Text = "103";
+                Assert.Equal(string.Empty, Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
             }
             finally
             {
