@@ -104,7 +104,8 @@ namespace ZENDETOR
                     Process proc = new Process();
                     proc.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
                     proc.StartInfo.FileName = filePathActividad;
-                    // Mono en Linux no pasa el documento al abridor del escritorio: se llama a xdg-open con la ruta.
+                    // Mono en Linux no abre con Process.Start un archivo que no es ejecutable (Win32Exception "Access denied"):
+                    // se llama a xdg-open, con la ruta en '/' porque fuera de Mono no vale MONO_IOMAP.
                     if (Environment.OSVersion.Platform == PlatformID.Unix)
                     {
                         proc.StartInfo.FileName = "xdg-open";

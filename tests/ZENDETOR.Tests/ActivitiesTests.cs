@@ -19,7 +19,7 @@ namespace ZENDETOR.Tests
         public ActivitiesTests(MainWindow window)
         {
             main = window.Form;
-            // stubs/xdg-open (on PATH) writes here the path it is given.
+            // The recorder tests/ZENDETOR.Tests/xdg-open (on PATH) writes here the path it is given.
             Environment.SetEnvironmentVariable("XDG_OPEN_LOG", openerLog);
         }
 
@@ -29,7 +29,7 @@ namespace ZENDETOR.Tests
         }
 
         /// <summary>
-        /// The path the opener stand-in received last, after it had a moment to run.
+        /// The path the opener recorder received last, after it had a moment to run.
         /// </summary>
         string Opened()
         {
