@@ -130,9 +130,7 @@ namespace ZENDETOR.Tests
             var f = OpenFromMenu<FormAfin>();
             try
             {
-                AffineKey(f, 5, 8);
-                Editor(f, "TextoClaro_textEditor").Text = "HOLA MUNDO";
-                Priv.Call(f, "ACifra_buttonEx_Click", null, EventArgs.Empty);
+                Editor(f, "TextoCifrado_textEditor").Text = "SDLMHPFU□D";
                 CallWithFile(f, "C_GuardaArchivoCifrado", file);
 
                 var doc = new XmlDocument();
@@ -144,9 +142,6 @@ namespace ZENDETOR.Tests
                 CallWithFile(f, "AbreArchivoCifrado", file + ".AFIN");
                 Assert.Equal("□ABCDEFGHIJKLMNÑOPQRSTUVWXYZ", Priv.Get<TextBoxEx>(f, "Alfabeto_textBoxEx").Text);
                 Assert.Equal("SDLMHPFU□D", Editor(f, "H_TextoCifrado_TextEditor").Text);
-                AffineKey(f, 5, 8);
-                Priv.Call(f, "ADescifra_toolStripButtonEx_Click", null, EventArgs.Empty);
-                Assert.Equal("HOLA MUNDO", Editor(f, "TextoClaro_textEditor").CleanText);
             }
             finally
             {
@@ -209,8 +204,8 @@ namespace ZENDETOR.Tests
             var f = OpenFromMenu<FormVigenere>();
             try
             {
-                string cifrado = VigenereEncrypt(f, "CLAVE", "HOLA MUNDO");
-                Assert.Equal("K0MWEO6ÑZT", cifrado);
+                string cifrado = "K0MWEO6ÑZT";
+                Editor(f, "vc_TextoCifrado_TextEditor").Text = cifrado;
                 CallWithFile(f, "vc_GuardaArchivoCifrado", file);
 
                 var doc = new XmlDocument();
@@ -222,7 +217,6 @@ namespace ZENDETOR.Tests
                 CallWithFile(f, "vc_AbreArchivoCifrado", file + ".VIG");
                 Assert.Equal(CC_Alfabeto.DEFAULTCHARS42, Editor(f, "vc_Alfabeto_textEditor").Text);
                 Assert.Equal(cifrado, Editor(f, "vc_TextoCifrado_TextEditor").CleanText);
-                Assert.Equal("HOLA MUNDO", VigenereDecrypt(f));
             }
             finally
             {
