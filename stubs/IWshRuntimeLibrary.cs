@@ -1,6 +1,6 @@
 // Stand-in for IWshRuntimeLibrary, the Windows Script Host COM library (wshom.ocx) that makes
-// .lnk shortcuts; no package registry serves it. Only the members Utils.CreateShortcut calls.
-// On Linux Save() writes a small text file at the shortcut path naming the target and the icon.
+// .lnk shortcuts; no package registry serves it. WshShell.CreateShortcut gives a shortcut
+// (TargetPath, IconLocation) whose Save() writes a small text file at its path naming them.
 using System.IO;
 using System.Text;
 

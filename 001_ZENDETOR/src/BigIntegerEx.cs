@@ -10,8 +10,9 @@ namespace ZENDETOR
 	/// Entero de precisión arbitraria sobre System.Numerics.BigInteger. Las instancias no cambian:
 	/// cada operador devuelve una nueva. Null es una instancia que significa "sin valor".
 	/// / y % truncan hacia cero (el signo del resto es el del dividendo) y ^ es la potencia.
-	/// Null se compara como 0 (una entrada que no es un número cuenta como 0), pero no se
-	/// puede operar con él.
+	/// Null da "" en ToString, es igual a 0 (== y Equals) y las comparaciones de orden lo toman
+	/// como 0; los operadores aritméticos (+ - * / % ^ ++ --) lanzan InvalidOperationException con
+	/// él, y los métodos que leen el valor (Sign, abs, gcd, modPow...) lo toman como 0.
 	/// </summary>
 	public class BigIntegerEx
 	{

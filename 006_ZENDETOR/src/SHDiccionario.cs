@@ -13,7 +13,7 @@ namespace ZENDETOR
         
         #region Variables estáticas
         /// <summary>
-        /// The dictionary lives in the app's base directory, one word per line.
+        /// The dictionary is Documentos/Diccionario.txt, one word per line.
         /// </summary>
         private static readonly string filenameDiccionario = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Documentos),"Diccionario.txt");
         public readonly static int MAXLENTEXTO = 1000;
