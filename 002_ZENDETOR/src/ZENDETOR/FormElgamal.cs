@@ -340,14 +340,14 @@ namespace ZENDETOR
 			var a = CLAVE_A_textBoxEx.BigValue;
 			var p = CLAVE_P_textBoxEx.BigValue;
 			// B = g^a mod p, computed only when all three values exceed 1. For example, g=2, a=5,
-			// p=11 gives 32 mod 11 = 10. When A is zero or empty, B is left as is, so a public key with
-			// no private part is kept.
+			// p=11 gives 32 mod 11 = 10. When A is zero, B is left as is, so a public key with no
+			// private part is kept.
 			if (g > 1 && a > 1 && p > 1)
 			{
 				var b = g.modPow(a, p);
 				CLAVE_B_textBoxEx.Text = b.ToString();
 			}
-			else if (a != 0 && !a.IsNull) CLAVE_B_textBoxEx.Text = string.Empty;
+			else if (a != 0) CLAVE_B_textBoxEx.Text = string.Empty;
 		}
 
 		/// <summary>

@@ -208,7 +208,7 @@ namespace ZENDETOR
         }
         private void FIRMA_ValidaFirma_buttonText_Click(object sender, EventArgs e)
         {
-            if (RSA.Clave.N.IsNull || RSA.Clave.N == 0 || RSA.Clave.E.IsNull || RSA.Clave.E == 0)
+            if (RSA.Clave.N == 0 || RSA.Clave.E == 0)
             {
                 SetError(FIRMA_ValidaFirma_buttonText,
                     TraduceTexto("<ES>No hay una clave pública RSA válida.</ES><EN>There is no valid public RSA key.</EN>"));
