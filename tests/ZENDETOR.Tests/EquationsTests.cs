@@ -262,15 +262,37 @@ namespace ZENDETOR.Tests
         [Fact]
         public void Code_CompileErrorIsReportedWithItsLine()
         {
-            // ScriptCS shows the report in a message box; this builds the same report.
-            var script = new ScriptCS("#R 1;", new RichTextBoxEx(), false);
-            string code = (string)Priv.Call(script, "codePrepare", "big Doble(big a)\n{\n\treturn a * dos;\n}\n#R Doble(4);");
-            var ex = Assert.ThrowsAny<Exception>(() => CSScriptLibrary.CSScript.Evaluator
-                .ReferenceAssembliesFromCode(code).ReferenceAssembly("BigInteger.dll").LoadCode(code));
-            string[] report = ex.Message.Split('\n').Where(l => l.Contains("error")).ToArray();
-            Assert.Single(report);
-            Assert.Contains("error CS0103", report[0]);
-            Assert.Contains("dos", report[0]);
+            var f = new FormCodigo();
+            // The compile report (and the run's error after it) come as message boxes: keep their
+            // texts and close them.
+            var shown = new System.Collections.Generic.List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown.Add(Priv.Get<string>(box, "msgbox_text"));
+                    box.Close();
+                }
+            };
+            try
+            {
+                f.Show();
+                timer.Start();
+                Type(f, "EC_Codigo_codeEditor", "big Doble(big a)\n{\n\treturn a * dos;\n}\n#R Doble(4);");
+                Priv.Click(f, "EC_Ejecutar_toolStripButtonEx_Click");
+                var thread = Priv.Get<ScriptCS>(f, "EC_Script").thread;
+                Priv.WaitFor(() => !thread.IsAlive, 20);
+                string[] report = shown[0].Split('\n').Where(l => l.Contains("error")).ToArray();
+                Assert.Single(report);
+                Assert.Contains("error CS0103", report[0]);
+                Assert.Contains("dos", report[0]);
+            }
+            finally
+            {
+                timer.Dispose();
+                Close(f);
+            }
         }
 
         [Fact]
