@@ -311,6 +311,10 @@ namespace ZENDETOR
     {
       try
       {
+        // Mono scales the designed sizes to the screen's font but not the paddings, as Windows
+        // does, and text is then pushed out of small controls.
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+          EscalaPaddings(this, fex_Escala);
         base.OnLoad(e);
         FORMEX_AdjustLayout();
         LanguageManager.LanguageChanged += new EventHandler<Language>(LanguageManager_LanguageChange);
@@ -322,6 +326,30 @@ namespace ZENDETOR
         string metodo = System.Reflection.MethodBase.GetCurrentMethod().Name;
         string sCap = metodo;
         MessageBox.Show(ex.Message, sCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+
+    // The factor by which the form's autoscaling scaled the designed sizes.
+    private float fex_Escala = 1F;
+    protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+    {
+      base.ScaleControl(factor, specified);
+      fex_Escala *= factor.Height;
+    }
+
+    protected override void ScaleCore(float dx, float dy)
+    {
+      base.ScaleCore(dx, dy);
+      fex_Escala *= dy;
+    }
+
+    private static void EscalaPaddings(Control control, float factor)
+    {
+      foreach (Control c in control.Controls)
+      {
+        Padding p = c.Padding;
+        c.Padding = new Padding((int)(p.Left * factor), (int)(p.Top * factor), (int)(p.Right * factor), (int)(p.Bottom * factor));
+        EscalaPaddings(c, factor);
       }
     }
 

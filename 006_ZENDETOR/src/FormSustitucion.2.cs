@@ -173,11 +173,6 @@ namespace ZENDETOR
         public FormSustitucion()
         {
             InitializeComponent();
-            // Mono scales the designed sizes to the screen's font but not the paddings, as Windows
-            // does, and the labels' text is then pushed out of sight. By now Mono has already
-            // replaced the designer's AutoScaleDimensions (16, 32) with the current ones.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                EscalaPaddings(this, CurrentAutoScaleDimensions.Height / 32F);
         }
 
         protected override void Dispose(bool disposing)
@@ -207,16 +202,6 @@ namespace ZENDETOR
             Main_tabControl.ShowTabPages(Clave_tabPageEx, CifraDescifra_tabPageEx);
             AjustaControles();
             Sc_MuestraClave();
-        }
-
-        private static void EscalaPaddings(Control control, float factor)
-        {
-            foreach (Control c in control.Controls)
-            {
-                Padding p = c.Padding;
-                c.Padding = new Padding((int)(p.Left * factor), (int)(p.Top * factor), (int)(p.Right * factor), (int)(p.Bottom * factor));
-                EscalaPaddings(c, factor);
-            }
         }
 
         private void FormSustitucion_FormClosing(object sender, FormClosingEventArgs e)

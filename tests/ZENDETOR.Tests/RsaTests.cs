@@ -52,6 +52,24 @@ namespace ZENDETOR.Tests
         static string Messages { get { return AppSettings.DirPath(AppSettings.PathEnum.Mensajes); } }
 
         [Fact]
+        public void Form_TopButtonHasRoomForItsText()
+        {
+            var f = Open();
+            try
+            {
+                // Mono scales the designed sizes; the paddings must follow, or the text is pushed out.
+                var claves = Get<ButtonText>(f, "CLAVES_buttonText");
+                Size texto = TextRenderer.MeasureText(claves.Text, claves.Font);
+                Size sitio = claves.ClientSize - claves.Padding.Size;
+                Assert.True(texto.Width <= sitio.Width && texto.Height <= sitio.Height, $"{texto} in {sitio}");
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void Keys_RandomKeyIsShownAndPublishedToBothStores()
         {
             var f = Open();
