@@ -627,6 +627,7 @@ namespace ZENDETOR {
          // FL_Botones_flowLayoutPanel
          // 
          FL_Botones_flowLayoutPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right;
+         FL_Botones_flowLayoutPanel.AutoSize = true;
          FL_Botones_flowLayoutPanel.Controls.Add(FL_Language_labelEx);
          FL_Botones_flowLayoutPanel.Controls.Add(FL_ImageGallery_buttonEx);
          FL_Botones_flowLayoutPanel.FlowDirection = FlowDirection.BottomUp;
@@ -639,6 +640,7 @@ namespace ZENDETOR {
          // FL_Language_labelEx
          // 
          FL_Language_labelEx.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+         FL_Language_labelEx.AutoSize = true;
          FL_Language_labelEx.ButtonBorderColor = Color.Silver;
          FL_Language_labelEx.ButtonBorderStyle = ButtonBorderStyle.None;
          FL_Language_labelEx.Font = new Font("Verdana", 11.25F, FontStyle.Bold);

@@ -492,6 +492,9 @@ namespace ZENDETOR
 			reader.Close();
 			// Takes the first table that ReadXml built from the cifrado node.
 			grid.DataSource = data.Tables[0];
+			// Mono does not size the AllCells columns and rows to bound values, and shows "..." in every cell.
+			grid.AutoResizeColumns();
+			grid.AutoResizeRows();
 			grid.ClearSelection();
 		}
 

@@ -591,7 +591,7 @@ namespace ZENDETOR
             this.CLAVES_MPublica_panelEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.CLAVES_MPublica_panelEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
             this.CLAVES_MPublica_panelEx.Controls.Add(this.CLAVES_MPublica_grid);
-            this.CLAVES_MPublica_panelEx.Dock = System.Windows.Forms.DockStyle.Top;
+            this.CLAVES_MPublica_panelEx.Dock = System.Windows.Forms.DockStyle.Fill;
             this.CLAVES_MPublica_panelEx.Location = new System.Drawing.Point(20, 806);
             this.CLAVES_MPublica_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_MPublica_panelEx.Name = "CLAVES_MPublica_panelEx";

@@ -315,6 +315,7 @@ namespace ZENDETOR
             //
             // MINI_Cifrado_tableLayoutPanel
             //
+            this.MINI_Cifrado_tableLayoutPanel.AutoScroll = true;
             this.MINI_Cifrado_tableLayoutPanel.ColumnCount = 4;
             this.MINI_Cifrado_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.MINI_Cifrado_tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
