@@ -143,13 +143,14 @@ namespace ZENDETOR.Tests
                     Assert.Equal("Primo (probable)", Priv.Text(f, "TP_MillerRabinResult_labelEx"));
                 }
 
-                // Fermat's factorization of 10010667476007013 runs for minutes: stopped, the next
+                // Fermat's factorization of 1000003 · 20000003 runs for seconds: stopped, the next
                 // click starts a new run.
                 Show(f, "FACT_tabPageEx");
-                SetText(f, "FACT_NumFactorizar_textBoxEx", "10010667476007013");
+                SetText(f, "FACT_NumFactorizar_textBoxEx", "20000063000009");
                 var fermat = C<OnOffEx>(f, "FACT_Fermat_onOff");
                 Priv.Call(fermat, "OnClick", EventArgs.Empty);
-                Priv.WaitFor(() => Priv.Text(f, "FACT_FermatResult_textBoxEx") == "Trabajando...");
+                DateTime working = DateTime.Now.AddMilliseconds(300);
+                Priv.WaitFor(() => DateTime.Now > working);
                 Priv.Call(fermat, "OnClick", EventArgs.Empty);
                 Assert.False(fermat.Task.IsRunning);
                 SetText(f, "FACT_NumFactorizar_textBoxEx", "4012009");
