@@ -300,6 +300,33 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
+        public void Elliptic_P97ClickHitsTheDrawnPointAndSumsEdgeCopies()
+        {
+            var f = new FormEllipticLab();
+            try
+            {
+                f.Show();
+                // y^2 = x^3 + 2x + 3 mod 97 at the window's own size, where cells keep their 5-pixel minimum.
+                SetCurve(f, 97, 2, 3);
+                ClickPoint(f, 3, 6);
+                Assert.Equal(new[] { new Point(3, 6) }, Priv.Get<List<Point>>(f, "CURVA_PuntosSeleccionados"));
+                // A larger window draws (0,10) also at x = 97; the sum of both copies is 2·(0,10).
+                f.WindowState = FormWindowState.Normal;
+                f.ClientSize = new Size(1200, 900);
+                ClickPoint(f, 0, 10);
+                // The copy's centre lies on the picture's right edge: its visible half is clicked.
+                float step = Priv.Get<float>(f, "CURVA_Step");
+                Priv.Call(f, "CURVA_Puntos_PictureBox_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, (int)(97 * step) - 2, (int)Math.Round(87 * step), 0));
+                Priv.Click(f, "OP_SUMA_buttonText_Click");
+                Assert.Equal(new[] { new Point(65, 32) }, Resultado(f));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void Elliptic_SingularCurveIsRefusedByItsDiscriminant()
         {
             var f = new FormEllipticLab();

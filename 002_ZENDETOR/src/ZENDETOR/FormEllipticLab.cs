@@ -454,7 +454,7 @@ namespace ZENDETOR
 				{
 					// The % P folds edge copies at x = P or y = P back onto 0 in the tooltip.
 					int num = (int)Math.Round((float)location.X / CURVA_Step) % P;
-					int num2 = (int)Math.Round((float)(CURVA_Size - location.Y) / CURVA_Step) % P;
+					int num2 = (int)Math.Round(((float)P * CURVA_Step - location.Y) / CURVA_Step) % P;
 					string toolTip = $"({num},{num2})";
 					SetToolTip(CURVA_Puntos_PictureBox, toolTip);
 				}
@@ -485,8 +485,8 @@ namespace ZENDETOR
 					return;
 				}
 				// This point is not reduced modulo P, so clicking an edge copy gives (P, y) or (x,
-				// P). Multiply and subgroup apply % P; the sum does not.
-				Point point = new Point((int)Math.Round((float)e.Location.X / CURVA_Step), (int)Math.Round((float)(CURVA_Size - e.Location.Y) / CURVA_Step));
+				// P). Multiply, subgroup and sum apply % P.
+				Point point = new Point((int)Math.Round((float)e.Location.X / CURVA_Step), (int)Math.Round(((float)P * CURVA_Step - e.Location.Y) / CURVA_Step));
 				Color cURVA_generador;
 				// Clicking a selected point deselects it and repaints it in the colour it had
 				// before.
@@ -599,7 +599,7 @@ namespace ZENDETOR
 			ePoint rhs = ePoint.Infinite;
 			foreach (Point item in CURVA_PuntosSeleccionados)
 			{
-				ePoint rhs2 = new ePoint(new ZZn(item.X), new ZZn(item.Y));
+				ePoint rhs2 = new ePoint(new ZZn(item.X % P), new ZZn(item.Y % P));
 				rhs = elliptic.Sum(rhs, rhs2);
 			}
 			if (rhs.IsInfinite())
