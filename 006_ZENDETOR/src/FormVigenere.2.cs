@@ -376,6 +376,8 @@ namespace ZENDETOR
             if (lenclave > 2)
             {
                 vh_Kasiski_LongClave_textBoxEx.Text = lenclave.ToString();
+                // ValueChanged splits the rows, but does not fire for an unchanged length.
+                if (vh_IC_LongClave_numericUpDown.Value == lenclave) vh_DescomponeTexto(lenclave);
                 vh_IC_LongClave_numericUpDown.Value = lenclave;
 
                 System.Windows.Forms.DataGridView dgv = vh_Kasiski_grid;

@@ -351,6 +351,29 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
+        public void Vigenere_StepByStepAttackSplitsASecondCiphertextOfTheSameKeyLength()
+        {
+            var f = OpenFromMenu<FormVigenere>();
+            try
+            {
+                Editor(f, "Modelo_TextEditor").Open(ModelPath);
+                var keys = Priv.Get<DataGridView>(f, "vh_Claves_dataGridViewEx");
+                foreach (string key in new[] { "NIEBLA", "PUERTO" })
+                {
+                    Editor(f, "Cifrado_TextEditor").CleanText = VigenereEncrypt(f, key, File.ReadAllText(ModelPath));
+                    Priv.Call(f, "vh_Kasiski_buttonEx_Click", null, EventArgs.Empty);
+                    Priv.Call(f, "vh_Desplazamientos_Link_Click", null, EventArgs.Empty);
+                    Priv.Call(f, "vh_PruebaClaves_label_Click", null, EventArgs.Empty);
+                    Assert.Equal(key, keys[0, 0].Value);
+                }
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void Vigenere_DecryptingWithoutKeySaysTheKeyIsWrong()
         {
             var f = OpenFromMenu<FormVigenere>();
