@@ -182,8 +182,8 @@ namespace ZENDETOR
    if (SHWorld.GenesHallados.ContainsKey('E') && SHWorld.GenesHallados.ContainsKey('L'))
    {
     // The pattern matches a symbol immediately repeated, except the symbols for E and L, which
-    // also double in Spanish.
-    string patron = $@"([^{SHWorld.GenesHallados['E'].CharCifrado}{SHWorld.GenesHallados['L'].CharCifrado}])\1";
+    // also double in Spanish, and the space's, doubled where punctuation stood.
+    string patron = $@"([^{SHWorld.GenesHallados['E'].CharCifrado}{SHWorld.GenesHallados['L'].CharCifrado}{SHWorld.GenesHallados['□'].CharCifrado}])\1";
     Regex regex = new Regex(patron);
     MatchCollection concurrencias = regex.Matches(SHWorld.TextoCifrado);
     if (concurrencias != null && concurrencias.Count > 0)

@@ -24,13 +24,13 @@ namespace ZENDETOR.Tests
         }
 
         /// <summary>
-        /// Encrypts the sample with a key from a seed, saves it and opens the file for analysis.
+        /// Encrypts the sample (or another text file) with a key from a seed, saves it and opens the file for analysis.
         /// </summary>
-        static void CipherSampleForAnalysis(FormSustitucion f, string extra = "")
+        static void CipherSampleForAnalysis(FormSustitucion f, string extra = "", string text = null)
         {
             Priv.Get<Control>(f, "Sc_clave_Semilla_textBoxEx").Text = "murcielago";
             Priv.Click(f, "Sc_clave_Secuencial_buttonEx_Click");
-            Priv.Call(f, "Sc_AbreArchivoClaro", Sample);
+            Priv.Call(f, "Sc_AbreArchivoClaro", text ?? Sample);
             Priv.Get<Control>(f, "Sc_CifraDescifra_TextoClaro_textEditor").Text += extra;
             Priv.Click(f, "Sc_CifraTexto_toolStripButtonEx_Click");
             string file = Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Cifrados), "test_" + Guid.NewGuid().ToString("N") + ".SUST");
@@ -199,6 +199,31 @@ namespace ZENDETOR.Tests
                 string descifrado = Priv.Get<RichTextBox>(f, "Sha_TextoDescifrado_RTFTextBox").Text;
                 Assert.Equal(SHWorld.ClaveElegida.DescifraTexto(SHWorld.TextoCifrado).Replace('□', ' '), descifrado);
                 Assert.StartsWith("EL REY Y EL MAR", descifrado);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void AlKindi_DoubledSpaceSymbolOfThePunctuationIsNotTakenForRR()
+        {
+            var f = new FormSustitucion();
+            try
+            {
+                f.Show();
+                // Each ", " and ". " doubles the space's symbol, more often than RR stands, and no REY gives R.
+                CipherSampleForAnalysis(f, text: Path.Combine(AppSettings.DirPath(AppSettings.PathEnum.Textos), "modelo_es.txt"));
+                var info = Priv.Get<Control>(f, "InfoResult_panelEx");
+                Priv.Call(Priv.Get<OnOffEx>(f, "Sha_AnalisisAlKindi_onOffEx"), "OnClick", EventArgs.Empty);
+                Priv.WaitFor(() => info.Visible);
+
+                foreach (char ch in "RPC")
+                {
+                    Assert.True(SHWorld.GenesHallados.ContainsKey(ch), "not found: " + ch);
+                    Assert.Equal(Key(f)[ch].CharCifrado, SHWorld.GenesHallados[ch].CharCifrado);
+                }
             }
             finally
             {
