@@ -91,7 +91,7 @@ namespace ZENDETOR
             catch (Exception ex)
             {
                 // The message uses the <ES>/<EN> tags so that both languages travel in one string.
-                Utils.MessageBoxShow(string.Format("<ES>Ecuación mal construida</ES><EN>Bad equation</EN>.\n\n{0}", ex.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Utils.MessageBoxShow(string.Format("<ES>Ecuación mal construida.\n\n{0}</ES><EN>Bad equation.\n\n{0}</EN>", ex.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 TCR_SolucionParametrizada_richTextBoxEx.Text = "Error";
             }
         }

@@ -42,42 +42,13 @@ namespace ZENDETOR.Tests
         }
 
         /// <summary>
-        /// Runs the action and closes the message box it shows (Mono's MessageBoxForm), returning
-        /// its text, so that no test waits on it.
-        /// </summary>
-        static string ClosingMessageBox(Action action)
-        {
-            string text = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        text = Priv.Get<string>(f, "msgbox_text");
-                        f.Close();
-                    }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return text;
-        }
-
-        /// <summary>
         /// Clicks the activity; returns the text of the message box it shows, if any.
         /// </summary>
         static string Click(FormActividades form, string key)
         {
             var list = Priv.Get<ListView>(form, "lvActividades");
             list.Items[key].Selected = true;
-            return ClosingMessageBox(() => Priv.Call(form, "lvActividades_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            return Priv.ClosingMessageBox(() => Priv.Call(form, "lvActividades_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
         }
 
         static string[] Names(FormActividades form)
@@ -160,7 +131,7 @@ namespace ZENDETOR.Tests
                 form.Show();
                 Priv.Get<TextBox>(form, "textBoxNameES").Text = "Sin clave";
                 Priv.Get<TextBox>(form, "textBoxFilenameES").Tag = Path.Combine(documentos, "rsa.pdf");
-                string message = ClosingMessageBox(() => Priv.Call(form, "linkLabelPublicar_LinkClicked", null, null));
+                string message = Priv.ClosingMessageBox(() => Priv.Call(form, "linkLabelPublicar_LinkClicked", null, null));
                 Assert.Equal("La clave  ya está en uso", message);
                 Assert.Empty(list.Items);
                 Assert.Equal(before, File.ReadAllText(config));
@@ -190,7 +161,7 @@ namespace ZENDETOR.Tests
                 Priv.Get<TextBox>(form, "textBoxNameES").Text = "Cifrado Vigenère";
                 Priv.Get<TextBox>(form, "textBoxNameEN").Text = "Vigenère cipher";
                 Priv.Get<TextBox>(form, "textBoxFilenameES").Tag = pdf;
-                string message = ClosingMessageBox(() => Priv.Call(form, "linkLabelPublicar_LinkClicked", null, null));
+                string message = Priv.ClosingMessageBox(() => Priv.Call(form, "linkLabelPublicar_LinkClicked", null, null));
                 Assert.Equal("La actividad se ha publicado correctamente", message);
                 Assert.Equal(new[] { "Cifrado César", "Claves RSA", "Cifrado Vigenère" }, Names(activities));
 

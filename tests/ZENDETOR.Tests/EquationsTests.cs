@@ -122,6 +122,22 @@ namespace ZENDETOR.Tests
             }
         }
 
+        [Fact]
+        public void ChineseRemainder_MalformedSystemTellsItsReason()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                string message = Priv.ClosingMessageBox(() => Assert.Equal("Error", SolveTCR(f, "2", "3", "3", "1")));
+                Assert.Equal("Ecuación mal construida.\n\nTCR: El módulo 1 debe ser mayor que 1", message);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
         static string SolveINQ(FormEcuaciones f, string text)
         {
             Type(f, "INQ_Editor_richTextBoxEx", text);

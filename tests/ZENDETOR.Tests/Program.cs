@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -48,6 +49,35 @@ namespace ZENDETOR.Tests
         public static string Text(object form, string control)
         {
             return Get<Control>(form, control).Text;
+        }
+
+        /// <summary>
+        /// Runs the action and closes the message box it shows (Mono's MessageBoxForm), returning
+        /// its text, so that no test waits on it.
+        /// </summary>
+        public static string ClosingMessageBox(Action action)
+        {
+            string text = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        text = Get<string>(f, "msgbox_text");
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return text;
         }
 
         /// <summary>
