@@ -510,9 +510,9 @@ namespace ZENDETOR
           }
         }
       }
-      // The label shows the requested file name even when the save failed or went to the Personal
-      // folder, but the stored EC_NombreArchivo is not updated here.
-      EC_NombreArchivo_labelEx.Text = Path.GetFileName(fname);
+      // The label and EC_NombreArchivo take the requested file name even when the save failed or
+      // went to the Personal folder.
+      EC_NombreArchivo = fname;
     }
 
     private void EC_AbreArchivo()

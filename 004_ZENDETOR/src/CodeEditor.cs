@@ -165,6 +165,7 @@ namespace ZENDETOR
 
         protected override void OnTextChanged(EventArgs e)
         {
+            base.OnTextChanged(e);
             // Skipped during full colouring and until the first full colouring finishes.
             if (populating) return;
 

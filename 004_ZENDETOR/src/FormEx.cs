@@ -707,7 +707,7 @@ namespace ZENDETOR
         // TraceBox and Main are bound at run time.
         dynamic x = script;
         x.TraceBox = traceBox;
-        string s = x.Main().ToString();
+        object s = x.Main();
 	  DoReturn(s);
       }
       catch(Exception ex)

@@ -323,6 +323,66 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
+        public void Code_ArrayReturnValueIsShownAsAList()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                Type(f, "EC_Codigo_codeEditor", "big[] Par()\n{\n\treturn new big[] { 3, 4 };\n}\n#R Par();");
+                RunScript(f);
+                Assert.Equal("(3, 4)", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
+        public void Code_EditingTheCodeClearsTheOldTraceAndValue()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                f.EC_AbreArchivo(Sample);
+                RunScript(f);
+                Assert.Equal("21", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor").AppendText("\n");
+                Assert.Equal("", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.Equal("", Priv.Text(f, "EC_Traza_richTextBoxEx"));
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
+        public void Code_SavedFileNameIsKeptForTheNextSave()
+        {
+            var f = new FormCodigo();
+            string file = Path.Combine(Path.GetTempPath(), "EquationsTests_" + Guid.NewGuid().ToString("N") + ".cs");
+            try
+            {
+                f.Show();
+                var editor = Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor");
+                editor.Text = "#R 1;";
+                f.EC_GuardaArchivo(file);
+                editor.Text = "#R 2;";
+                // New asks to save the changed code; Yes saves it to the same file without a dialog.
+                Priv.ClosingMessageBox(() => Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty), DialogResult.Yes);
+                Assert.Equal("#R 2;", File.ReadAllText(file));
+            }
+            finally
+            {
+                Close(f);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void Code_FunctionFromTheListIsInsertedAtTheCaret()
         {
             var f = new FormCodigo();

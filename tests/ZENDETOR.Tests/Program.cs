@@ -52,10 +52,11 @@ namespace ZENDETOR.Tests
         }
 
         /// <summary>
-        /// Runs the action and closes the message box it shows (Mono's MessageBoxForm), returning
-        /// its text, so that no test waits on it.
+        /// Runs the action and closes the message box it shows (Mono's MessageBoxForm), with the
+        /// given answer if any, returning its text, so that no test waits on it. A file dialog
+        /// (CommonDialog's DialogForm) is cancelled.
         /// </summary>
-        public static string ClosingMessageBox(Action action)
+        public static string ClosingMessageBox(Action action, DialogResult answer = DialogResult.None)
         {
             string text = null;
             var timer = new Timer { Interval = 50 };
@@ -65,8 +66,10 @@ namespace ZENDETOR.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         text = Get<string>(f, "msgbox_text");
-                        f.Close();
+                        if (answer == DialogResult.None) f.Close();
+                        else f.DialogResult = answer;
                     }
+                    else if (f.GetType().Name == "DialogForm") f.Close();
             };
             timer.Start();
             try
