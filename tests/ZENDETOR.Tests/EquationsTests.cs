@@ -122,6 +122,22 @@ namespace ZENDETOR.Tests
             }
         }
 
+        [Fact]
+        public void ChineseRemainder_MalformedSystemTellsItsReason()
+        {
+            var f = new FormEcuaciones();
+            try
+            {
+                f.Show();
+                string message = Priv.ClosingMessageBox(() => Assert.Equal("Error", SolveTCR(f, "2", "3", "3", "1")));
+                Assert.Equal("Ecuación mal construida.\n\nTCR: El módulo 1 debe ser mayor que 1", message);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
         static string SolveINQ(FormEcuaciones f, string text)
         {
             Type(f, "INQ_Editor_richTextBoxEx", text);
@@ -320,6 +336,66 @@ namespace ZENDETOR.Tests
                 Assert.False(editor.TextModified);
                 RunScript(f);
                 Assert.Equal("15", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+            }
+            finally
+            {
+                Close(f);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void Code_ArrayReturnValueIsShownAsAList()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                Type(f, "EC_Codigo_codeEditor", "big[] Par()\n{\n\treturn new big[] { 3, 4 };\n}\n#R Par();");
+                RunScript(f);
+                Assert.Equal("(3, 4)", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
+        public void Code_EditingTheCodeClearsTheOldTraceAndValue()
+        {
+            var f = new FormCodigo();
+            try
+            {
+                f.Show();
+                f.EC_AbreArchivo(Sample);
+                RunScript(f);
+                Assert.Equal("21", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor").AppendText("\n");
+                Assert.Equal("", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.Equal("", Priv.Text(f, "EC_Traza_richTextBoxEx"));
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
+        public void Code_SavedFileNameIsKeptForTheNextSave()
+        {
+            var f = new FormCodigo();
+            string file = Path.Combine(Path.GetTempPath(), "EquationsTests_" + Guid.NewGuid().ToString("N") + ".cs");
+            try
+            {
+                f.Show();
+                var editor = Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor");
+                editor.Text = "#R 1;";
+                f.EC_GuardaArchivo(file);
+                editor.Text = "#R 2;";
+                // New asks to save the changed code; Yes saves it to the same file without a dialog.
+                Priv.ClosingMessageBox(() => Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty), DialogResult.Yes);
+                Assert.Equal("#R 2;", File.ReadAllText(file));
             }
             finally
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -48,6 +49,38 @@ namespace ZENDETOR.Tests
         public static string Text(object form, string control)
         {
             return Get<Control>(form, control).Text;
+        }
+
+        /// <summary>
+        /// Runs the action and closes the message box it shows (Mono's MessageBoxForm), with the
+        /// given answer if any, returning its text, so that no test waits on it. A file dialog
+        /// (CommonDialog's DialogForm) is cancelled.
+        /// </summary>
+        public static string ClosingMessageBox(Action action, DialogResult answer = DialogResult.None)
+        {
+            string text = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        text = Get<string>(f, "msgbox_text");
+                        if (answer == DialogResult.None) f.Close();
+                        else f.DialogResult = answer;
+                    }
+                    else if (f.GetType().Name == "DialogForm") f.Close();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return text;
         }
 
         /// <summary>
