@@ -327,7 +327,10 @@ namespace ZENDETOR.Tests
                 Assert.False(editor.TextModified);
                 Assert.Equal(Path.GetFileName(file), Priv.Text(f, "EC_NombreArchivo_labelEx"));
 
-                Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty);
+                // New asks to save the changed code; Yes saves it to the same file without a dialog.
+                code = code.Replace("Triple(5)", "Triple(7)");
+                editor.Text = code;
+                Priv.ClosingMessageBox(() => Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty), DialogResult.Yes);
                 Assert.Equal("", editor.Text);
                 Assert.Equal("Nuevo", Priv.Text(f, "EC_NombreArchivo_labelEx"));
 
@@ -335,7 +338,7 @@ namespace ZENDETOR.Tests
                 Assert.Equal(code, editor.Text);
                 Assert.False(editor.TextModified);
                 RunScript(f);
-                Assert.Equal("15", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.Equal("21", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
             }
             finally
             {
@@ -378,29 +381,6 @@ namespace ZENDETOR.Tests
             finally
             {
                 Close(f);
-            }
-        }
-
-        [Fact]
-        public void Code_SavedFileNameIsKeptForTheNextSave()
-        {
-            var f = new FormCodigo();
-            string file = Path.Combine(Path.GetTempPath(), "EquationsTests_" + Guid.NewGuid().ToString("N") + ".cs");
-            try
-            {
-                f.Show();
-                var editor = Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor");
-                editor.Text = "#R 1;";
-                f.EC_GuardaArchivo(file);
-                editor.Text = "#R 2;";
-                // New asks to save the changed code; Yes saves it to the same file without a dialog.
-                Priv.ClosingMessageBox(() => Priv.Call(f, "EC_Nuevo_toolStripButtonEx_Click", null, EventArgs.Empty), DialogResult.Yes);
-                Assert.Equal("#R 2;", File.ReadAllText(file));
-            }
-            finally
-            {
-                Close(f);
-                File.Delete(file);
             }
         }
 

@@ -202,6 +202,11 @@ namespace ZENDETOR.Tests
             {
                 File.WriteAllText(doc, "Documento firmado");
                 RSAClave key = NewKey(f, 300);
+                // Signing right after encrypting and decrypting with the same key shown.
+                Priv.Click(f, "MENSAJES_buttonText_Click");
+                Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text = "Hola";
+                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
+                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
                 Priv.Click(f, "FIRMA_buttonText_Click");
                 Get<LabelEx2>(f, "FIRMA_DocumentoFilename_labelEx").Text = doc;
                 Get<RadioButton>(f, "FIRMA_HashSHA256_radioButton").Checked = true;
@@ -221,33 +226,6 @@ namespace ZENDETOR.Tests
                 BigIntegerEx otro = Cripto.ComputeHashDocument(doc, Cripto.EnumHash.SHA256);
                 Assert.NotEqual(otro.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
                 Assert.Equal(hash.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
-            }
-            finally
-            {
-                f.Close();
-                File.Delete(doc);
-            }
-        }
-
-        [Fact]
-        public void Signature_RightAfterEncryptingAndDecryptingWithTheShownKey()
-        {
-            var f = Open();
-            string doc = Path.GetTempFileName();
-            try
-            {
-                File.WriteAllText(doc, "Documento firmado");
-                RSAClave key = NewKey(f, 300);
-                Priv.Click(f, "MENSAJES_buttonText_Click");
-                Get<TextEditor>(f, "CDT_TextoClaro_textEditor").Text = "Hola";
-                Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
-                Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
-                Priv.Click(f, "FIRMA_buttonText_Click");
-                Get<LabelEx2>(f, "FIRMA_DocumentoFilename_labelEx").Text = doc;
-                Get<RadioButton>(f, "FIRMA_HashSHA256_radioButton").Checked = true;
-                Priv.Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
-                BigIntegerEx hash = Cripto.ComputeHashDocument(doc, Cripto.EnumHash.SHA256);
-                Assert.Equal(hash.modPow(key.D, key.N).ToBase64string(), Get<LabelEx>(f, "FIRMA_FirmaValue_labelEx").Text);
             }
             finally
             {
