@@ -57,12 +57,11 @@ namespace ZENDETOR.Tests
         /// <summary>
         /// Clicks an on/off button as the user does and pumps the UI until its work has ended.
         /// </summary>
-        static OnOffEx Click(FormPrimos f, string button)
+        static void Click(FormPrimos f, string button)
         {
             var b = C<OnOffEx>(f, button);
             Priv.Call(b, "OnClick", EventArgs.Empty);
             Priv.WaitFor(() => !b.Task.IsRunning);
-            return b;
         }
 
         static readonly string[] PrimalityTests = { "TP_FuerzaBruta", "TP_Fermat", "TP_Lucas", "TP_SolovayStrassen", "TP_MillerRabin" };
@@ -372,17 +371,14 @@ namespace ZENDETOR.Tests
         public void EmptyBoxes_AreNotValid_InDiscreteLogAndCoprime()
         {
             var f = Open();
-            // Solve's "not valid" report comes as a message box: closed as it shows.
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close(); };
             try
             {
                 Priv.Call(f, "PLD_ZnGenLog_buttonText_Click", null, EventArgs.Empty);
                 Application.DoEvents();
                 SetText(f, "PLD_B_textBoxEx", "5");
                 SetText(f, "PLD_B_textBoxEx", string.Empty);
-                timer.Start();
-                Run(f, "PLD_Solve_buttonOnOff");
+                // Solve's "not valid" report comes as a message box.
+                Priv.ClosingMessageBox(() => Run(f, "PLD_Solve_buttonOnOff"));
                 var errors = C<ErrorProvider>(f, "fex_errorProvider");
                 Assert.Equal("Debe dar una expresión que se evalue a un número", errors.GetError(C<TextBoxEx>(f, "PLD_B_textBoxEx")));
                 SetText(f, "PLD_P_textBoxEx", "1000003");
@@ -394,7 +390,6 @@ namespace ZENDETOR.Tests
             }
             finally
             {
-                timer.Dispose();
                 f.Close();
             }
         }
