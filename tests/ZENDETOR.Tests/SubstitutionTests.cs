@@ -50,9 +50,14 @@ namespace ZENDETOR.Tests
             Priv.Get<CheckBox>(f, "Random_checkBoxEx").Checked = false;
             Priv.Click(f, "Config_buttonEx_Click");
             var onOff = Priv.Get<OnOffEx>(f, "Sha_AnalisisAvanzado_onOffEx");
-            var progress = Priv.Get<Control>(f, "Sha_InfoProgreso_labelEx");
+            // The form shows the result in a BeginInvoke of its WorkCompleted handler; this one is
+            // queued after it, so the result is on screen once it has run.
+            bool shown = false;
+            EventHandler done = (s, e) => f.BeginInvoke((MethodInvoker)(() => shown = true));
+            onOff.WorkCompleted += done;
             Priv.Call(onOff, "OnClick", EventArgs.Empty);
-            Priv.WaitFor(() => !onOff.Task.IsRunning && progress.Text.Contains("%"));
+            Priv.WaitFor(() => shown);
+            onOff.WorkCompleted -= done;
         }
 
         [Fact]
