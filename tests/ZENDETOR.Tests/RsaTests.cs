@@ -226,6 +226,13 @@ namespace ZENDETOR.Tests
                 BigIntegerEx otro = Cripto.ComputeHashDocument(doc, Cripto.EnumHash.SHA256);
                 Assert.NotEqual(otro.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
                 Assert.Equal(hash.ToBase64string(), Get<LabelEx>(f, "validaFirmaValue_labelEx").Text);
+
+                // An empty p box is not a valid key: the sign button says so, and nothing is signed.
+                string firma = Get<LabelEx>(f, "FIRMA_FirmaValue_labelEx").Text;
+                Get<TextBoxEx>(f, "CLAVES_P_textBoxEx").Text = "";
+                Priv.Click(f, "FIRMA_FirmaDocumento_buttonText_Click");
+                Assert.Contains("No hay unas claves RSA pública y privada válidas", ErrorOf(f, "FIRMA_FirmaDocumento_buttonText"));
+                Assert.Equal(firma, Get<LabelEx>(f, "FIRMA_FirmaValue_labelEx").Text);
             }
             finally
             {

@@ -370,11 +370,9 @@ namespace ZENDETOR
             if (!q.isProbablePrime()) { errorMensaje.AppendLine(String.Format(errorPrime, "Q")); errorCausantes.Append("Q"); }
             if (p == q) { errorMensaje.AppendLine(errorNotEqual); errorCausantes.Append("PQ"); }
 
-            var phi_n = (p - 1) * (q - 1);
-            if (e.gcd(phi_n) != 1) { errorMensaje.AppendLine(errorPrimeEdec); errorCausantes.Append("E"); }
+            if (!p.IsNull && !q.IsNull && e.gcd((p - 1) * (q - 1)) != 1) { errorMensaje.AppendLine(errorPrimeEdec); errorCausantes.Append("E"); }
 
-            var wdecipherkeys = ClavesQueDescifran(p, q, e);
-            if (!wdecipherkeys.Contains(d))
+            if (!p.IsNull && !q.IsNull && !ClavesQueDescifran(p, q, e).Contains(d))
             {
                 errorCausantes.Append("D"); errorMensaje.AppendLine(errorPrivateKeyNotValid);
             }
