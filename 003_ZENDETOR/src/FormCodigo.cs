@@ -199,7 +199,8 @@ namespace ZENDETOR
 
     private void EC_Script_Return(object sender, ReturnEventArgs e)
     {
-      
+      // The script's thread hands the value to the window's thread.
+      if (InvokeRequired) { Invoke(new ReturnEventHandler(EC_Script_Return), sender, e); return; }
       EC_ValorRetornado_richTextBoxEx.Text = string.Empty;
       if (e.ReturnValue != null)
       {
@@ -298,7 +299,7 @@ namespace ZENDETOR
     {
       // A script thread that is still running is aborted before a new ScriptCS replaces it, so two
       // runs never write to the trace pane at the same time.
-      if (EC_Script != null && EC_Script.thread != null && EC_Script.thread.ThreadState == ThreadState.Running)
+      if (EC_Script != null && EC_Script.thread != null && EC_Script.thread.IsAlive)
       {
         EC_Script.thread.Abort();
       }
@@ -326,7 +327,7 @@ namespace ZENDETOR
     {
       try
       {
-        if (EC_Script != null && EC_Script.thread != null && EC_Script.thread.ThreadState == ThreadState.Running)
+        if (EC_Script != null && EC_Script.thread != null && EC_Script.thread.IsAlive)
         {
           EC_Script.thread.Abort();
         }
@@ -394,12 +395,14 @@ namespace ZENDETOR
 
     /// <summary>
     /// This is the host for the debug button. It holds the trace box and the LaTeX flag that the
-    /// script constructor also takes.
+    /// script constructor also takes, and the TraceText that the copied trace lines write (debug
+    /// runs on the window's thread).
     /// </summary>
     class EC_TestCode
     {
       RichTextBoxEx TraceBox;
       bool LATEX;
+      string TraceText { get { return TraceBox.Text; } set { TraceBox.Text = value; } }
       public EC_TestCode(RichTextBoxEx traceBox, bool Latex)
       {
         this.TraceBox = traceBox;
@@ -602,7 +605,7 @@ namespace ZENDETOR
 		/// </summary>
 		private void FormCodigo_FormClosing(object sender, FormClosingEventArgs e)
 		{
-      if (EC_Script != null && EC_Script.thread != null && EC_Script.thread.ThreadState == ThreadState.Running)
+      if (EC_Script != null && EC_Script.thread != null && EC_Script.thread.IsAlive)
       {
         EC_Script.thread.Abort();
       }

@@ -98,8 +98,8 @@ namespace ZENDETOR
       fex_Funciones_toolStripButtonEx.Visible = MostrarFunciones;
       FormFuncionesActivate = fex_FormFuncionesActivate;
       ControlsForLanguage = new List<Control>();
-      // Cross-thread checks are turned off so that script threads can write to controls such as
-      // the trace box directly.
+      // Cross-thread checks are turned off so that background threads can reach controls
+      // directly; a script's trace box is written through its window's thread.
       CheckForIllegalCrossThreadCalls = false;
       // FormExCount counts the open FormEx windows. It goes down in OnClosed, and when it reaches
       // zero the main form is restored.
@@ -593,8 +593,8 @@ namespace ZENDETOR
 		  // so clear, replace and set must be tested before the generic case.
 		  if (blockCode[i].ToLower().IndexOf("#trace clear") >= 0)
 		  {
-			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sclear", "TraceBox.Text = String.Empty;", RegexOptions.IgnoreCase);
-			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sclear", "TraceBox.Text = String.Empty;", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sclear", "TraceText = String.Empty;", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sclear", "TraceText = String.Empty;", RegexOptions.IgnoreCase);
 		  }
 		  else if (blockCode[i].ToLower().IndexOf("#trace replace") >= 0)
 		  {
@@ -602,22 +602,22 @@ namespace ZENDETOR
 			// call that is closed with ");" below. A ';' inside a string literal on the same line
 			// is blanked as well.
 			blockCode[i] = blockCode[i].Replace(';', ' ');
-			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sreplace", "TraceBox.Text = TraceBox.Text.Replace(", RegexOptions.IgnoreCase);
-			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sreplace", "TraceBox.Text = TraceBox.Text.Replace(", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sreplace", "TraceText = TraceText.Replace(", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sreplace", "TraceText = TraceText.Replace(", RegexOptions.IgnoreCase);
 			blockCode[i] = blockCode[i] + ");";
 		  }
 		  else if (blockCode[i].ToLower().IndexOf("#trace set") >= 0)
 		  {
 			blockCode[i] = blockCode[i].Replace(';', ' ');
-			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sset", "TraceBox.Text = Utils.Printf(", RegexOptions.IgnoreCase);
-			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sset", "TraceBox.Text = Utils.Printf(", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sset", "TraceText = Utils.Printf(", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sset", "TraceText = Utils.Printf(", RegexOptions.IgnoreCase);
 			blockCode[i] = blockCode[i] + ");";
 		  }
 		  else if (blockCode[i].ToLower().IndexOf("#t") >= 0)
 		  {
 			blockCode[i] = blockCode[i].Replace(';', ' ');
-			blockCode[i] = Regex.Replace(blockCode[i], @"#T\s", "TraceBox.Text += Utils.Printf(", RegexOptions.IgnoreCase);
-			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\s", "TraceBox.Text += Utils.Printf(", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#T\s", "TraceText += Utils.Printf(", RegexOptions.IgnoreCase);
+			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\s", "TraceText += Utils.Printf(", RegexOptions.IgnoreCase);
 			blockCode[i] = blockCode[i] + ");";
 		  }
 
@@ -636,6 +636,11 @@ namespace ZENDETOR
 	  // Execute assigns it through dynamic before calling Main.
 	  code = code + "public class Script {" + "\n" +
           "public ZENDETOR.RichTextBoxEx TraceBox = null;";
+	  // The trace directives write TraceText: the script runs on its own thread, so the box is
+	  // read, written and painted on its window's thread, and a run that has been stopped writes
+	  // no more.
+	  code = code + "\n" + "string TraceText { get { return (string)TraceBox.Invoke(new Func<string>(() => TraceBox.Text)); }" + "\n" +
+          "set { System.Threading.Thread hilo = System.Threading.Thread.CurrentThread; TraceBox.Invoke(new Action(() => { if (hilo.IsAlive && (hilo.ThreadState & System.Threading.ThreadState.AbortRequested) == 0) { TraceBox.Text = value; TraceBox.Update(); } })); } }";
           code += latexvar;
           code = code + '\n' + '\n' + begincode + '\n' + '\n';
 	  foreach (string line in blockCode)

@@ -222,8 +222,8 @@ namespace ZENDETOR.Tests
         static void RunScript(FormCodigo f)
         {
             Priv.Call(f, "EC_Ejecutar_toolStripButtonEx_Click", null, EventArgs.Empty);
-            Assert.True(Priv.Get<ScriptCS>(f, "EC_Script").thread.Join(20000));
-            Application.DoEvents();
+            var thread = Priv.Get<ScriptCS>(f, "EC_Script").thread;
+            Priv.WaitFor(() => !thread.IsAlive, 20);
         }
 
         [Fact]
@@ -248,26 +248,60 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
+        public void Code_TraceAndValueAreWrittenOnTheWindowThread()
+        {
+            var f = new FormCodigo();
+            var threads = new System.Collections.Concurrent.ConcurrentBag<int>();
+            try
+            {
+                f.Show();
+                foreach (string box in new[] { "EC_Traza_richTextBoxEx", "EC_ValorRetornado_richTextBoxEx" })
+                    Priv.Get<Control>(f, box).TextChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
+                Type(f, "EC_Codigo_codeEditor",
+                    "big PotMod(big b, big e, big m)\n{\n\tbig r = 1;\n\tint paso = 0;\n\twhile (e > 0)\n\t{\n" +
+                    "\t\tif (e % 2 == 1) r = r * b % m;\n\t\tb = b * b % m;\n\t\te = e / 2;\n\t\tpaso++;\n" +
+                    "\t\t#T \"paso \", paso, \": r = \", r, \"\\n\";\n\t}\n\treturn r;\n}\n" +
+                    "#R PotMod(987654321, 1000003, 1000000007);");
+                RunScript(f);
+                Assert.Equal("859764951", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                string[] trace = Priv.Text(f, "EC_Traza_richTextBoxEx").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(20, trace.Length);
+                Assert.Equal("paso 1: r = 987654321", trace[0]);
+                Assert.Equal("paso 20: r = 859764951", trace[19]);
+                Assert.NotEmpty(threads);
+                Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
+            }
+            finally
+            {
+                Close(f);
+            }
+        }
+
+        [Fact]
         public void Code_StopAbortsTheRunningScript()
         {
             var f = new FormCodigo();
             try
             {
                 f.Show();
+                // The loop traces on every turn, so Stop mostly finds it waiting for the window.
                 Type(f, "EC_Codigo_codeEditor",
-                    "string Bucle()\n{\n\ttry { while (true) { } }\n" +
+                    "string Bucle()\n{\n\ttry\n\t{\n\t\twhile (true)\n\t\t\t#T \".\";\n\t}\n" +
                     "\tcatch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }\n" +
                     "\treturn \"parado\";\n}\n#R Bucle();");
                 Priv.Call(f, "EC_Ejecutar_toolStripButtonEx_Click", null, EventArgs.Empty);
                 var thread = Priv.Get<ScriptCS>(f, "EC_Script").thread;
                 Assert.False(Priv.Get<bool>(f, "PermiteSuspension"));
-                Thread.Sleep(300);
-                Assert.Equal(ThreadState.Running, thread.ThreadState);
+                Priv.WaitFor(() => Priv.Text(f, "EC_Traza_richTextBoxEx").Length > 10, 10);
+                Assert.True(thread.IsAlive);
                 Priv.Call(f, "EC_Stop_toolStripButtonEx_Click", null, EventArgs.Empty);
-                Assert.True(thread.Join(10000));
-                Application.DoEvents();
+                Priv.WaitFor(() => !thread.IsAlive, 10);
                 Assert.Equal("parado", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
                 Assert.True(Priv.Get<bool>(f, "PermiteSuspension"));
+                string trace = Priv.Text(f, "EC_Traza_richTextBoxEx");
+                Thread.Sleep(200);
+                Application.DoEvents();
+                Assert.Equal(trace, Priv.Text(f, "EC_Traza_richTextBoxEx"));
             }
             finally
             {
