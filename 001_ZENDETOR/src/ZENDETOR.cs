@@ -89,11 +89,12 @@ namespace ZENDETOR {
                 if (factor_count == 1)
                 {
                     // Mod 2^e with e >= 3 there are four roots: 1, -1, 2^(e-1)+1 and 2^(e-1)-1.
-                    // These literals match that set only for e == 3 (n == 8).
+                    // Here n == 2^e, so -1 is written as n - 1.
+                    BigIntegerEx p2m1 = two ^ (exp - 1);
                     rs.Add(1);
-                    rs.Add((BigIntegerEx)7);
-                    rs.Add((BigIntegerEx)3);
-                    rs.Add((BigIntegerEx)5);
+                    rs.Add(n - 1);
+                    rs.Add(p2m1 - 1);
+                    rs.Add(p2m1 + 1);
                 }
                 else
                 {
