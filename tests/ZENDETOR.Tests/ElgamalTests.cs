@@ -110,6 +110,12 @@ namespace ZENDETOR.Tests
                 SaveCiphertext(f, Cripto.EnumTipoMensaje.Texto, Path.Combine(dir, "texto"));
                 Priv.Click(f, "CDI_CifraImagen_buttonText_Click");
                 SaveCiphertext(f, Cripto.EnumTipoMensaje.Imagen, Path.Combine(dir, "imagen.png"));
+
+                // The public key of an opened ciphertext is enough to encrypt a text.
+                Priv.Call(f, "CDX_LeeArchivoCifrado", Cripto.EnumTipoMensaje.Texto, Path.Combine(dir, "texto.Texto.ELGAMAL"));
+                Assert.True(Priv.Get<Control>(f, "FORM_CifraDescifra_buttonText").Visible);
+                SetText(f, "CDT_TextoClaro_textEditor", plain);
+                Assert.Null(Priv.ClosingMessageBox(() => Priv.Click(f, "CDT_CifraTexto_buttonText_Click")));
                 Priv.Click(f, "CLAVE_RandomKey_buttonText_Click");
 
                 var picture = Priv.Get<PictureBox>(f, "CDI_ImagenClaro_pictureBoxEx");

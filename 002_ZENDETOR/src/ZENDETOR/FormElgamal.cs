@@ -445,7 +445,7 @@ namespace ZENDETOR
 			if (CDT_TextoClaro_textEditor.Text == "")
 				return;
 
-			if (!ELGAMAL.Clave.ValidaClaveCompleta())
+			if (!ELGAMAL.Clave.ValidaClavePublica())
 			{
 				var mens = "<ES>Clave pública incorrecta</ES><EN>Incorrect public key</EN>";
 				var tit = "Error";
