@@ -145,6 +145,12 @@ namespace ZENDETOR.Tests
                 Assert.Contains("P debe ser primo", ErrorOf(f, "CLAVES_P_textBoxEx"));
                 Assert.Equal(string.Empty, ErrorOf(f, "CLAVES_Q_textBoxEx"));
                 Assert.Same(Get<TabPageEx>(f, "CLAVES_Actual_tabPageEx"), Get<TabControlEx>(f, "FORM_tabControlEx").SelectedTab);
+
+                // A φ(n) that is not a number lets no unchecked key through.
+                Get<TextBoxEx>(f, "CLAVES_FI_textBoxEx").Text = "φ";
+                var clave = Get<RSAWorld>(f, "RSA").Clave;
+                Priv.Click(f, "CLAVES_PublicaClave_buttonText_Click");
+                Assert.Same(clave, Get<RSAWorld>(f, "RSA").Clave);
             }
             finally
             {

@@ -172,8 +172,8 @@ namespace ZENDETOR
 
         /// <summary>
         /// Clears all field errors, then parses P, Q, FI, E and D in that order, stopping at the
-        /// first failure. On a parse failure the private-key check is skipped and the initial
-        /// result is returned unchanged. An exception only fills in ErrorMensaje.
+        /// first failure. On a parse failure the private-key check is skipped and an error
+        /// result is returned. An exception only fills in ErrorMensaje.
         /// </summary>
         private ErrorInfo CLAVES_ValidaClaveCompleta(int minNumBitsN = 65)
         {
@@ -197,6 +197,7 @@ namespace ZENDETOR
                 if (isok) FI = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out isok);
                 if (isok) E = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out isok);
                 if (isok) D = BigIntegerEx.TryParse(CLAVES_D_textBoxEx.Text, out isok);
+                if (!isok) result = new ErrorInfo("", "", true);
                 if (isok)
                 {
                     // ErrorCausantes names the faulty fields by letter. Each named field gets the
@@ -363,7 +364,7 @@ namespace ZENDETOR
         private void CLAVES_PublicaClave_buttonText_Click(object sender, EventArgs ev)
         {
             var result = CLAVES_ValidaClaveCompleta(65);
-            if (!result.IsError)
+            if (!result.IsError && !result.HayErrores)
             {
                 BigIntegerEx P = BigIntegerEx.Null;
                 BigIntegerEx Q = BigIntegerEx.Null;
