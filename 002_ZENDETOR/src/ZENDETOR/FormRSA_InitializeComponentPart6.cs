@@ -563,7 +563,7 @@ namespace ZENDETOR
 			this.RSA_Monitor.EnableRaisingEvents = true;
 			this.RSA_Monitor.Filter = "*.RSA";
 			this.RSA_Monitor.IncludeSubdirectories = true;
-			this.RSA_Monitor.NotifyFilter = System.IO.NotifyFilters.LastWrite;
+			this.RSA_Monitor.NotifyFilter = ((System.IO.NotifyFilters)((System.IO.NotifyFilters.FileName | System.IO.NotifyFilters.LastWrite)));
 			this.RSA_Monitor.SynchronizingObject = this;
 			this.RSA_Monitor.Changed += new System.IO.FileSystemEventHandler(this.RSA_Monitor_Changed);
 			this.RSA_Monitor.Created += new System.IO.FileSystemEventHandler(this.RSA_Monitor_Created);
