@@ -184,6 +184,7 @@ namespace ZENDETOR
                     }
                     else
                     {
+                        errorcode |= lecode;
                         error = true;
                     }
                 }

@@ -156,6 +156,8 @@ namespace ZENDETOR.Tests
                 Assert.Equal("[-5, 12]", SolveINQ(f, "0 < 17+3x ≤ 55"));
                 Assert.Equal("[-5, 2]", SolveINQ(f, "0 < 17+3x ≤ 55\n2x + 1 < 7"));
                 Assert.Equal("[4, 4]", SolveINQ(f, "5(x-1)+3 = 2x+10"));
+                // A line with no comparison sign spoils the whole system.
+                Assert.Equal(string.Empty, SolveINQ(f, "2x + 1 < 7\n3x"));
             }
             finally
             {
