@@ -80,6 +80,11 @@ namespace ZENDETOR
                 }
 
                 //Igualar al signo adecuado
+                if (sIneq.Contains("="))
+                {
+                    errorcode = LinearExprErrorCode.NotInequality;
+                    return expr;
+                }
                 if (sIneq.Contains(leqsign))
                 {
                     var _c = exprL; exprL = exprR; exprR = _c;
