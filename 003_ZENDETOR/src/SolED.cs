@@ -65,6 +65,7 @@ namespace ZENDETOR
 
         public bool Equals(SolED other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Px == other.Px && this.Py == other.Py && this.Vx == other.Vx && this.Vy == other.Vy;
         }
 
