@@ -142,7 +142,7 @@ namespace ZENDETOR
         public static string ValidaCarpetas()
         {
             // Returns an empty string when every folder exists, otherwise one entry per problem.
-            // Any exception stops the check and returns only the entries gathered so far.
+            // Any exception stops the check and adds an error entry after those gathered so far.
             StringBuilder sbStatus = new StringBuilder();
 
             try
@@ -173,8 +173,9 @@ namespace ZENDETOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                sbStatus.AppendFormat(ERRORFORMAT, ex.Message).AppendLine();
             }
 
             return sbStatus.ToString();
