@@ -95,7 +95,7 @@ namespace ZENDETOR
             // si el ButtonEx2 está visible, redimensiona el ControlAsociado y lo pone a su altura
             if (controlAsociado != null)
             {
-                if (this.Visible)
+                if (visibleOwn)
                 {
                     // When visible, the tops are aligned and a gap of margin pixels is left. For
                     // example, button Left 200 and control Left 10 give width 185.
@@ -111,6 +111,15 @@ namespace ZENDETOR
         }
 
         Control controlAsociado = null;
+
+        // visibilidad propia del ButtonEx2, independiente de la de sus contenedores
+        private bool visibleOwn = true;
+
+        protected override void SetVisibleCore(bool value)
+        {
+            visibleOwn = value;
+            base.SetVisibleCore(value);
+        }
 
 
         #endregion
