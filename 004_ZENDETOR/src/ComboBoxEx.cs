@@ -27,6 +27,7 @@ namespace ZENDETOR
                 // blends in and hides the native border.
                 if (_ButtonBorderStyle == ButtonBorderStyle.None) borderColor = this.Parent.BackColor;
                 ControlPaint.DrawBorder(dc, rect, borderColor, ButtonBorderStyle.Solid);
+                dc.Dispose();
             }
         }
 
