@@ -88,7 +88,10 @@ namespace ZENDETOR
                 string tempFileName = Path.GetTempFileName();
                 File.WriteAllBytes(tempFileName, bytes);
                 FileStream stream = new FileStream(tempFileName, FileMode.Open);
-                Image image = Image.FromStream(stream);
+                MemoryStream memoria = new MemoryStream();
+                stream.CopyTo(memoria);
+                memoria.Position = 0;
+                Image image = Image.FromStream(memoria);
                 stream.Close();
                 File.Delete(tempFileName);
                 return image;
