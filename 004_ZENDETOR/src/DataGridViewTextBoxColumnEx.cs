@@ -25,6 +25,13 @@ namespace ZENDETOR
         [System.ComponentModel.DefaultValue("<ES></ES>\n<EN></EN>")]
         [System.ComponentModel.Editor(typeof(MultilineStringEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string TextMultiLanguage { get; set; } = "<ES></ES>\n<EN></EN>";
+
+        public override object Clone()
+        {
+            var column = (DataGridViewTextBoxColumnEx)base.Clone();
+            column.TextMultiLanguage = this.TextMultiLanguage;
+            return column;
+        }
     }
 
 }
