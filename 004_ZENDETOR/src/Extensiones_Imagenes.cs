@@ -273,10 +273,9 @@ namespace ZENDETOR
         public static Image ByteArrayToImage(this byte[] imageData)
         {
             Image newImage;
-            using (MemoryStream stream = new MemoryStream(imageData))
-            {
-                newImage = Image.FromStream(stream);
-            }
+            // The stream is left open: the image reads from it while it lives, and keeps its format.
+            MemoryStream stream = new MemoryStream(imageData);
+            newImage = Image.FromStream(stream);
             return newImage;
         }
 
