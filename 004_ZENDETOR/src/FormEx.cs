@@ -591,12 +591,12 @@ namespace ZENDETOR
 		{
 		  // The order of these branches matters: "#t" is a substring of every "#trace ..." form,
 		  // so clear, replace and set must be tested before the generic case.
-		  if (blockCode[i].ToLower().IndexOf("#trace clear") >= 0)
+		  if (blockCode[i].ToLower().IndexOf("#trace clear") >= 0 || blockCode[i].ToLower().IndexOf("#t clear") >= 0)
 		  {
 			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sclear", "TraceText = String.Empty;", RegexOptions.IgnoreCase);
 			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sclear", "TraceText = String.Empty;", RegexOptions.IgnoreCase);
 		  }
-		  else if (blockCode[i].ToLower().IndexOf("#trace replace") >= 0)
+		  else if (blockCode[i].ToLower().IndexOf("#trace replace") >= 0 || blockCode[i].ToLower().IndexOf("#t replace") >= 0)
 		  {
 			// Semicolons are blanked because the rest of the line becomes the argument list of a
 			// call that is closed with ");" below. A ';' inside a string literal on the same line
@@ -606,7 +606,7 @@ namespace ZENDETOR
 			blockCode[i] = Regex.Replace(blockCode[i], @"#trace\sreplace", "TraceText = TraceText.Replace(", RegexOptions.IgnoreCase);
 			blockCode[i] = blockCode[i] + ");";
 		  }
-		  else if (blockCode[i].ToLower().IndexOf("#trace set") >= 0)
+		  else if (blockCode[i].ToLower().IndexOf("#trace set") >= 0 || blockCode[i].ToLower().IndexOf("#t set") >= 0)
 		  {
 			blockCode[i] = blockCode[i].Replace(';', ' ');
 			blockCode[i] = Regex.Replace(blockCode[i], @"#T\sset", "TraceText = Utils.Printf(", RegexOptions.IgnoreCase);
