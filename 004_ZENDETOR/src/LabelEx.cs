@@ -63,7 +63,7 @@ namespace ZENDETOR
             // Fonts of 9 points or less are raised to 9.75. Setting Font raises this event again;
             // the second time the size is above 9, so it stops there.
             if (this.Font.Size <= 9)
-                this.Font = new Font(this.Font.Name, 9.75f);
+                this.Font = new Font(this.Font.Name, 9.75f, this.Font.Style);
 
             fontSize = this.Font.Size;
         }
@@ -81,7 +81,7 @@ namespace ZENDETOR
                 {
                     // A new pen is created on every paint and never disposed.
                     Pen p = new Pen(_ButtonBorderColor);
-                    Utils.DrawRoundRect(g, p, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1, 10);
+                    Utils.DrawRoundRect(g, p, 0, 0, Width - 1, Height - 1, 10);
                 }
                 else
                 {
