@@ -106,8 +106,8 @@ namespace ZENDETOR
                 if (c is TextBoxEx)
                 {
                     var txt = c as TextBoxEx;
-                    // A TextBoxEx without a context menu throws here; the catch below then skips
-                    // the rest of this control.
+                    // A TextBoxEx without a context menu has no items to translate.
+                    if (txt.ContextMenuStrip != null)
                     foreach (ToolStripItem tsi in txt.ContextMenuStrip.Items)
                     {
                         var mi = tsi as ToolStripMenuItemEx;
@@ -175,11 +175,14 @@ namespace ZENDETOR
                     foreach (Control child in c.Controls)
                         SetTextInCurrentLanguage(child, tt);
                 }
-                // If an exception is thrown above, ResumeLayout is skipped and the error is
-                // swallowed, so the control stays in suspended layout.
-                c.ResumeLayout();
+                // If an exception is thrown above, the error is swallowed, but the layout is
+                // still resumed below.
             }
             catch { }
+            finally
+            {
+                c.ResumeLayout();
+            }
         }
 
         public static Language CurrentLanguage
