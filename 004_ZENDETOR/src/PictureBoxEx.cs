@@ -66,14 +66,16 @@ namespace ZENDETOR
                 if (MantenerRelacionAspecto && Width != Height)
                     Width = Height;
 
-                // The Graphics object from the window handle is created on every paint and never
-                // disposed.
-                var g = Graphics.FromHwnd(Handle);
-                var rect = new Rectangle(0, 0, Width, Height);
-                var l_color = _ButtonBorderColor;
-                // Needs a parent; a None style paints the border in the parent's back colour.
-                if (_ButtonBorderStyle == System.Windows.Forms.ButtonBorderStyle.None) l_color = Parent.BackColor;
-                ControlPaint.DrawBorder(g, rect, l_color, System.Windows.Forms.ButtonBorderStyle.Solid); //draw border
+                // The Graphics object from the window handle is created on every paint and
+                // disposed after drawing.
+                using (var g = Graphics.FromHwnd(Handle))
+                {
+                    var rect = new Rectangle(0, 0, Width, Height);
+                    var l_color = _ButtonBorderColor;
+                    // Needs a parent; a None style paints the border in the parent's back colour.
+                    if (_ButtonBorderStyle == System.Windows.Forms.ButtonBorderStyle.None) l_color = Parent.BackColor;
+                    ControlPaint.DrawBorder(g, rect, l_color, System.Windows.Forms.ButtonBorderStyle.Solid); //draw border
+                }
             }
         }
 
