@@ -22,15 +22,16 @@ namespace ZENDETOR
         public static bool AllowPaint = true;
         protected override void OnPaint(PaintEventArgs e)
         {
+            // Called before the border, so the border is drawn over the base painting.
+            base.OnPaint(e);
             if (AllowPaint)
             {
                 var g = e.Graphics;
 
                 if (RoundBorder)
                 {
-                    // Uses the clip rectangle, so on a partial repaint the rounded outline follows
-                    // the invalidated area, not the whole control.
-                    Utils.DrawRoundRect(g, Pens.Blue, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1, 10);
+                    // Uses the control's bounds, so the rounded outline always follows the whole control.
+                    Utils.DrawRoundRect(g, Pens.Blue, 0, 0, Width - 1, Height - 1, 10);
                 }
                 else
                 {
@@ -42,8 +43,6 @@ namespace ZENDETOR
                     ControlPaint.DrawBorder(g, rect, l_color, System.Windows.Forms.ButtonBorderStyle.Solid); //draw border
                 }
             }
-            // Called after the border, so the base painting can draw over it.
-            base.OnPaint(e);
         }
     }
 }
