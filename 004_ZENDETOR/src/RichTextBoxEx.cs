@@ -88,6 +88,7 @@ namespace ZENDETOR
                 Color ajuste_BorderColor = _ButtonBorderColor;
                 if (_ButtonBorderStyle == ButtonBorderStyle.None) ajuste_BorderColor = this.Parent.BackColor;
                 ControlPaint.DrawBorder(g, rect, ajuste_BorderColor, ButtonBorderStyle.Solid);
+                g.Dispose();
             }
             base.WndProc(ref m);
         }
@@ -357,8 +358,8 @@ namespace ZENDETOR
 
         private void Pegar_Click(object sender, EventArgs e)
         {
-            // Paste replaces the whole text rather than inserting at the caret.
-            if (Clipboard.ContainsText()) this.Text = Clipboard.GetText();
+            // Inserts the clipboard text at the caret, replacing any selection.
+            if (!this.ReadOnly && Clipboard.ContainsText()) this.SelectedText = Clipboard.GetText();
         }
 
         private void CopiarSeleccion_Click(object sender, EventArgs e)
