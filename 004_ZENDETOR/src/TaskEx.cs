@@ -68,7 +68,6 @@ namespace ZENDETOR
         {
             running = true;
             task.Start();
-            OnWorkStart(EventArgs.Empty);
         }
 
         public void Cancel()
