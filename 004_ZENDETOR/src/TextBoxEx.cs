@@ -331,13 +331,16 @@ namespace ZENDETOR
 
         /// <summary>
         /// Enables each item whose condition holds and cancels the menu when none qualifies. Items
-        /// are never disabled here, so an item enabled once stays enabled on later openings.
+        /// are disabled first, so no state carries over from earlier openings.
         /// </summary>
         private void TextBoxEx_contextMenuStrip_Opening(object sender, CancelEventArgs e)
         {
             try
             {
                 bool Cancel = true;
+                foreach (ToolStripItem it in ContextMenuStrip.Items)
+                    if (it is ToolStripMenuItemEx)
+                        it.Enabled = false;
                 ToolStripMenuItemEx mi = ContextMenuStrip.ToolStripMenuItemExFromKey("CF");
                 if (mi != null && this.Expression != null && !string.IsNullOrEmpty(this.Text))
                 {
@@ -358,8 +361,8 @@ namespace ZENDETOR
                     Cancel = false;
                 }
                 mi = ContextMenuStrip.ToolStripMenuItemExFromKey("P");
-                // Paste is offered even when ReadOnly, because Pegar_Click sets Text directly.
-                if (mi != null && Clipboard.ContainsText())
+                // Paste needs a writable box, because Pegar_Click sets Text directly.
+                if (mi != null && !this.ReadOnly && Clipboard.ContainsText())
                 {
                     mi.Enabled = true;
                     Cancel = false;
