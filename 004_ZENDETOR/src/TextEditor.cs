@@ -298,24 +298,28 @@ namespace ZENDETOR
                 // Uses the ContextMenuStrip property, which the constructor pointed at
                 // Menu_contextMenuStrip, so the keys are looked up there.
                 ToolStripMenuItemEx mi = ContextMenuStrip.ToolStripMenuItemExFromKey("CT");
+                if (mi != null) mi.Enabled = false;
                 if (mi != null && !string.IsNullOrEmpty(this.Text))
                 {
                     mi.Enabled = true;
                     Cancel = false;
                 }
                 mi = ContextMenuStrip.ToolStripMenuItemExFromKey("CS");
+                if (mi != null) mi.Enabled = false;
                 if (mi != null && !string.IsNullOrEmpty(this.SelectedText))
                 {
                     mi.Enabled = true;
                     Cancel = false;
                 }
                 mi = ContextMenuStrip.ToolStripMenuItemExFromKey("X");
+                if (mi != null) mi.Enabled = false;
                 if (mi != null && !this.ReadOnly && !string.IsNullOrEmpty(this.Text))
                 {
                     mi.Enabled = true;
                     Cancel = false;
                 }
                 mi = ContextMenuStrip.ToolStripMenuItemExFromKey("P");
+                if (mi != null) mi.Enabled = false;
                 // Paste is not offered when read-only, unlike the base class.
                 if (mi != null && !this.ReadOnly && Clipboard.ContainsText())
                 {
@@ -337,10 +341,9 @@ namespace ZENDETOR
 
         private void Pegar_Click(object sender, EventArgs e)
         {
-            // Replaces the whole document with the clipboard text instead of inserting at the
-            // caret.
+            // Inserts the clipboard text at the caret, replacing any selection.
             if (Clipboard.ContainsText())
-                this.Text = Clipboard.GetText();
+                this.SelectedText = Clipboard.GetText();
         }
 
         private void CopiarSeleccion_Click(object sender, EventArgs e)
