@@ -157,6 +157,9 @@ namespace ZENDETOR
         public static void ProcessStartOnTop(string filename, string args)
         {
             Process process = Process.Start(filename, args);
+            if (process == null) return;
+            try { process.WaitForInputIdle(); } catch (InvalidOperationException) { }
+            process.Refresh();
             IntPtr windowHandle = process.MainWindowHandle;
             SetForegroundWindow(windowHandle);
         }
