@@ -211,7 +211,7 @@ namespace ZENDETOR {
 		/// and {1,0}. That gives diff = 1 and a similarity of 1 - 1/2 = 0.5.
 		/// </summary>
 		public static double Similitud(string texto1, string texto2) {
-			CC_Analizador an = new CC_Analizador(texto1 + texto2);
+			CC_Analizador an = new CC_Analizador(ToNormalText(texto1 + texto2));
 			return an.SimilitudEnAlfabeto(texto1, texto2);
 		}
 		public double SimilitudEnAlfabeto(string texto1, string texto2) {
