@@ -98,6 +98,7 @@ namespace ZENDETOR
         else
         {
           t.Start();
+          return;
         }
       }
       else
