@@ -140,6 +140,10 @@ namespace ZENDETOR
                     if (ctrl is PictureBox)
                     {
                         Controls.Remove(ctrl);
+                        Image img = ((PictureBox)ctrl).Image;
+                        ((PictureBox)ctrl).Image = null;
+                        img?.Dispose();
+                        ctrl.Dispose();
                     }
                 }
                 if (Controls.Count > 0) continue;
