@@ -156,7 +156,7 @@ namespace ZENDETOR
                 System.Drawing.Pen p = new Pen(buttonBorderColor, 1);
                 // One pixel is taken off the width and height so the right and bottom lines fall
                 // inside the area. The corner radius is 10.
-                Utils.DrawRoundRect(g, p, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1, 10);
+                Utils.DrawRoundRect(g, p, 0, 0, Width - 1, Height - 1, 10);
             }
             else
             {
