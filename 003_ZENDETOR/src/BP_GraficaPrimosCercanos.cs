@@ -24,6 +24,7 @@ namespace ZENDETOR
                 // Erases the panel now. The next paint redraws it from the public fields.
                 Graphics g = Graphics.FromHwnd(Handle);
                 g.Clear(BackColor);
+                g.Dispose();
             }
 
             protected override void WndProc(ref Message m)
@@ -38,7 +39,7 @@ namespace ZENDETOR
 
                     // A zero Numero means nothing is set yet, so only the cleared background is
                     // drawn.
-                    if (Numero == 0) return;
+                    if (Numero == 0) { g.Dispose(); return; }
 
                     BigIntegerEx gap1 = PrimoAnterior;
                     BigIntegerEx gap2 = PrimoSiguiente;
@@ -105,6 +106,7 @@ namespace ZENDETOR
                     // circle and the right bar.
                     PointF loc2 = new PointF((iX + radio + ((iRight - iX - radio) - sLabel2.Width) / 2), sLabel2.Height + 2);
                     g.DrawString((gap2 - num).ToString(), Font, blackBrush, loc2);
+                    g.Dispose();
                 }
             }
         }

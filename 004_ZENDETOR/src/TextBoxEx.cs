@@ -78,6 +78,7 @@ namespace ZENDETOR
                 if (this._ButtonBorderStyle == ButtonBorderStyle.None)
                     color1 = Parent.BackColor;
                 ControlPaint.DrawBorder(G, rectangle, color1, ButtonBorderStyle.Solid);
+                G.Dispose();
             }
         }
 
