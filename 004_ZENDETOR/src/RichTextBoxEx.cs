@@ -304,7 +304,7 @@ namespace ZENDETOR
         #endregion
 
         /// <summary>
-        /// Enables each item whose action is possible now. Despite its name, algun_item_activo
+        /// Disables every item, then enables each one whose action is possible now. Despite its name, algun_item_activo
         /// stays true only when nothing was enabled, and then the menu is cancelled so an empty
         /// menu never opens. The keys must match the Key values set in InitializeComponent.
         /// </summary>
@@ -314,6 +314,9 @@ namespace ZENDETOR
             {
                 ToolStripMenuItemEx t;
                 var algun_item_activo = true;
+                foreach (ToolStripItem it in this.ContextMenuStrip.Items)
+                    if (it is ToolStripMenuItemEx)
+                        it.Enabled = false;
 
                 t = this.ContextMenuStrip.ToolStripMenuItemExFromKey("CT");
                 if (t != null && !string.IsNullOrEmpty(this.Text))
