@@ -88,6 +88,7 @@ namespace ZENDETOR
                 Color ajuste_BorderColor = _ButtonBorderColor;
                 if (_ButtonBorderStyle == ButtonBorderStyle.None) ajuste_BorderColor = this.Parent.BackColor;
                 ControlPaint.DrawBorder(g, rect, ajuste_BorderColor, ButtonBorderStyle.Solid);
+                g.Dispose();
             }
             base.WndProc(ref m);
         }
@@ -303,7 +304,7 @@ namespace ZENDETOR
         #endregion
 
         /// <summary>
-        /// Enables each item whose action is possible now. Despite its name, algun_item_activo
+        /// Disables every item, then enables each one whose action is possible now. Despite its name, algun_item_activo
         /// stays true only when nothing was enabled, and then the menu is cancelled so an empty
         /// menu never opens. The keys must match the Key values set in InitializeComponent.
         /// </summary>
@@ -313,6 +314,9 @@ namespace ZENDETOR
             {
                 ToolStripMenuItemEx t;
                 var algun_item_activo = true;
+                foreach (ToolStripItem it in this.ContextMenuStrip.Items)
+                    if (it is ToolStripMenuItemEx)
+                        it.Enabled = false;
 
                 t = this.ContextMenuStrip.ToolStripMenuItemExFromKey("CT");
                 if (t != null && !string.IsNullOrEmpty(this.Text))
@@ -357,8 +361,8 @@ namespace ZENDETOR
 
         private void Pegar_Click(object sender, EventArgs e)
         {
-            // Paste replaces the whole text rather than inserting at the caret.
-            if (Clipboard.ContainsText()) this.Text = Clipboard.GetText();
+            // Inserts the clipboard text at the caret, replacing any selection.
+            if (!this.ReadOnly && Clipboard.ContainsText()) this.SelectedText = Clipboard.GetText();
         }
 
         private void CopiarSeleccion_Click(object sender, EventArgs e)
