@@ -77,14 +77,14 @@ namespace ZENDETOR
 				q[k] = kvp.Value.NumberBase.modPow(kvp.Value.Exponent, P);
 				// Raising to (P−1)/q projects into the subgroup of order q, so x[k] ≡ X (mod q).
 				// For example, P = 11, q = 5: the exponent is 2.
-				BigIntegerEx xi = B.modPow((P - 1) / q[k], P);
+				BigIntegerEx bq = B.modPow((P - 1) / q[k], P);
 				BigIntegerEx gq = G.modPow((P - 1) / q[k], P);
 				x[k] = 0;
 				// This is a linear search over the whole subgroup, so the cost grows with the
 				// largest prime-power factor. If nothing matches, x[k] ends at q.
 				for (; x[k] < q[k]; x[k]++)
 				{
-					if (gq.modPow(x[k], P) == xi)
+					if (gq.modPow(x[k], P) == bq)
 						break;
 				}
 

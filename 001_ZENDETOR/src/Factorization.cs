@@ -93,7 +93,7 @@ namespace ZENDETOR
 		{
 			get
 			{
-				BigIntegerEx i2 = 1;
+				BigIntegerEx producto = 1;
 
 				foreach (var kvp in this)
 				{
@@ -101,11 +101,11 @@ namespace ZENDETOR
 					BigIntegerEx exponente = kvp.Value.Exponent;
 					if (exponente == 1)
 					{
-						i2 *= Base;
+						producto *= Base;
 					}
-					else { i2 *= Base ^ exponente; }
+					else { producto *= Base ^ exponente; }
 				}
-				return i2;
+				return producto;
 			}
 		}
 

@@ -42,7 +42,7 @@ namespace ZENDETOR
         /// </summary>
         public void FindFactors(BigIntegerEx n)
         {
-            int al, i, t;
+            int fase, i, t;
             long f, k;
             BigIntegerEx res;
             ZZn a, d;
@@ -70,7 +70,7 @@ namespace ZENDETOR
                 setcp = true;
             }
             /* start ecm here */
-            for (al = 1, i = 6; i < 100; i++)
+            for (fase = 1, i = 6; i < 100; i++)
             {
                 ZZn.Modulus = n;
 
@@ -83,7 +83,7 @@ namespace ZENDETOR
                 z = d * d * d;
                 ak = (d - a) * (d - a) * (d - a) * (new ZZn(3) * a + d) / (new ZZn(16) * a * a * a * d);
 
-                al = 1;
+                fase = 1;
                 p = 0;
                 k = 0;
                 t = 50;
@@ -91,13 +91,13 @@ namespace ZENDETOR
                 /* phase 1 */
                 for (; ; )
                 {
-                    if (al == 1)
+                    if (fase == 1)
                     {
                         p = BigIntegerEx.primesBelow2000[k];
 
                         if (k == BigIntegerEx.primesBelow2000.Length - 1)
                         {
-                            al = 2;
+                            fase = 2;
                             // Lenstra's method: a z with no inverse modulo n (here z1 or z2) shares
                             // the factor gcd(z, n) with n; k = 0 takes that gcd at once below.
                             try

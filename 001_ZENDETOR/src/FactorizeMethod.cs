@@ -84,7 +84,7 @@ namespace ZENDETOR
             }
 
             BigIntegerEx TWO = new BigIntegerEx(2);
-            BigIntegerEx Max = 2001;
+            BigIntegerEx inicio = 2001;
             BigIntegerEx MaxP = number.sqrt() + 1;
             // Trial division by odd numbers is attempted only when √number is below 2^10.
             if (MaxP >= (TWO ^ 10))
@@ -92,7 +92,7 @@ namespace ZENDETOR
                 return number;
             }
 
-            BigIntegerEx i2 = Max;
+            BigIntegerEx i2 = inicio;
             while (i2 <= MaxP)
             {
                 if (number % i2 == 0)
@@ -103,7 +103,7 @@ namespace ZENDETOR
                     MaxP = number.sqrt() + 1;
                     // After a division the search restarts at 2001, so repeated factors are found
                     // again.
-                    i2 = Max;
+                    i2 = inicio;
                 }
                 else
                     i2 += 2;

@@ -20,16 +20,16 @@ namespace ZENDETOR
         {
             BigIntegerEx roh;
 
-            BigIntegerEx x1 = BigIntegerEx.genodd(new BigIntegerEx(N.bitCount()));
+            BigIntegerEx c = BigIntegerEx.genodd(new BigIntegerEx(N.bitCount()));
             BigIntegerEx rndm = BigIntegerEx.genodd(new BigIntegerEx(N.bitCount()));
             BigIntegerEx x2;
             x2 = rndm;
 
             do
             {
-                rndm = (rndm * rndm + x1) % N;
-                x2 = (x2 * x2 + x1) % N;
-                x2 = (x2 * x2 + x1) % N;
+                rndm = (rndm * rndm + c) % N;
+                x2 = (x2 * x2 + c) % N;
+                x2 = (x2 * x2 + c) % N;
                 roh = N.gcd(rndm - x2);
             } while (roh == ONE);
             return roh;
