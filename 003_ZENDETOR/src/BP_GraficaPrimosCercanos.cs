@@ -41,8 +41,8 @@ namespace ZENDETOR
                     // drawn.
                     if (Numero == 0) { g.Dispose(); return; }
 
-                    BigIntegerEx gap1 = PrimoAnterior;
-                    BigIntegerEx gap2 = PrimoSiguiente;
+                    BigIntegerEx primoAnterior = PrimoAnterior;
+                    BigIntegerEx primoSiguiente = PrimoSiguiente;
                     BigIntegerEx num = Numero;
 
                     int iLeft = offset;
@@ -51,10 +51,10 @@ namespace ZENDETOR
                     // and x = iRight at PrimoSiguiente. Example: primes 7 and 13, n = 9, iLeft 25,
                     // iRight 275 gives iX = 25 + 250·2/6 = 108. Equal primes make the divisor
                     // zero.
-                    int iX = ((iLeft * num - iLeft * gap2 + gap1 * iRight - num * iRight) / (gap1 - gap2)).IntValue();
+                    int iX = ((iLeft * num - iLeft * primoSiguiente + primoAnterior * iRight - num * iRight) / (primoAnterior - primoSiguiente)).IntValue();
 
-                    SizeF sLabel1 = g.MeasureString((num - gap1).ToString(), Font);
-                    SizeF sLabel2 = g.MeasureString((gap2 - num).ToString(), Font);
+                    SizeF sLabel1 = g.MeasureString((num - primoAnterior).ToString(), Font);
+                    SizeF sLabel2 = g.MeasureString((primoSiguiente - num).ToString(), Font);
                     SizeF sLabelNum = g.MeasureString("n", Font);
                     int espacio = (int)((sLabelNum.Width / 2) + 4);
                     // Shifts n away from the edges so each distance label fits between the circle
@@ -100,12 +100,12 @@ namespace ZENDETOR
                     // Centres the left gap label (n − previous prime) between the left bar and the
                     // left edge of the circle.
                     PointF loc1 = new PointF((iLeft + ((iX - radio - iLeft) - sLabel1.Width) / 2), sLabel1.Height + 2);
-                    g.DrawString((num - gap1).ToString(), Font, blackBrush, loc1);
+                    g.DrawString((num - primoAnterior).ToString(), Font, blackBrush, loc1);
 
                     // Centres the right gap label (next prime − n) between the right edge of the
                     // circle and the right bar.
                     PointF loc2 = new PointF((iX + radio + ((iRight - iX - radio) - sLabel2.Width) / 2), sLabel2.Height + 2);
-                    g.DrawString((gap2 - num).ToString(), Font, blackBrush, loc2);
+                    g.DrawString((primoSiguiente - num).ToString(), Font, blackBrush, loc2);
                     g.Dispose();
                 }
             }

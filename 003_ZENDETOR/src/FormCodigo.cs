@@ -490,8 +490,7 @@ namespace ZENDETOR
         // Every run of six spaces is written as a tab on save, and the same replacement is applied
         // on open. In the fallback write to the Personal folder below, the text is saved without
         // this replacement.
-        string cod = EC_Codigo_codeEditor.Text.Replace(new String(' ', 6), "\t");
-        sw.Write(cod);
+        sw.Write(EC_Codigo_codeEditor.Text.Replace(new String(' ', 6), "\t"));
         sw.Close();
         EC_Codigo_codeEditor.OriginalCode = EC_Codigo_codeEditor.Text;
       }

@@ -27,7 +27,7 @@ namespace ZENDETOR
 				tb.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
 				// The three factorization methods differ only in the FactorizeMethod instance and
 				// the result box they write to.
-				FactorizeMethod fm = (FactorizeMethod)new FactorizeBrute();
+				FactorizeMethod fm = new FactorizeBrute();
 				fm.Factorize(n);
 				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 				FACT_EulerFi(fm.Factors);
@@ -50,7 +50,7 @@ namespace ZENDETOR
 					return;
 				}
 				tb.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
-				FactorizeMethod fm = (FactorizeMethod)new FactorizePollardRho();
+				FactorizeMethod fm = new FactorizePollardRho();
 				fm.Factorize(n);
 				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 				FACT_EulerFi(fm.Factors);
@@ -73,7 +73,7 @@ namespace ZENDETOR
 					return;
 				}
 				tb.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
-				FactorizeMethod fm = (FactorizeMethod)new FactorizeLenstra();
+				FactorizeMethod fm = new FactorizeLenstra();
 				fm.Factorize(n);
 				tb.SetControlPropertyThreadSafe("Text", fm.Factors.ToString());
 				FACT_EulerFi(fm.Factors);
@@ -157,7 +157,7 @@ namespace ZENDETOR
 			{
 				BigIntegerEx p = PLD_P;
 				PLD_F_textBoxEx.SetControlPropertyThreadSafe("Text", TraduceTexto(PF_msgTrabajando));
-				FactorizeMethod fm = (FactorizeMethod)new FactorizeLenstra();
+				FactorizeMethod fm = new FactorizeLenstra();
 				// Factors p-1, the group order needed for the generator test and for the discrete
 				// log.
 				fm.Factorize(p - 1);
@@ -180,8 +180,7 @@ namespace ZENDETOR
 			// the first invalid field, in the order p, factorization, g, b.
 			if (!dl.IsValid() || !PLD_AllowSolve())
 			{
-				string omg = TraduceTexto("<ES>Deben haberse establecido correctamente el primo p, la factorización de p-1 y un generador g</ES><EN>The prime p, the factorization of p-1, and a generator g must have been established correctly.</EN>");
-				MessageBox.Show(omg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(TraduceTexto("<ES>Deben haberse establecido correctamente el primo p, la factorización de p-1 y un generador g</ES><EN>The prime p, the factorization of p-1, and a generator g must have been established correctly.</EN>"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				this.PLD_X_textBoxEx.SetControlPropertyThreadSafe("Text", string.Empty);
 				return;
 			}

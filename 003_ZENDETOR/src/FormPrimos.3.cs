@@ -6,7 +6,7 @@ using System.Numerics;
 
 namespace ZENDETOR
 {
-    #region Partial class FormPrimos estuca
+    #region Partial class FormPrimos
     public partial class FormPrimos : FormEx
     {
         #region Local methods
@@ -648,7 +648,7 @@ namespace ZENDETOR
             this.CE_Max_panel.Dock = System.Windows.Forms.DockStyle.Right;
             this.CE_Max_panel.Location = new System.Drawing.Point(1277, 20);
             this.CE_Max_panel.Name = "CE_Max_panel";
-            this.CE_Max_panel.Padding = new System.Windows.Forms.Padding(MINSIZEPRIMOFUERTE, 10, MINSIZEPRIMOFUERTE, 10);
+            this.CE_Max_panel.Padding = new System.Windows.Forms.Padding(30, 10, 30, 10);
             this.CE_Max_panel.Size = new System.Drawing.Size(325, 825);
             this.CE_Max_panel.TabIndex = 1;
             // 
@@ -683,7 +683,7 @@ namespace ZENDETOR
             this.CE_Criba_buttonText.Image = ((System.Drawing.Image)(resources.GetObject("CE_Criba_buttonText.Image")));
             this.CE_Criba_buttonText.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this.CE_Criba_buttonText.ImageSize = new System.Drawing.Size(32, 32);
-            this.CE_Criba_buttonText.Location = new System.Drawing.Point(MINSIZEPRIMOFUERTE, 10);
+            this.CE_Criba_buttonText.Location = new System.Drawing.Point(30, 10);
             this.CE_Criba_buttonText.Margin = new System.Windows.Forms.Padding(4);
             this.CE_Criba_buttonText.Name = "CE_Criba_buttonText";
             this.CE_Criba_buttonText.Padding = new System.Windows.Forms.Padding(4);

@@ -326,7 +326,7 @@ namespace ZENDETOR
             this.BP_PrimoProbable_labelEx.ButtonBorderColor = System.Drawing.Color.Silver;
             this.BP_PrimoProbable_labelEx.ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle.None;
             this.BP_PrimoProbable_labelEx.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BP_PrimoProbable_labelEx.Location = new System.Drawing.Point(MINSIZEPRIMOFUERTE, 22);
+            this.BP_PrimoProbable_labelEx.Location = new System.Drawing.Point(30, 22);
             this.BP_PrimoProbable_labelEx.Margin = new System.Windows.Forms.Padding(3, 8, 3, 0);
             this.BP_PrimoProbable_labelEx.Name = "BP_PrimoProbable_labelEx";
             this.BP_PrimoProbable_labelEx.Padding = new System.Windows.Forms.Padding(0, 0, 0, 5);
@@ -536,7 +536,7 @@ namespace ZENDETOR
             this.BP_PrimoRelativo_onOff.ImageOn = ((System.Drawing.Image)(resources.GetObject("BP_PrimoRelativo_onOff.ImageOn")));
             this.BP_PrimoRelativo_onOff.ImagePlay = ((System.Drawing.Image)(resources.GetObject("BP_PrimoRelativo_onOff.ImagePlay")));
             this.BP_PrimoRelativo_onOff.ImageStop = ((System.Drawing.Image)(resources.GetObject("BP_PrimoRelativo_onOff.ImageStop")));
-            this.BP_PrimoRelativo_onOff.Location = new System.Drawing.Point(MINSIZEPRIMOFUERTE, 80);
+            this.BP_PrimoRelativo_onOff.Location = new System.Drawing.Point(30, 80);
             this.BP_PrimoRelativo_onOff.MantenerRelacionAspecto = true;
             this.BP_PrimoRelativo_onOff.Name = "BP_PrimoRelativo_onOff";
             this.BP_PrimoRelativo_onOff.SelectedColor = System.Drawing.Color.White;

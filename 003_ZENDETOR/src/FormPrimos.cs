@@ -698,9 +698,9 @@ namespace ZENDETOR
         {
             try
             {
-                BigIntegerEx npb = BP_n_textBoxEx.BigValue;
-                int rlt = int.Parse(BP_RelativoSize_textBoxEx.Text);
-                if (npb == 0)
+                BigIntegerEx n = BP_n_textBoxEx.BigValue;
+                int bits = int.Parse(BP_RelativoSize_textBoxEx.Text);
+                if (n == 0)
                 {
                     SetError(BP_n_textBoxEx, FormEx.TraduceTexto(FACT_NoNumber));
                     return;
@@ -708,7 +708,7 @@ namespace ZENDETOR
 
                 // The size text must parse as an integer; any parse or generation failure is
                 // swallowed and leaves the previous result in place.
-                BigIntegerEx prime = BigIntegerEx.gencoprime(rlt, npb);
+                BigIntegerEx prime = BigIntegerEx.gencoprime(bits, n);
                 BP_Relativo_textBoxEx.SetControlPropertyThreadSafe("Text", "" + prime);
                 // Reading BigValue back checks that the text just written parses as a number; the
                 // value itself is not used.

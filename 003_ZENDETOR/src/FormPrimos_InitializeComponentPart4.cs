@@ -430,7 +430,7 @@ namespace ZENDETOR
 			// 
 			// FormPrimos
 			// 
-			this.AutoScaleBaseSize = new System.Drawing.Size(13, MINSIZEPRIMOFUERTE);
+			this.AutoScaleBaseSize = new System.Drawing.Size(13, 30);
 			this.ClientSize = new System.Drawing.Size(1684, 1061);
 			this.Controls.Add(this.Main_tabControl);
 			this.Controls.Add(this.PRIMOS_MainMenu_panelEx);

@@ -150,10 +150,7 @@ namespace ZENDETOR
         /// </summary>
         public SolED ReduceY()
         {
-            SolED y = this.Invert();
-            SolED sy = y.ReduceX();
-
-            return sy.Invert();
+            return this.Invert().ReduceX().Invert();
         }
     }
 }
