@@ -76,8 +76,7 @@ namespace ZENDETOR
 
             public override string ToString()
             {
-                string ret = "Word = " + Word + ", Position = " + Position.ToString() + ", Length = " + Length.ToString() + "\n";
-                return ret;
+                return "Word = " + Word + ", Position = " + Position.ToString() + ", Length = " + Length.ToString() + "\n";
             }
         }
 

@@ -27,9 +27,7 @@ namespace ZENDETOR
             BinaryWriter bin = new BinaryWriter(memoria);
             foreach (var item in xx) bin.Write(BitConverter.GetBytes(item));
             memoria.Position = 0;
-            StreamReader streamReader = new StreamReader(memoria);
-
-            return streamReader.ReadToEnd();
+            return new StreamReader(memoria).ReadToEnd();
         }
         /// <summary>
         ///  Si el texto contenido en el parámetro es un fichero, lo lee y lo devuelve en formato ulong[]

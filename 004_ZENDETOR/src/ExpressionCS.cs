@@ -127,8 +127,7 @@ namespace ZENDETOR
                     {
                         // A plain integer needs no compilation; if the constructor throws,
                         // evaluation falls through to the script path.
-                        var result = new BigIntegerEx(InputExpression);
-                        ExpressionValue = result;
+                        ExpressionValue = new BigIntegerEx(InputExpression);
                         return;
                     }
                     catch { }

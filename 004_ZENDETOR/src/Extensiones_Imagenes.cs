@@ -120,7 +120,7 @@ namespace ZENDETOR
             g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
             g.DrawImage(image1, 0, 0);  // 
             g.DrawImage(image2, 0, 0);//logo y alguna modificación
-            return (System.Drawing.Image)loBMP;
+            return loBMP;
         }
 
         public static Image ResizeImage(this Image imgToResize, Size size)
@@ -272,11 +272,8 @@ namespace ZENDETOR
 
         public static Image ByteArrayToImage(this byte[] imageData)
         {
-            Image newImage;
             // The stream is left open: the image reads from it while it lives, and keeps its format.
-            MemoryStream stream = new MemoryStream(imageData);
-            newImage = Image.FromStream(stream);
-            return newImage;
+            return Image.FromStream(new MemoryStream(imageData));
         }
 
 

@@ -68,8 +68,7 @@ namespace ZENDETOR
                 _readbyteschunk = _binreader.ReadBytes(byteschunksBuffersize);
                 if (_readbyteschunk.Length > 0)
                 {
-                    ulong _result = ToUlong(_readbyteschunk);
-                    result.Add(_result);
+                    result.Add(ToUlong(_readbyteschunk));
                 }
 
             } while (_readbyteschunk.Length>0); 

@@ -23,20 +23,20 @@ namespace ZENDETOR
         {
             if (grid.ColumnCount > 0)
             {
-                int verticalScrollBar = 0;
+                int anchoScrollBar = 0;
                 var scrlBar = grid.Controls.OfType<VScrollBar>().FirstOrDefault();
                 if (scrlBar != null && scrlBar.Visible)
-                    verticalScrollBar = SystemInformation.VerticalScrollBarWidth;
+                    anchoScrollBar = SystemInformation.VerticalScrollBarWidth;
 
                 var scv = grid.Controls.OfType<VScrollBar>().First();
                 if (scv.Visible)
-                    verticalScrollBar = SystemInformation.VerticalScrollBarWidth;
+                    anchoScrollBar = SystemInformation.VerticalScrollBarWidth;
 
                 // For example, width 600, a 17 px scrollbar and 3 columns give (600-17-12)/3 = 190
                 // px each. The division remainder is left unused.
-                var anchoTot = (grid.Width - verticalScrollBar- 12) / grid.ColumnCount;
+                var anchoColumna = (grid.Width - anchoScrollBar- 12) / grid.ColumnCount;
                 for (int i = 0; i < grid.ColumnCount; i++)
-                    grid.Columns[i].Width = anchoTot;
+                    grid.Columns[i].Width = anchoColumna;
             }
         }
     }

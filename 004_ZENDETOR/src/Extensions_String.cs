@@ -84,8 +84,7 @@ namespace ZENDETOR
             // Runs at the start and end also become one space and are not removed. A single tab or
             // newline on its own is kept.
             Regex RegexTrim = new Regex(@"\s\s+");
-            string sOut = RegexTrim.Replace(input, " ");
-            return sOut;
+            return RegexTrim.Replace(input, " ");
         }
 
         /// <summary>
@@ -144,10 +143,10 @@ namespace ZENDETOR
             var pattern = $@"<{LanguageManager.CurrentLanguage.Key}>(.+?)</{LanguageManager.CurrentLanguage.Key}>";
             // Singleline lets a translation span several lines. The lazy group stops at the first
             // closing tag.
-            var regex = Regex.Match(msg, pattern, RegexOptions.Singleline);
+            var match = Regex.Match(msg, pattern, RegexOptions.Singleline);
 
-            if (regex.Success)
-                strvalue = regex.Groups[1].Value.Replace("\\n", "\n");
+            if (match.Success)
+                strvalue = match.Groups[1].Value.Replace("\\n", "\n");
 
             return strvalue;
         }

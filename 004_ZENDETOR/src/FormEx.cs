@@ -326,8 +326,7 @@ namespace ZENDETOR
       catch (Exception ex)
       {
         string metodo = System.Reflection.MethodBase.GetCurrentMethod().Name;
-        string sCap = metodo;
-        MessageBox.Show(ex.Message, sCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, metodo, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 

@@ -154,15 +154,15 @@ namespace ZENDETOR
                         if (!char.IsDigit(fullText[selectedIndex]))
                             selectedIndex++;
 
-                        var desVal = 0;
+                        var numDigitos = 0;
                         for (var searcher = selectedIndex; searcher < fullText.Length; searcher++)
                         {
                             if (char.IsDigit(fullText[searcher]))
-                                desVal++;
+                                numDigitos++;
                             else
                                 break;
                         }
-                        explored = fullText.Substring(selectedIndex, desVal);
+                        explored = fullText.Substring(selectedIndex, numDigitos);
                     }
                     else
                     {
@@ -304,16 +304,16 @@ namespace ZENDETOR
         #endregion
 
         /// <summary>
-        /// Disables every item, then enables each one whose action is possible now. Despite its name, algun_item_activo
-        /// stays true only when nothing was enabled, and then the menu is cancelled so an empty
-        /// menu never opens. The keys must match the Key values set in InitializeComponent.
+        /// Disables every item, then enables each one whose action is possible now.
+        /// ningun_item_activo stays true only when nothing was enabled, and then the menu is
+        /// cancelled so an empty menu never opens. The keys must match the Key values set in InitializeComponent.
         /// </summary>
         private void Menu_contextMenuStrip_Opening(object sender, CancelEventArgs e)
         {
             try
             {
                 ToolStripMenuItemEx t;
-                var algun_item_activo = true;
+                var ningun_item_activo = true;
                 foreach (ToolStripItem it in this.ContextMenuStrip.Items)
                     if (it is ToolStripMenuItemEx)
                         it.Enabled = false;
@@ -322,29 +322,29 @@ namespace ZENDETOR
                 if (t != null && !string.IsNullOrEmpty(this.Text))
                 {
                     t.Enabled = true;
-                    algun_item_activo = false;
+                    ningun_item_activo = false;
                 }
 
                 t = this.ContextMenuStrip.ToolStripMenuItemExFromKey("CS");
                 if (t != null && !string.IsNullOrEmpty(this.SelectedText))
                 {
                     t.Enabled = true;
-                    algun_item_activo = false;
+                    ningun_item_activo = false;
                 }
 
                 t = this.ContextMenuStrip.ToolStripMenuItemExFromKey("X");
                 if (t != null && !this.ReadOnly && !string.IsNullOrEmpty(this.Text))
                 {
                     t.Enabled = true;
-                    algun_item_activo = false;
+                    ningun_item_activo = false;
                 }
                 t = this.ContextMenuStrip.ToolStripMenuItemExFromKey("P");
                 if (t != null && !this.ReadOnly && Clipboard.ContainsText())
                 {
                     t.Enabled = true;
-                    algun_item_activo = false;
+                    ningun_item_activo = false;
                 }
-                if (algun_item_activo)
+                if (ningun_item_activo)
                 {
                     e.Cancel = true;
                 }

@@ -268,8 +268,7 @@ namespace ZENDETOR
         {
             get
             {
-                ExpressionCS exp = new ExpressionCS(this.Text);
-                return exp;
+                return new ExpressionCS(this.Text);
             }
         }
 

@@ -66,8 +66,7 @@ namespace ZENDETOR
         {
             get
             {
-                string txt = Text.Replace("\r", "");
-                return (txt);
+                return Text.Replace("\r", "");
             }
             set
             {

@@ -42,11 +42,11 @@ namespace ZENDETOR
         {
             if (!string.IsNullOrEmpty(TipTextMultiLanguage))
             {
-                var label = Utils.SplitToolTipText(this.TipText);
+                var partes = Utils.SplitToolTipText(this.TipText);
 
                 ToolTipBase.ToolTipTitle = TipTitle;
                 ToolTipBase.SetToolTip(this, TipTextMultiLanguage.FromXMLCode());
-                ToolTipBase.Show(label[1], this, ms);
+                ToolTipBase.Show(partes[1], this, ms);
             }
         }
 

@@ -322,8 +322,7 @@ namespace ZENDETOR
         public static string AssemblyNameOf(object c)
         {
             // The first comma-separated part of the full name is the simple assembly name.
-            string[] x = c.GetType().Assembly.FullName.Split(',');
-            return x[0];
+            return c.GetType().Assembly.FullName.Split(',')[0];
 
         }
         /// <summary>
@@ -333,7 +332,7 @@ namespace ZENDETOR
         /// </summary>
         public static string[] SplitToolTipText(string TipText)
         {
-            string blanks6 = "     ";
+            string blanks5 = "     ";
             string bullet = "  • ";
             string tipTitle = string.Empty;
             string txt2 = TipText.Replace("\n\n", "\n\n" + bullet);
@@ -347,11 +346,11 @@ namespace ZENDETOR
                 txt2 = string.Empty;
                 for (int i = 0; i < tips.Length; i++)
                 {
-                    tips[i] = tips[i] + blanks6;
+                    tips[i] = tips[i] + blanks5;
                     if (tips[i].StartsWith(bullet))
                         txt2+=tips[i];
                     else
-                        txt2+= blanks6+ tips[i];
+                        txt2+= blanks5+ tips[i];
                     if (i < tips.Length - 1)
                         txt2 += "\n";
                 }
