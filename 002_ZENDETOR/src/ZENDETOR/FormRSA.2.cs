@@ -160,7 +160,7 @@ namespace ZENDETOR
                     CLAVES_ClaveSize_textBoxEx.Text = String.Format("({0} bits)", n.bitCount());
                     // Keys over 1024 bits are refused here as well as before text and image
                     // encryption.
-                    if (n.bitCount() > 1024)
+                    if (n.bitCount() > RSAClave.NUMBITSMAXIMUM)
                     {
                         MessageBox.Show(Utils.TraduceTexto(RSAClave.NUMBITSMAXIMUMMSG),
                             "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -175,7 +175,7 @@ namespace ZENDETOR
         /// first failure. On a parse failure the private-key check is skipped and an error
         /// result is returned. An exception only fills in ErrorMensaje.
         /// </summary>
-        private ErrorInfo CLAVES_ValidaClaveCompleta(int minNumBitsN = 65)
+        private ErrorInfo CLAVES_ValidaClaveCompleta(int minNumBitsN = RSAClave.NUMBITSMINIMUM)
         {
             ErrorInfo result = new ErrorInfo("", "", false);
             BigIntegerEx P = BigIntegerEx.Null;
@@ -300,8 +300,8 @@ namespace ZENDETOR
                 Tipo = EnumFortaleza.Strong;
             // Sizes below 65 bits, or an unreadable size, fall back to 65 bits. This matches the
             // default minimum of the full-key check.
-            if (!isok || tamBuscado < 65)
-                RSA = new RSAWorld(65, Tipo);
+            if (!isok || tamBuscado < RSAClave.NUMBITSMINIMUM)
+                RSA = new RSAWorld(RSAClave.NUMBITSMINIMUM, Tipo);
             else
                 RSA = new RSAWorld(tamBuscado, Tipo);
             CLAVES_MuestraClave();
@@ -316,20 +316,18 @@ namespace ZENDETOR
             try
             {
                 List<FactorBlock> Factores = new List<FactorBlock>();
-                FactorizeFermat pollardRho = new FactorizeFermat();
-                pollardRho.MaxIteraciones = 10000;
-                pollardRho.Factorize(RSA.Clave.N);
-                if (pollardRho.Factorizado)
+                FactorizeFermat fermat = new FactorizeFermat();
+                fermat.MaxIteraciones = 10000;
+                fermat.Factorize(RSA.Clave.N);
+                if (fermat.Factorizado)
                 {
-                    var factors = pollardRho.Factors;
-                    Factores = factors.FactorList;
+                    Factores = fermat.Factors.FactorList;
                 }
                 else
                 {
-                    FactorizeLenstra fermats = new FactorizeLenstra();
-                    fermats.Factorize(RSA.Clave.N);
-                    var factors = fermats.Factors;
-                    Factores = factors.FactorList;
+                    FactorizeLenstra lenstra = new FactorizeLenstra();
+                    lenstra.Factorize(RSA.Clave.N);
+                    Factores = lenstra.Factors.FactorList;
                 }
 
                 // The key is replaced only when exactly two factors come back; any other count
@@ -363,7 +361,7 @@ namespace ZENDETOR
         /// </summary>
         private void CLAVES_PublicaClave_buttonText_Click(object sender, EventArgs ev)
         {
-            var result = CLAVES_ValidaClaveCompleta(65);
+            var result = CLAVES_ValidaClaveCompleta(RSAClave.NUMBITSMINIMUM);
             if (!result.IsError && !result.HayErrores)
             {
                 BigIntegerEx P = BigIntegerEx.Null;
@@ -373,12 +371,12 @@ namespace ZENDETOR
                 var isOk = false;
                 P = BigIntegerEx.TryParse(CLAVES_P_textBoxEx.Text, out isOk);
                 if (isOk) Q = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out isOk);
-                if (isOk) D = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out isOk);
-                if (isOk) E = BigIntegerEx.TryParse(CLAVES_D_textBoxEx.Text, out isOk);
+                if (isOk) E = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out isOk);
+                if (isOk) D = BigIntegerEx.TryParse(CLAVES_D_textBoxEx.Text, out isOk);
 
                 if (isOk)
                 {
-                    RSA.Clave = new RSAClave(P, Q, D, E, Utils.GetUser());
+                    RSA.Clave = new RSAClave(P, Q, E, D, Utils.GetUser());
                     CLAVES_IsOK_pictureBoxEx.Image = CriptoPublic.Properties.Resources.checkOK;
                     RSA.Clave.SavePrivateKey();
                     RSA.Clave.SavePublicKey();
@@ -593,7 +591,7 @@ namespace ZENDETOR
                 try
                 {
                     // Checks the size of the key currently held before any work is done.
-                    if (RSA.Clave.N.bitCount() > 1024)
+                    if (RSA.Clave.N.bitCount() > RSAClave.NUMBITSMAXIMUM)
                     {
                         MessageBox.Show(Utils.TraduceTexto(RSAClave.NUMBITSMAXIMUMMSG),
                         "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -642,7 +640,7 @@ namespace ZENDETOR
             CDI_ImagenCifrada_grid.DataSource = null;
             if (CDI_ImagenClaro_pictureBoxEx.Image != null)
             {
-                if (RSA.Clave.N.bitCount() > 1024)
+                if (RSA.Clave.N.bitCount() > RSAClave.NUMBITSMAXIMUM)
                 {
                     MessageBox.Show(Utils.TraduceTexto(RSAClave.NUMBITSMAXIMUMMSG),
                     "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -70,20 +70,19 @@ namespace ZENDETOR
             bool IsOk = true;
             var exponenteE = BigIntegerEx.Null;
             var multiplicador = BigIntegerEx.Null;
-            var pPrimo = BigIntegerEx.Null;
-            var qPrimo = BigIntegerEx.Null;
-            // pPrimo is read from the Q box and qPrimo from the FI box, so the gcd and inverse
-            // below are taken modulo fi. Each parse runs only while IsOk is still true, so the
-            // first unparsable box stops the chain.
-            if (IsOk) pPrimo = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out IsOk);
-            if (IsOk) qPrimo = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out IsOk);
+            var primoQ = BigIntegerEx.Null;
+            var fi = BigIntegerEx.Null;
+            // The gcd and inverse below are taken modulo fi. Each parse runs only while IsOk is
+            // still true, so the first unparsable box stops the chain.
+            if (IsOk) primoQ = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out IsOk);
+            if (IsOk) fi = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out IsOk);
             if (IsOk) exponenteE = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out IsOk);
             // Zero or negative e or fi skips the check entirely and leaves the list as it was.
-            if (IsOk && exponenteE > 0 && qPrimo > 0)
+            if (IsOk && exponenteE > 0 && fi > 0)
             {
                 // When e shares a factor with fi, no inverse exists. The error image is shown and
                 // both the D list and the D box are emptied.
-                if (exponenteE.gcd(qPrimo) != 1)
+                if (exponenteE.gcd(fi) != 1)
                 {
                     CLAVES_IsOK_pictureBoxEx.Image = CriptoPublic.Properties.Resources.Check_Error;
                     CLAVES_D_listBox.Items.Clear();
@@ -93,10 +92,10 @@ namespace ZENDETOR
 
                 // With the earlier example (e = 17, fi = 3120), d is 2753. It is computed here
                 // only so the matching entry can be marked in the list.
-                var exponenteD = exponenteE.modInverse(qPrimo); // => e∙d = 1 (mod fi)
+                var exponenteD = exponenteE.modInverse(fi); // => e∙d = 1 (mod fi)
 
                 CLAVES_D_listBox.Items.Clear();
-                var pkeys = RSAClave.ClavesQueDescifran(CLAVES_P_textBoxEx.BigValue, pPrimo, exponenteE);
+                var pkeys = RSAClave.ClavesQueDescifran(CLAVES_P_textBoxEx.BigValue, primoQ, exponenteE);
                 foreach (var pkey in pkeys)
                 {
                     // The bullet marks the exponent that equals the modular inverse. Other entries
@@ -111,22 +110,22 @@ namespace ZENDETOR
             bool IsOk = true;
             var exponenteE = BigIntegerEx.Null;
             var multiplicador = BigIntegerEx.Null;
-            var pPrimo = BigIntegerEx.Null;
-            var qPrimo = BigIntegerEx.Null;
-            if (IsOk) pPrimo = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out IsOk);
-            if (IsOk) qPrimo = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out IsOk);
+            var primoQ = BigIntegerEx.Null;
+            var fi = BigIntegerEx.Null;
+            if (IsOk) primoQ = BigIntegerEx.TryParse(CLAVES_Q_textBoxEx.Text, out IsOk);
+            if (IsOk) fi = BigIntegerEx.TryParse(CLAVES_FI_textBoxEx.Text, out IsOk);
             if (IsOk) exponenteE = BigIntegerEx.TryParse(CLAVES_E_textBoxEx.Text, out IsOk);
             if (IsOk)
             {
-                if (exponenteE.gcd(qPrimo) != 1)
+                if (exponenteE.gcd(fi) != 1)
                 {
                     return;
                 }
 
-                var exponenteD = exponenteE.modInverse(qPrimo); // => e∙d = 1 (mod fi)
+                var exponenteD = exponenteE.modInverse(fi); // => e∙d = 1 (mod fi)
 
                 CLAVES_D_listBox.Items.Clear();
-                var pkeys = RSAClave.ClavesQueDescifran(CLAVES_P_textBoxEx.BigValue, pPrimo, exponenteE);
+                var pkeys = RSAClave.ClavesQueDescifran(CLAVES_P_textBoxEx.BigValue, primoQ, exponenteE);
                 foreach (var pkey in pkeys)
                 {
                     CLAVES_D_listBox.Items.Add((pkey == exponenteD ? "● " : "  ") + pkey.ToString());
@@ -170,11 +169,11 @@ namespace ZENDETOR
             // in text order.
             XmlNode nodeX = listNode.OrderByDescending(x => x.Attributes["H"].Value).First();
             // The first RSAClave argument is read from the P attribute.
-            BigIntegerEx n = new BigIntegerEx(nodeX.Attributes["P"].Value);
+            BigIntegerEx p = new BigIntegerEx(nodeX.Attributes["P"].Value);
             BigIntegerEx q = new BigIntegerEx(nodeX.Attributes["Q"].Value);
             BigIntegerEx e = new BigIntegerEx(nodeX.Attributes["E"].Value);
             BigIntegerEx d = new BigIntegerEx(nodeX.Attributes["D"].Value);
-            var rsa = new RSAClave(n, q, e, d, Utils.GetUser());
+            var rsa = new RSAClave(p, q, e, d, Utils.GetUser());
             rsa.Usuario = Utils.GetUser();
             return rsa;
         }
@@ -337,7 +336,7 @@ namespace ZENDETOR
         {
             var grid = sender as DataGridView;
             // The cipher grid holds 10 values per row, so row 2, column 3 maps to index 23.
-            var index = e.RowIndex * 10 + e.ColumnIndex;
+            var index = e.RowIndex * RSAWorld.XMLNUMCOLSINROW + e.ColumnIndex;
             var value = new BigIntegerEx(grid[e.ColumnIndex, e.RowIndex].Value.ToString());
             RSA.Mensaje.MensajeCifrado[index] = value;
         }

@@ -389,7 +389,7 @@ namespace ZENDETOR
             if (RSA_Key != null)
                 RSA = new RSAWorld(RSA_Key.P, RSA_Key.Q, RSA_Key.E, RSA_Key.D, Utils.GetUser());
             else
-                RSA = new RSAWorld(65, EnumFortaleza.Unknown);
+                RSA = new RSAWorld(RSAClave.NUMBITSMINIMUM, EnumFortaleza.Unknown);
 
             CLAVES_MuestraClave();
 

@@ -92,12 +92,12 @@ namespace ZENDETOR
             xmlClaveDe.InnerText = Clave.Usuario;
             clave.AppendChild(xmlClaveDe);
 
-            XmlElement xmlClaveDE = doc.CreateElement(Xml_MensajeDe_Name);
-            xmlClaveDE.InnerText = Utils.GetUser();
-            root.AppendChild(xmlClaveDE);
-            XmlElement xmlClaveDA = doc.CreateElement(Xml_MensajePara_Name);
-            xmlClaveDA.InnerText = Clave.Usuario;
-            root.AppendChild(xmlClaveDA);
+            XmlElement xmlMensajeDe = doc.CreateElement(Xml_MensajeDe_Name);
+            xmlMensajeDe.InnerText = Utils.GetUser();
+            root.AppendChild(xmlMensajeDe);
+            XmlElement xmlMensajePara = doc.CreateElement(Xml_MensajePara_Name);
+            xmlMensajePara.InnerText = Clave.Usuario;
+            root.AppendChild(xmlMensajePara);
 
 
             XmlElement xmlCifrado = doc.CreateElement(Xml_Cifrado_Name);
@@ -229,8 +229,7 @@ namespace ZENDETOR
         {
             get
             {
-                string wp = Path.Combine(Path.GetTempPath(), PRIVATEKEYSFILENAME);
-                return wp;
+                return Path.Combine(Path.GetTempPath(), PRIVATEKEYSFILENAME);
             }
         }
         public string PublicKeyFilename()
@@ -413,8 +412,7 @@ namespace ZENDETOR
 
         public bool EsClavePrivadaValida()
         {
-            ErrorInfo eclave = ValidaClavePrivada(P, Q, E, D);
-            return !eclave.IsError;
+            return !ValidaClavePrivada(P, Q, E, D).IsError;
         }
         public BigIntegerEx Cifra(ulong x)
         {
