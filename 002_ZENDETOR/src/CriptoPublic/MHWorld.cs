@@ -68,12 +68,11 @@ namespace CriptoPublic
         public BigIntegerEx[] Cifra(byte[] plain)
         {
             BitArray bits = new BitArray(plain);
-            List<BigIntegerEx> longitudCifrado = new List<BigIntegerEx>();
+            List<BigIntegerEx> cifrado = new List<BigIntegerEx>();
             BigIntegerEx y = 0;
             for (int i = 0; i < bits.Length; i++)
             {
-                bool parcial = bits[i];
-                if (parcial)
+                if (bits[i])
                 {
                     y += MochilaPublica[i % MochilaPublica.Count];
                     y %= Modulo;
@@ -82,12 +81,12 @@ namespace CriptoPublic
                 // shorter last block is also emitted. Empty input gives an empty array.
                 if ((i + 1) % MochilaPublica.Count == 0 || i + 1 == bits.Length)
                 {
-                    longitudCifrado.Add(y);
+                    cifrado.Add(y);
                     y = 0;
                 }
             }
 
-            return longitudCifrado.ToArray();
+            return cifrado.ToArray();
         }
         public byte[] Descifra(BigIntegerEx[] cifrado)
         {
@@ -111,8 +110,7 @@ namespace CriptoPublic
                 }
 
             }
-            byte[] desCifrado = Extensions_ByteArray.ToByteArray(parcialB.ToArray());
-            return desCifrado;
+            return Extensions_ByteArray.ToByteArray(parcialB.ToArray());
         }
 
         private BitArray ResuelveMochilaSupercreciente(BigIntegerEx s)
@@ -135,15 +133,15 @@ namespace CriptoPublic
         }
         public XmlDocument ToXmlCifrado(BigIntegerEx[] yy)
         {
-            XmlDocument xmlPublica = new XmlDocument();
+            XmlDocument xmlCifrado = new XmlDocument();
 
-            XmlElement raiz = xmlPublica.CreateElement(Xml_Root_Name);
-            xmlPublica.AppendChild(raiz);
+            XmlElement raiz = xmlCifrado.CreateElement(Xml_Root_Name);
+            xmlCifrado.AppendChild(raiz);
 
-            XmlElement cifrado = xmlPublica.CreateElement(Xml_Cifrado_Name);
+            XmlElement cifrado = xmlCifrado.CreateElement(Xml_Cifrado_Name);
             raiz.AppendChild(cifrado);
 
-            XmlElement cadaFila = null;
+            XmlElement fila = null;
 
             int i = 0;
 
@@ -152,12 +150,12 @@ namespace CriptoPublic
                 // Values go ten per "fila" element, as children b0..b9.
                 if (i % 10 == 0)
                 {
-                    cadaFila = xmlPublica.CreateElement(Xml_Fila_Name);
-                    cifrado.AppendChild(cadaFila);
+                    fila = xmlCifrado.CreateElement(Xml_Fila_Name);
+                    cifrado.AppendChild(fila);
                 }
-                XmlElement fila = xmlPublica.CreateElement($"b{i % 10}");
-                fila.InnerText = y.ToString();
-                cadaFila.AppendChild(fila);
+                XmlElement celda = xmlCifrado.CreateElement($"b{i % 10}");
+                celda.InnerText = y.ToString();
+                fila.AppendChild(celda);
 
                 i++;
             }
@@ -165,7 +163,7 @@ namespace CriptoPublic
             Cursor.Current = Cursors.Default;
             Application.DoEvents();
 
-            return xmlPublica;
+            return xmlCifrado;
         }
         /// <summary>
         /// Cifra una imagen

@@ -12,7 +12,7 @@ namespace ZENDETOR
 {
 	/// <summary>
 	/// Colours of the plot; CURVA_Puntos_PictureBox hit tests compare pixel ARGB values against
-	/// CURVA_ColoresPunto, which repeats the four point colours here.
+	/// CURVA_ColoresPunto, which lists the four point colours.
 	/// </summary>
 	public class FormEllipticLab : FormEx
 	{
@@ -119,7 +119,7 @@ namespace ZENDETOR
 		/// Hit-test colours: the grid colour and the black outline are left out, so only a point's
 		/// fill counts as a hit.
 		/// </summary>
-		private int[] CURVA_ColoresPunto => new int[4] { -16776961, -65536, -256, -7278960 };
+		private int[] CURVA_ColoresPunto => new int[4] { (int)enumColors.normalPoint, (int)enumColors.selectedPoint, (int)enumColors.resultPoint, (int)enumColors.generatorPoint };
 
 
 		private static Point CURVA_PuntoNull = new Point(-1, -1);
@@ -134,8 +134,7 @@ namespace ZENDETOR
 			foreach (Point item in CURVA_Puntos.OrderBy((Point k) => Guid.NewGuid()))
 			{
 				CURVA_PuntosResultado.Clear();
-				Point point = item;
-				ePoint ePoint = new ePoint(new ZZn(point.X % P), new ZZn(point.Y % P));
+				ePoint ePoint = new ePoint(new ZZn(item.X % P), new ZZn(item.Y % P));
 				ePoint ePoint2 = ePoint;
 				// Repeated addition always reaches ∞ because the group is finite, so the loop ends
 				// after order-1 sums.
@@ -144,7 +143,7 @@ namespace ZENDETOR
 					ePoint2 = elliptic.Sum(ePoint2, ePoint);
 					if (!ePoint2.IsInfinite())
 					{
-						CURVA_PuntosResultado.Add(new Point((int)((BigIntegerEx)ePoint2.X).LongValue(), (int)((BigIntegerEx)ePoint2.Y).LongValue()));
+						CURVA_PuntosResultado.Add(new Point((int)ePoint2.X.LongValue(), (int)ePoint2.Y.LongValue()));
 					}
 				}
 				// Results hold every multiple of item except item itself and ∞, so this count
@@ -154,7 +153,7 @@ namespace ZENDETOR
 				{
 					CURVA_PuntosResultado.Clear();
 					CURVA_Generador = item;
-					Color color = Color.FromArgb(-7278960);
+					Color color = Color.FromArgb((int)enumColors.generatorPoint);
 					Bitmap bitmap = (Bitmap)CURVA_Puntos_PictureBox.Image;
 					Graphics g = Graphics.FromImage(bitmap);
 					// This paints onto the bitmap CURVA_Draw just built, so it must run after the
@@ -203,7 +202,7 @@ namespace ZENDETOR
 			Bitmap bitmap = new Bitmap(CURVA_Puntos_PictureBox.Width, CURVA_Puntos_PictureBox.Height);
 			CURVA_Puntos_PictureBox.Image = bitmap;
 			Graphics graphics = Graphics.FromImage(bitmap);
-			Pen pen = new Pen(Color.FromArgb(-2302756));
+			Pen pen = new Pen(Color.FromArgb((int)enumColors.grid));
 			CURVA_Size = CURVA_Puntos_PictureBox.Width;
 			// Cell size is never below 5 pixels. A 580-pixel box with P = 29 gives Step 20 and
 			// radius about 6.7; with P = 113 it gives Step about 5.1 and radius 5.
@@ -216,7 +215,7 @@ namespace ZENDETOR
 				graphics.DrawLine(pen, num, 0f, num, CURVA_Size);
 				graphics.DrawLine(pen, 0f, num2, CURVA_Size, num2);
 			}
-			Color color = Color.FromArgb(-16776961);
+			Color color = Color.FromArgb((int)enumColors.normalPoint);
 			CURVA_Puntos.Clear();
 			for (int j = 0; j < P; j++)
 			{
@@ -231,12 +230,12 @@ namespace ZENDETOR
 				}
 			}
 			string text = "";
-			bool flag = CURVA_IsCiclic();
+			bool esCiclico = CURVA_IsCiclic();
 			string text2 = Extensions_String.TraduceTexto("<ES>\nCurva de {0:d} puntos ({1:d} + ∞).\n\nEl grupo de la curva {2:s} cíclico.</ES><EN>\nCurve of {0:d} points ({1:d} + ∞).\n\nThe group of the curve {2:s} cyclic.</EN>");
 			switch (LanguageManager.CurrentLanguage.Key)
 			{
 				case "ES":
-					if (!flag)
+					if (!esCiclico)
 					{
 						text = "no es";
 					}
@@ -246,7 +245,7 @@ namespace ZENDETOR
 					}
 					break;
 				case "EN":
-					if (flag)
+					if (esCiclico)
 					{
 						text = "is";
 					}
@@ -257,8 +256,7 @@ namespace ZENDETOR
 					break;
 			}
 			// The total shown counts the point at infinity, so it is one more than the list size.
-			string text3 = string.Format(text2, CURVA_Puntos.Count + 1, CURVA_Puntos.Count, text);
-			CURVA_Info_labelEx.Text = text3;
+			CURVA_Info_labelEx.Text = string.Format(text2, CURVA_Puntos.Count + 1, CURVA_Puntos.Count, text);
 		}
 
 		private void drawPoint(Graphics g, Color color, float x, float y)
@@ -312,12 +310,12 @@ namespace ZENDETOR
 		{
 			// Returns silently until a prime is selected and both fields parse as integers, which
 			// covers the calls made during designer setup and partial typing.
-			bool num = CURVA_P_comboBoxEx.SelectedItem != null;
+			bool datosValidos = CURVA_P_comboBoxEx.SelectedItem != null;
 			int result = 0;
-			num &= int.TryParse(CURVA_A_textBoxEx.Text, out result);
+			datosValidos &= int.TryParse(CURVA_A_textBoxEx.Text, out result);
 			int result2 = 0;
-			num &= int.TryParse(CURVA_B_textBoxEx.Text, out result2);
-			if (!num)
+			datosValidos &= int.TryParse(CURVA_B_textBoxEx.Text, out result2);
+			if (!datosValidos)
 			{
 				return;
 			}
@@ -332,8 +330,8 @@ namespace ZENDETOR
 			{
 				stringBuilder.AppendLine(string.Format(text, CURVA_MaxAB, CURVA_MaxAB));
 			}
-			int num2 = (4 * A * A * A + 27 * B * B) % P;
-			if (num2 == 0)
+			int discriminante = (4 * A * A * A + 27 * B * B) % P;
+			if (discriminante == 0)
 			{
 				stringBuilder.AppendLine(text2);
 			}
@@ -360,10 +358,10 @@ namespace ZENDETOR
 			Graphics g = Graphics.FromImage(CURVA_Puntos_PictureBox.Image);
 			foreach (Point item in CURVA_PuntosResultado)
 			{
-				Color color = Color.FromArgb(-16776961);
+				Color color = Color.FromArgb((int)enumColors.normalPoint);
 				if (item == CURVA_Generador)
 				{
-					color = Color.FromArgb(-7278960);
+					color = Color.FromArgb((int)enumColors.generatorPoint);
 				}
 				drawPoint(g, color, item.X, item.Y);
 			}
@@ -401,7 +399,7 @@ namespace ZENDETOR
 					CURVA_PuntoInfinito_pictureBoxEx.BackgroundImage = CriptoPublic.Properties.Resources.infinityResalted;
 					return;
 				}
-				Point point2 = new Point((int)((BigIntegerEx)ePoint2.X).LongValue(), (int)((BigIntegerEx)ePoint2.Y).LongValue());
+				Point point2 = new Point((int)ePoint2.X.LongValue(), (int)ePoint2.Y.LongValue());
 				CURVA_PuntosResultado.Add(point2);
 				// Edge copies are stored as (P, y) or (x, P) so a click on either copy, which
 				// yields unreduced coordinates, finds a matching entry.
@@ -424,10 +422,10 @@ namespace ZENDETOR
 				}
 				Bitmap bitmap = (Bitmap)CURVA_Puntos_PictureBox.Image;
 				Graphics g = Graphics.FromImage(CURVA_Puntos_PictureBox.Image);
-				Color color = Color.FromArgb(-256);
-				foreach (Point cURVA_PuntosResultado in CURVA_PuntosResultado)
+				Color color = Color.FromArgb((int)enumColors.resultPoint);
+				foreach (Point punto in CURVA_PuntosResultado)
 				{
-					drawPoint(g, color, cURVA_PuntosResultado.X, cURVA_PuntosResultado.Y);
+					drawPoint(g, color, punto.X, punto.Y);
 				}
 				CURVA_Puntos_PictureBox.Image = bitmap;
 			}
@@ -487,18 +485,18 @@ namespace ZENDETOR
 				// This point is not reduced modulo P, so clicking an edge copy gives (P, y) or (x,
 				// P). Multiply, subgroup and sum apply % P.
 				Point point = new Point((int)Math.Round((float)e.Location.X / CURVA_Step), (int)Math.Round(((float)P * CURVA_Step - e.Location.Y) / CURVA_Step));
-				Color cURVA_generador;
+				Color colorPunto;
 				// Clicking a selected point deselects it and repaints it in the colour it had
 				// before.
 				if (CURVA_PuntosSeleccionados.Contains(point))
 				{
 					if (point == CURVA_Generador)
 					{
-						cURVA_generador = Color.FromArgb(-7278960);
+						colorPunto = Color.FromArgb((int)enumColors.generatorPoint);
 					}
 					else
 					{
-						cURVA_generador = Color.FromArgb(-16776961);
+						colorPunto = Color.FromArgb((int)enumColors.normalPoint);
 					}
 					CURVA_PuntosSeleccionados.Remove(point);
 				}
@@ -506,16 +504,16 @@ namespace ZENDETOR
 				{
 					// Moves a result point into the selection.
 					CURVA_PuntosResultado.Remove(point);
-					cURVA_generador = Color.FromArgb(-65536);
+					colorPunto = Color.FromArgb((int)enumColors.selectedPoint);
 					CURVA_PuntosSeleccionados.Add(point);
 				}
 				else
 				{
-					cURVA_generador = Color.FromArgb(-65536);
+					colorPunto = Color.FromArgb((int)enumColors.selectedPoint);
 					CURVA_PuntosSeleccionados.Add(point);
 				}
 				CURVA_SelectedPointsChanged();
-				drawPoint(graphics, cURVA_generador, point.X, point.Y);
+				drawPoint(graphics, colorPunto, point.X, point.Y);
 				CURVA_Puntos_PictureBox.Image = bitmap;
 			}
 			catch (Exception ex)
@@ -607,7 +605,7 @@ namespace ZENDETOR
 				CURVA_PuntoInfinito_pictureBoxEx.BackgroundImage = CriptoPublic.Properties.Resources.infinityResalted;
 				return;
 			}
-			Point point = new Point((int)((BigIntegerEx)rhs.X).LongValue(), (int)((BigIntegerEx)rhs.Y).LongValue());
+			Point point = new Point((int)rhs.X.LongValue(), (int)rhs.Y.LongValue());
 			CURVA_PuntosResultado.Add(point);
 			if (point.X == 0 && point.Y == 0)
 			{
@@ -628,10 +626,10 @@ namespace ZENDETOR
 			}
 			Bitmap bitmap = (Bitmap)CURVA_Puntos_PictureBox.Image;
 			Graphics g = Graphics.FromImage(CURVA_Puntos_PictureBox.Image);
-			Color color = Color.FromArgb(-256);
-			foreach (Point cURVA_PuntosResultado in CURVA_PuntosResultado)
+			Color color = Color.FromArgb((int)enumColors.resultPoint);
+			foreach (Point punto in CURVA_PuntosResultado)
 			{
-				drawPoint(g, color, cURVA_PuntosResultado.X, cURVA_PuntosResultado.Y);
+				drawPoint(g, color, punto.X, punto.Y);
 			}
 			CURVA_Puntos_PictureBox.Image = bitmap;
 		}
@@ -648,15 +646,15 @@ namespace ZENDETOR
 				ePoint2 = elliptic.Sum(ePoint2, ePoint);
 				if (!ePoint2.IsInfinite())
 				{
-					CURVA_PuntosResultado.Add(new Point((int)((BigIntegerEx)ePoint2.X).LongValue(), (int)((BigIntegerEx)ePoint2.Y).LongValue()));
+					CURVA_PuntosResultado.Add(new Point((int)ePoint2.X.LongValue(), (int)ePoint2.Y.LongValue()));
 				}
 			}
 			Bitmap bitmap = (Bitmap)CURVA_Puntos_PictureBox.Image;
 			Graphics g = Graphics.FromImage(CURVA_Puntos_PictureBox.Image);
-			Color color = Color.FromArgb(-256);
-			foreach (Point cURVA_PuntosResultado in CURVA_PuntosResultado)
+			Color color = Color.FromArgb((int)enumColors.resultPoint);
+			foreach (Point punto in CURVA_PuntosResultado)
 			{
-				drawPoint(g, color, cURVA_PuntosResultado.X, cURVA_PuntosResultado.Y);
+				drawPoint(g, color, punto.X, punto.Y);
 			}
 			CURVA_PuntoInfinito_pictureBoxEx.BackgroundImage = CriptoPublic.Properties.Resources.infinity;
 			CURVA_Puntos_PictureBox.Image = bitmap;

@@ -13,8 +13,7 @@ namespace ZENDETOR
     public class FormMHMochila:FormEx
     {
         /// <summary>
-        /// This value sets the knapsack grid width and the genodd argument, and it also feeds
-        /// several designer paddings. Changing it moves all of them.
+        /// The number of columns of the knapsack grids.
         /// </summary>
         private const int NumColumnasGrid = 10;
         #region ControlesVentana
@@ -115,9 +114,9 @@ namespace ZENDETOR
         private void CLAVES_GeneraClave()
         {
             int size = (int)CLAVES_Size_numericUpDown.Value;
-            // An empty field draws a value from genodd with NumColumnasGrid as its argument. Any
-            // other text is parsed as the first element.
-            BigIntegerEx a1 = (CLAVES_PrimerElemento_textBoxEx.Text == string.Empty) ? BigIntegerEx.genodd(NumColumnasGrid) : new BigIntegerEx(CLAVES_PrimerElemento_textBoxEx.Text );
+            // An empty field draws an odd value of 10 bits from genodd. Any other text is parsed as
+            // the first element.
+            BigIntegerEx a1 = (CLAVES_PrimerElemento_textBoxEx.Text == string.Empty) ? BigIntegerEx.genodd(10) : new BigIntegerEx(CLAVES_PrimerElemento_textBoxEx.Text );
             // The value in use is written back, so the next key reuses the same first element
             // unless the field is edited.
             CLAVES_PrimerElemento_textBoxEx.Text = a1.ToString();
@@ -595,7 +594,7 @@ namespace ZENDETOR
             this.CLAVES_MPublica_panelEx.Location = new System.Drawing.Point(20, 806);
             this.CLAVES_MPublica_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_MPublica_panelEx.Name = "CLAVES_MPublica_panelEx";
-            this.CLAVES_MPublica_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid);
+            this.CLAVES_MPublica_panelEx.Padding = new System.Windows.Forms.Padding(10);
             this.CLAVES_MPublica_panelEx.RoundBorder = false;
             this.CLAVES_MPublica_panelEx.Size = new System.Drawing.Size(1450, 250);
             this.CLAVES_MPublica_panelEx.TabIndex = 28;
@@ -642,7 +641,7 @@ namespace ZENDETOR
             this.CLAVES_Mlabel_panelEx.Location = new System.Drawing.Point(20, 746);
             this.CLAVES_Mlabel_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_Mlabel_panelEx.Name = "CLAVES_Mlabel_panelEx";
-            this.CLAVES_Mlabel_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid);
+            this.CLAVES_Mlabel_panelEx.Padding = new System.Windows.Forms.Padding(10);
             this.CLAVES_Mlabel_panelEx.RoundBorder = false;
             this.CLAVES_Mlabel_panelEx.Size = new System.Drawing.Size(1450, 60);
             this.CLAVES_Mlabel_panelEx.TabIndex = 24;
@@ -822,7 +821,7 @@ namespace ZENDETOR
             this.CLAVES_W_panelEx.Location = new System.Drawing.Point(20, 530);
             this.CLAVES_W_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_W_panelEx.Name = "CLAVES_W_panelEx";
-            this.CLAVES_W_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid);
+            this.CLAVES_W_panelEx.Padding = new System.Windows.Forms.Padding(10);
             this.CLAVES_W_panelEx.RoundBorder = false;
             this.CLAVES_W_panelEx.Size = new System.Drawing.Size(1450, 60);
             this.CLAVES_W_panelEx.TabIndex = 23;
@@ -873,7 +872,7 @@ namespace ZENDETOR
             this.CLAVES_Modulo_panelEx.Location = new System.Drawing.Point(20, 440);
             this.CLAVES_Modulo_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_Modulo_panelEx.Name = "CLAVES_Modulo_panelEx";
-            this.CLAVES_Modulo_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid, 40, NumColumnasGrid, NumColumnasGrid);
+            this.CLAVES_Modulo_panelEx.Padding = new System.Windows.Forms.Padding(10, 40, 10, 10);
             this.CLAVES_Modulo_panelEx.RoundBorder = false;
             this.CLAVES_Modulo_panelEx.Size = new System.Drawing.Size(1450, 90);
             this.CLAVES_Modulo_panelEx.TabIndex = 22;
@@ -923,7 +922,7 @@ namespace ZENDETOR
             this.CLAVES_MPrivada_panelEx.Location = new System.Drawing.Point(20, 190);
             this.CLAVES_MPrivada_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_MPrivada_panelEx.Name = "CLAVES_MPrivada_panelEx";
-            this.CLAVES_MPrivada_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid);
+            this.CLAVES_MPrivada_panelEx.Padding = new System.Windows.Forms.Padding(10);
             this.CLAVES_MPrivada_panelEx.RoundBorder = false;
             this.CLAVES_MPrivada_panelEx.Size = new System.Drawing.Size(1450, 250);
             this.CLAVES_MPrivada_panelEx.TabIndex = 21;
@@ -970,7 +969,7 @@ namespace ZENDETOR
             this.CLAVES_MPrivadalabel_panelEx.Location = new System.Drawing.Point(20, 116);
             this.CLAVES_MPrivadalabel_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_MPrivadalabel_panelEx.Name = "CLAVES_MPrivadalabel_panelEx";
-            this.CLAVES_MPrivadalabel_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid);
+            this.CLAVES_MPrivadalabel_panelEx.Padding = new System.Windows.Forms.Padding(10);
             this.CLAVES_MPrivadalabel_panelEx.RoundBorder = false;
             this.CLAVES_MPrivadalabel_panelEx.Size = new System.Drawing.Size(1450, 74);
             this.CLAVES_MPrivadalabel_panelEx.TabIndex = 20;
@@ -1020,7 +1019,7 @@ namespace ZENDETOR
             this.CLAVES_Size_panelEx.Location = new System.Drawing.Point(20, 20);
             this.CLAVES_Size_panelEx.Margin = new System.Windows.Forms.Padding(4);
             this.CLAVES_Size_panelEx.Name = "CLAVES_Size_panelEx";
-            this.CLAVES_Size_panelEx.Padding = new System.Windows.Forms.Padding(NumColumnasGrid);
+            this.CLAVES_Size_panelEx.Padding = new System.Windows.Forms.Padding(10);
             this.CLAVES_Size_panelEx.RoundBorder = false;
             this.CLAVES_Size_panelEx.Size = new System.Drawing.Size(1450, 96);
             this.CLAVES_Size_panelEx.TabIndex = 19;
