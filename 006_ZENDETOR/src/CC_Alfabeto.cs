@@ -141,8 +141,8 @@ namespace ZENDETOR {
 				StringBuilder sb = new StringBuilder();
 				foreach (char ch in texto) {
 					char ch1 = Normaliza(ch);
-					// 164 is NULLCHAR ('¤'), so that symbol is left out of the result.
-					if (ch1 != 164) sb.Append(ch1);
+					// NULLCHAR is left out of the result.
+					if (ch1 != NULLCHAR) sb.Append(ch1);
 				}
 				texto = sb.ToString();
 				// The second pass folds the kept characters once more, so the returned text is

@@ -335,10 +335,9 @@ namespace ZENDETOR
         }
         private void AbreArchivoCifrado()
         {
-            string cmf = string.Format("<ES>Archivo cifrado AFÍN|{0}</ES><EN>Affine cypher file|{0}</EN>", "*.AFIN;*.DESPL");
             string message = "<ES>Abrir archivo cifrado mediante afín</ES><EN>Open affine cyphertext file</EN>";
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.Filter = TraduceTexto(cmf);
+            openFileDialog1.Filter = TraduceTexto(a_msgFilter);
             openFileDialog1.Title = TraduceTexto(message);
             openFileDialog1.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Cifrados);
             openFileDialog1.DefaultExt = ".AFIN";
@@ -516,10 +515,10 @@ namespace ZENDETOR
         }
         private void Alfabeto_TextEditor_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Backspace (8) is always let through; character 164 is always rejected.
+            // Backspace (8) is always let through; NULLCHAR ('¤') is always rejected.
             if (e.KeyChar == 8)
                 e.Handled = false;
-            else if (e.KeyChar == 164)
+            else if (e.KeyChar == CC_Alfabeto.NULLCHAR)
                 e.Handled = true;
             else
             {

@@ -113,9 +113,7 @@ namespace ZENDETOR
             // This picks the gcd value that occurred most often. If there were no repeated
             // fragments the dictionary is empty and FirstOrDefault yields key 0. Callers treat any
             // result of 2 or less as a rejection.
-            int llave = mcd.OrderByDescending(x => x.Value).FirstOrDefault().Key;
-
-            return llave;
+            return mcd.OrderByDescending(x => x.Value).FirstOrDefault().Key;
         }
 
         private void DescomponeTexto(int lenkey)
@@ -238,7 +236,7 @@ namespace ZENDETOR
             // |j|
             // |k|
 
-            string replaceto = vc_Analizador.Normaliza(Modelo_TextEditor.CleanText);
+            string textoModelo = vc_Analizador.Normaliza(Modelo_TextEditor.CleanText);
             List<TextoSimilitud> textoSimilitud = new List<TextoSimilitud>();
 
             // One candidate is built per possible first key letter g. The remaining letters follow
@@ -273,7 +271,7 @@ namespace ZENDETOR
 
                 // Similarity is measured after the markers have been turned back into spaces and
                 // line breaks.
-                double similitud = vh_Analizador.SimilitudEnAlfabeto(txtUnido, replaceto);
+                double similitud = vh_Analizador.SimilitudEnAlfabeto(txtUnido, textoModelo);
                 textoSimilitud.Add(new TextoSimilitud(candidatoClave, txtUnido, similitud));
 
                 InfoProgreso();
@@ -706,9 +704,9 @@ namespace ZENDETOR
             // Miro la similitud de los textos con el texto testigo
 
             // El texto desplazado es la unión de texto con las filas desplazadas
-            string replaceto = vc_Analizador.Normaliza(Modelo_TextEditor.CleanText);
+            string textoModelo = vc_Analizador.Normaliza(Modelo_TextEditor.CleanText);
 
-            if (vh_Analizador == null || string.IsNullOrEmpty(replaceto))
+            if (vh_Analizador == null || string.IsNullOrEmpty(textoModelo))
             {
                 string txt = "<ES>Debes dar un texto modelo</ES><EN>You must provide a model text</EN>";
                 MessageBox.Show(TraduceTexto(txt), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -762,7 +760,7 @@ namespace ZENDETOR
 
                 // Here the score is taken on the raw alphabet form, before the markers are turned
                 // back into spaces and line breaks.
-                dgv[1, g].Value = vh_Analizador.SimilitudEnAlfabeto(txtUnido, replaceto);
+                dgv[1, g].Value = vh_Analizador.SimilitudEnAlfabeto(txtUnido, textoModelo);
 
                 // Recupera los fines de línea y el espacio
                 txtUnido = txtUnido.Replace('□', ' ');

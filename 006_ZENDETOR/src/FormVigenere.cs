@@ -411,8 +411,7 @@ namespace ZENDETOR
             base.SetTip(vc_TextoCifrado_label, TraduceTexto(tip), null);
 
             node = document.SelectSingleNode("//cifrado");
-            string clspase = Extensions_String.FromBase64(node.InnerText);
-            vc_TextoCifrado_TextEditor.CleanText = clspase;
+            vc_TextoCifrado_TextEditor.CleanText = Extensions_String.FromBase64(node.InnerText);
             }
         private void vh_AbreArchivoCifrado()
             {
@@ -437,8 +436,7 @@ namespace ZENDETOR
             vh_Analizador = new CC_Analizador(Extensions_String.FromBase64(node.InnerText));
 
             node = document.SelectSingleNode("//cifrado");
-            string clspase = Extensions_String.FromBase64(node.InnerText);
-            Cifrado_TextEditor.CleanText = clspase;
+            Cifrado_TextEditor.CleanText = Extensions_String.FromBase64(node.InnerText);
             }
         private void vc_GuardaArchivoCifrado()
             {
@@ -508,8 +506,7 @@ namespace ZENDETOR
                 base.SetError(vc_Alfabeto_textEditor, string.Empty);
                 }
             bool ClaveOK = vc_Clave_textEditor.CleanText.Length > 0;
-            bool GoodKey = AlfabetoOK && ClaveOK;
-            return GoodKey;
+            return AlfabetoOK && ClaveOK;
             }
         private void vc_SetGridAlfabeto()
             {

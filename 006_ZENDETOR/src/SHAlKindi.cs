@@ -37,7 +37,7 @@ namespace ZENDETOR
    int ind2 = (ind == 1) ? 2 : 1;
    SHWorld.GenesHallados.AddIfNew('A', SHWorld.FrecuenciasCifrado.ElementAt(ind).Key, SHFixEnum.AlKindi);
    SHWorld.GenesHallados.AddIfNew('E', SHWorld.FrecuenciasCifrado.ElementAt(ind2).Key, SHFixEnum.AlKindi);
-   bp("Los dos caracteres que aparecen con mayor frecuencia\n(después del espacio) son A y E. Para distinguirlas, utiliza\nque E como palabra de una letra es mucho menos frecuente que la A.",
+   AgregaParrafo("Los dos caracteres que aparecen con mayor frecuencia\n(después del espacio) son A y E. Para distinguirlas, utiliza\nque E como palabra de una letra es mucho menos frecuente que la A.",
       "The two characters that appear most frequently\n(after the space) are A and E. To tell them apart, use \nthat E as a one-letter word is much rarer than A.",
       ref sbAlKindiES, ref sbAlKindiEN);
 
@@ -72,7 +72,7 @@ namespace ZENDETOR
      // stable, so among equal counts the symbol met first in the text wins.
      twoLetterFinalWords = twoLetterFinalWords.OrderBy(x => -x.Value).ToDictionary(x => x.Key, x => x.Value);
      SHWorld.GenesHallados.AddIfNew('L', twoLetterFinalWords.First().Key, SHFixEnum.AlKindi);
-     bp("Con A y E localizamos L:\n   1. Buscamos palabras de longitud 2 de la forma [AE].\n   2. El último caracter puede ser H, L, Y más otros menos frecuentes.\n   3. descartamos algunos contando palabras que terminen en ellos:\n   4. la terminación en L es la más frecuente.",
+     AgregaParrafo("Con A y E localizamos L:\n   1. Buscamos palabras de longitud 2 de la forma [AE].\n   2. El último caracter puede ser H, L, Y más otros menos frecuentes.\n   3. descartamos algunos contando palabras que terminen en ellos:\n   4. la terminación en L es la más frecuente.",
         "With A and E we locate L:\n  1. Search for words of length 2 of the form [AE].\n  2. The last character can be H, L, Y plus other less frequent ones.\n  3. we rule out some by counting words that end in them:\n  4. the ending in L is the most frequent.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
@@ -94,7 +94,7 @@ namespace ZENDETOR
     {
      var StartE_endNotEL2 = StartE_endNotEL.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('N', StartE_endNotEL2.First().Key, SHFixEnum.AlKindi);
-     bp("Con E y L localizamos N examinando las palabras de\nlongitud 2: si empieza por E y no es EL, la más frecuente es EN.",
+     AgregaParrafo("Con E y L localizamos N examinando las palabras de\nlongitud 2: si empieza por E y no es EL, la más frecuente es EN.",
       "With E and L we locate N by examining the words of\nlength 2: if it starts with E and is not EL, the most frequent is EN.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
@@ -116,7 +116,7 @@ namespace ZENDETOR
     {
      var LXS2 = LES_.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('S', LXS2.First().Key, SHFixEnum.AlKindi);
-     bp("Con A, E y L hallamos S mediante las palabras LAS, LES.",
+     AgregaParrafo("Con A, E y L hallamos S mediante las palabras LAS, LES.",
    "With A, E and L we find S by means of the words LAS, LES.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
@@ -138,7 +138,7 @@ namespace ZENDETOR
     {
      var LXS2 = LES_.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('O', LXS2.First().Key, SHFixEnum.AlKindi);
-     bp("Con A, E, L y S, hallamos la O mediante las palabras de\nlongitud 3 del tipo L.S que no sean LAS ni LES.", "If we have A, E, L and S, we find the O using the words of\nlength 3 of type L.S other than LAS and LES.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con A, E, L y S, hallamos la O mediante las palabras de\nlongitud 3 del tipo L.S que no sean LAS ni LES.", "If we have A, E, L and S, we find the O using the words of\nlength 3 of type L.S other than LAS and LES.", ref sbAlKindiES, ref sbAlKindiEN);
 
     }
    }
@@ -158,7 +158,7 @@ namespace ZENDETOR
     {
      var na2 = na.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('U', na2.First().Key, SHFixEnum.AlKindi);
-     bp("Con A y N encontramos la U buscando la palabra UNA.", "With A and N we find the U looking for the word UNA.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con A y N encontramos la U buscando la palabra UNA.", "With A and N we find the U looking for the word UNA.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -174,7 +174,7 @@ namespace ZENDETOR
     if (na.Distinct().Count() == 1)
     {
      SHWorld.GenesHallados.AddIfNew('Y', na.First()[0], SHFixEnum.AlKindi);
-     bp("Con A, E, O y U, las palabras de una sola letra son seguramente Y.", "With A, E, O, and U, single-letter words are surely Y.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con A, E, O y U, las palabras de una sola letra son seguramente Y.", "With A, E, O, and U, single-letter words are surely Y.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -191,18 +191,18 @@ namespace ZENDETOR
      var letras_dobles = new Dictionary<char, int>();
      for (int i = 0; i < concurrencias.Count; i++)
      {
-      Match RRRRRRR = concurrencias[i];
+      Match par = concurrencias[i];
       // Every match is two symbols long, so each pair adds 2. Three pairs of one symbol give 6,
       // and the ranking is the same as with a plain count.
-      if (letras_dobles.ContainsKey(RRRRRRR.Value[0]))
-       letras_dobles[RRRRRRR.Value[0]] += RRRRRRR.Length;
-      else letras_dobles.Add(RRRRRRR.Value[0], RRRRRRR.Length);
+      if (letras_dobles.ContainsKey(par.Value[0]))
+       letras_dobles[par.Value[0]] += par.Length;
+      else letras_dobles.Add(par.Value[0], par.Length);
      }
      // The highest total becomes R. Step 10 below runs only when this step assigned nothing.
      var OrderBy = from x in letras_dobles orderby x.Value descending select x;
      var Resultado = OrderBy.First().Key;
      SHWorld.GenesHallados.AddIfNew('R', Resultado, SHFixEnum.AlKindi);
-     bp("Descartando EE y LL, dos letras repetidas en una palabra son probablemente RR.", "Discarding EE and LL, two repeated letters in one wordthey are probably RR.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Descartando EE y LL, dos letras repetidas en una palabra son probablemente RR.", "Discarding EE and LL, two repeated letters in one wordthey are probably RR.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -216,7 +216,7 @@ namespace ZENDETOR
     if (no_ley.Distinct().Count() == 1)
     {
      SHWorld.GenesHallados.AddIfNew('R', no_ley.ElementAt(0), SHFixEnum.AlKindi);
-     bp("Con L, E, Y encontramos R: una palabra de 3 letras\nque termine en EY y no sea LEY, es seguramente REY.", "With L, E, Y we find R: a word of 3 letters\nThat it ends in EY and is not LEY, it is surely REY.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con L, E, Y encontramos R: una palabra de 3 letras\nque termine en EY y no sea LEY, es seguramente REY.", "With L, E, Y we find R: a word of 3 letters\nThat it ends in EY and is not LEY, it is surely REY.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -230,7 +230,7 @@ namespace ZENDETOR
     if (_ay.Distinct().Count() == 1)
     {
      SHWorld.GenesHallados.AddIfNew('H', _ay.First()[0], SHFixEnum.AlKindi);
-     bp("Con A y Y, las palabras de tres letras .AY son seguramente HAY.", "With A and Y, the three-letter words .AY are surely HAY.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con A y Y, las palabras de tres letras .AY son seguramente HAY.", "With A and Y, the three-letter words .AY are surely HAY.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -250,7 +250,7 @@ namespace ZENDETOR
     {
      var ordenadaQue = rue.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('Q', ordenadaQue.First().Key, SHFixEnum.AlKindi);
-     bp("Con E y  U, las palabras .UE son seguramente QUE.", "With E and U, the words .QUE are surely QUE.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con E y  U, las palabras .UE son seguramente QUE.", "With E and U, the words .QUE are surely QUE.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -292,7 +292,7 @@ namespace ZENDETOR
     if (LaP1 == LaP2 && LaP1 != '\0')
     {
      SHWorld.GenesHallados.AddIfNew('P', LaP1, SHFixEnum.AlKindi);
-     bp("Si hemos encontrado A, R, O hallamos P en POR y PARA.", "If we have found A, R, O we find P in POR and PARA.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Si hemos encontrado A, R, O hallamos P en POR y PARA.", "If we have found A, R, O we find P in POR and PARA.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -313,7 +313,7 @@ namespace ZENDETOR
     {
      var results = _x_.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('C', results.First().Key, SHFixEnum.AlKindi);
-     bp("Con P, N, S y O encontramos la C en la palabra CON.", "With P, N, S and O we find the C in the word CON.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con P, N, S y O encontramos la C en la palabra CON.", "With P, N, S and O we find the C in the word CON.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -335,7 +335,7 @@ namespace ZENDETOR
     if (lista2.Distinct().Count() == 1)
     {
      SHWorld.GenesHallados.AddIfNew('M', lista2.ElementAt(0), SHFixEnum.AlKindi);
-     bp("Si tenemos L, A, S podemos buscar la M:\n   1. El primer caracter de [^L]A nunca es M (lista1)\n   2. Del primer caracter de [^L]AS (lista2) podemos\n      obtener la M porque no está en lista1.", "If we have L, A, S we can look for the M:\n  1. The first character of [^L]A is never M (list1)\n  2. From the first character of [^L]AS (list2) we can\n  get the M because it's not in list1.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Si tenemos L, A, S podemos buscar la M:\n   1. El primer caracter de [^L]A nunca es M (lista1)\n   2. Del primer caracter de [^L]AS (lista2) podemos\n      obtener la M porque no está en lista1.", "If we have L, A, S we can look for the M:\n  1. The first character of [^L]A is never M (list1)\n  2. From the first character of [^L]AS (list2) we can\n  get the M because it's not in list1.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
@@ -354,13 +354,13 @@ namespace ZENDETOR
     {
      var _er2 = _er.OrderBy(X => -X.Value).ToDictionary(X => X.Key, X => X.Value);
      SHWorld.GenesHallados.AddIfNew('V', _er2.First().Key, SHFixEnum.AlKindi);
-     bp("Con E y  R, las palabras de tres letras .ER que no sean SER son seguramente VER.", "With E and R, the three-letter words .ER other than SER are surely VER.", ref sbAlKindiES, ref sbAlKindiEN);
+     AgregaParrafo("Con E y  R, las palabras de tres letras .ER que no sean SER son seguramente VER.", "With E and R, the three-letter words .ER other than SER are surely VER.", ref sbAlKindiES, ref sbAlKindiEN);
     }
    }
 
    sbAlKindiES.Append("</ES>");
    sbAlKindiEN.Append("</EN>");
-   // The result is the whole Spanish block followed by the whole English block. Every bp call adds
+   // The result is the whole Spanish block followed by the whole English block. Every AgregaParrafo call adds
    // to both, so the two stay in step.
    String inf = sbAlKindiES.ToString() + sbAlKindiEN.ToString();
    return inf;
@@ -369,7 +369,7 @@ namespace ZENDETOR
   /// This appends one explanation to each language, each wrapped in newlines, so the paragraphs of
   /// consecutive steps stay separated.
   /// </summary>
-  private static void bp(String textoES, String textoEN,ref StringBuilder sbAlKindiES, ref StringBuilder sbAlKindiEN)
+  private static void AgregaParrafo(String textoES, String textoEN,ref StringBuilder sbAlKindiES, ref StringBuilder sbAlKindiEN)
   {
    sbAlKindiES.Append($"\n{textoES}\n");
    sbAlKindiEN.Append($"\n{textoEN}\n");

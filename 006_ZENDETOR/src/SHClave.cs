@@ -78,7 +78,7 @@ namespace ZENDETOR
 
             var datos = new System.Text.StringBuilder();
             foreach (var chClaro in orderedChars)
-                datos.Append((this[chClaro] as SHGen).CharCifrado);
+                datos.Append(this[chClaro].CharCifrado);
 
             return datos.ToString();
         }
@@ -116,13 +116,13 @@ namespace ZENDETOR
                     // Swaps with the gen that currently holds the wanted cipher character, so the
                     // key stays a permutation. For example, a→x, b→y plus a new gen a→y gives a→y,
                     // b→x. First throws if no gen uses that cipher character.
-                    var sustituidoGen = this.Where(ch => ch.Value.CharCifrado == gen.CharCifrado).First().Value as SHGen;
+                    var sustituidoGen = this.Where(ch => ch.Value.CharCifrado == gen.CharCifrado).First().Value;
                     sustituidoGen.CharCifrado = oldCharCifrado;
-                    var genFind = this[gen.CharClaro] as SHGen;
+                    var genFind = this[gen.CharClaro];
                     genFind.CharCifrado = gen.CharCifrado;
                 }
                 // actualizar el valor de fijado
-                var genFinal = this[gen.CharClaro] as SHGen;
+                var genFinal = this[gen.CharClaro];
                 // FijadoPor is updated even when the cipher character did not change.
                 genFinal.FijadoPor = gen.FijadoPor;
             }

@@ -173,29 +173,29 @@ namespace ZENDETOR
             this string palabra, 
             List<char> charsHallados = null)
         {
-            List<string> archaic = new List<string>();
+            List<string> similares = new List<string>();
 
             var pattern = Extensions_String.RegexPattern(palabra, charsHallados);
 
             // A pattern with no wildcard means every letter is already known, so there is nothing
             // to guess.
             if (!pattern.Contains("."))
-                return archaic;
+                return similares;
 
             var regex = new Regex(pattern);
             
             // ALLWORDS[n] holds words of length n; none is longer than the longest dictionary word.
             if (palabra.Length >= SHDiccionario.ALLWORDS.Count)
-                return archaic;
+                return similares;
             foreach (string w in SHDiccionario.ALLWORDS[palabra.Length])
             {
                 if (regex.IsMatch(w))
                 {
                     if (palabra.GenesPara(w) != null)
-                        archaic.Add(w);
+                        similares.Add(w);
                 }
             }
-            return archaic;
+            return similares;
         }
 
         public static string PalabraSimilar(this string palabra,
@@ -211,30 +211,30 @@ namespace ZENDETOR
             // Search is lazy, so Count, First and ElementAt each run the regex over the list
             // again.
             var search = SHDiccionario.ALLWORDS[palabra.Length].Where(x => regex.IsMatch(x));
-            string archaic = string.Empty;
+            string similar = string.Empty;
             switch (search.Count())
             {
                 case 0:
-                    archaic = string.Empty;
+                    similar = string.Empty;
                     break;
                 case 1:
                     if (palabra.GenesPara(search.First()) != null)
-                        archaic = search.First();
+                        similar = search.First();
                     break;
                 default:
                     if (random)
-                        archaic = search.ElementAt(Utils.Random(0, search.Count()));
+                        similar = search.ElementAt(Utils.Random(0, search.Count()));
                     else
-                        archaic = search.First();
+                        similar = search.First();
                     break;
             }
 
             // This also filters the random or first pick. An empty result fails on length and
             // returns empty.
-            if (palabra.GenesPara(archaic) == null)
+            if (palabra.GenesPara(similar) == null)
                 return string.Empty;
 
-            return archaic;
+            return similar;
         }
 
         public static string Reverse(this string text)
