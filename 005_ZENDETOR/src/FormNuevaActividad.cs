@@ -139,8 +139,7 @@ namespace ZENDETOR
                     }
                 }
 
-                errorMessage = "<ES>La actividad se ha publicado correctamente</ES><EN>Publication ok</EN>";
-                Utils.MessageBoxShow(errorMessage, "OK", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Utils.MessageBoxShow("<ES>La actividad se ha publicado correctamente</ES><EN>Publication ok</EN>", "OK", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
             }
             catch (Exception ex)
@@ -169,8 +168,7 @@ namespace ZENDETOR
                 string key = textBoxClicked.Name.Substring(textBoxClicked.Name.Length - 2, 2);
 
                 string fileName = openFileDialog1.FileName;
-                string nameOnly = Path.GetFileName(fileName);
-                textBoxClicked.Text = nameOnly;
+                textBoxClicked.Text = Path.GetFileName(fileName);
                 textBoxClicked.Tag = fileName;
             }
         }

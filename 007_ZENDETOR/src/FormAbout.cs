@@ -17,10 +17,10 @@ namespace ZENDETOR
     {
       XmlDocument xml = new XmlDocument();
       xml.LoadXml(Properties.Resources.Zendetor_About);
-      DateTime me = File.GetLastWriteTime(Application.ExecutablePath);
+      DateTime exeDate = File.GetLastWriteTime(Application.ExecutablePath);
       // The resource text is expected to carry the literal "2023 G "; it becomes the executable's
       // last-write year followed by "G.", e.g. "2024 G.".
-      xml.InnerXml = xml.InnerXml.Replace("2023 G ", string.Format("{0} G.", me.Year));
+      xml.InnerXml = xml.InnerXml.Replace("2023 G ", string.Format("{0} G.", exeDate.Year));
 
       // Selects the element named after the current language key, so the resource must hold one
       // element per language.

@@ -18,8 +18,7 @@ namespace ZENDETOR
       InitializeComponent();
 
       DateTime dt = new FileInfo(this.GetType().Assembly.Location).LastWriteTime;
-      string date = string.Format("ZENDETOR {0:dd/MM/yyyy}", dt);
-      EXEDate_label.Text = date;
+      EXEDate_label.Text = string.Format("ZENDETOR {0:dd/MM/yyyy}", dt);
     }
 
     private void SplashScreen_Shown(object sender, EventArgs e)

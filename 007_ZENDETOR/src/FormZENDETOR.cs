@@ -251,8 +251,8 @@ namespace ZENDETOR {
 
 
                string assemblyFileName = Path.GetFullPath(node.Attributes["assembly"].Value);
-               Assembly g = Assembly.LoadFile(assemblyFileName);
-               string assemblyKey = g.FullName.Split(new char[] { ',' })[0];
+               Assembly moduleAssembly = Assembly.LoadFile(assemblyFileName);
+               string assemblyKey = moduleAssembly.FullName.Split(new char[] { ',' })[0];
 
                // Each child is a tool with form, name, ES and EN attributes. A tool that throws is
                // skipped and the remaining tools are still processed.
@@ -260,7 +260,7 @@ namespace ZENDETOR {
                   try {
                      string formName = nodeItemForm.Attributes["form"].Value;
                      // Tool form types must live in the ZENDETOR namespace of the module assembly.
-                     var tp = g.GetType("ZENDETOR." + formName);
+                     var tp = moduleAssembly.GetType("ZENDETOR." + formName);
                      Image formImage = null;
                      ResourceManager formResources = new ResourceManager(tp);
                      // The tool's icon comes from the form's own resources. The built-in AddIn
@@ -363,7 +363,6 @@ namespace ZENDETOR {
 
 
       private void FL_Imagen_Muestra(Image img) {
-         var formulario = FL_Imagen_pictureBoxEx;
          var contenedor = FL_Imagen_panel;
          // Height fills the panel and width keeps the aspect ratio in integer math. For example, a
          // 426-pixel-high panel and an 800×600 image give 568×426. An image wider than the panel
@@ -372,7 +371,7 @@ namespace ZENDETOR {
             contenedor.Height * img.Width / img.Height,
             contenedor.Height);
          FL_Imagen_pictureBoxEx.Left =
-            (contenedor.ClientSize.Width - formulario.Width) / 2;
+            (contenedor.ClientSize.Width - FL_Imagen_pictureBoxEx.Width) / 2;
          FL_Imagen_pictureBoxEx.Top =
             (contenedor.ClientSize.Height - FL_Imagen_pictureBoxEx.Height) / 2;
          // The previous image is disposed before it is replaced, so callers must pass an image

@@ -22,7 +22,7 @@ namespace ZENDETOR
         Color borderColor = Color.Black;
         Color selectBorderColor = Color.White;
 
-        int i = 0;
+        int pictureBoxCount = 0;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -53,11 +53,11 @@ namespace ZENDETOR
                 Image image = Image.FromFile(fn);
                 PictureBoxEx pic = new PictureBoxEx();
 
-                pic.Name = "PictureBox" + i.ToString();
+                pic.Name = "PictureBox" + pictureBoxCount.ToString();
                 pic.FileName = node.Attributes["filename"].Value;
                 pic.Id = node.Attributes["id"].Value;
 
-                i++;
+                pictureBoxCount++;
                 // Width keeps the source aspect ratio at the fixed height, using integer math: a
                 // 1600x1200 image at height 120 gives 120*1600/1200 = 160 pixels wide. A
                 // zero-height image throws here and is skipped by the empty catch.
@@ -87,9 +87,7 @@ namespace ZENDETOR
         {
             if (ImageSelected != null)
             {
-                PictureBoxEx pic = null;
-                pic = (PictureBoxEx)sender;
-                ImageSelected(this, pic);
+                ImageSelected(this, (PictureBoxEx)sender);
             }
         }
 
@@ -97,7 +95,7 @@ namespace ZENDETOR
         {
             // The counter restarts so that names run PictureBox0, PictureBox1 and so on within
             // each build.
-            i = 0;
+            pictureBoxCount = 0;
             RemoveControls();
 
             if (GalleryXmlSource != null)
