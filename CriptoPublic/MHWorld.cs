@@ -7,6 +7,7 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
+using System.Runtime.CompilerServices;
 using ZENDETOR;
 
 namespace CriptoPublic
@@ -24,6 +25,9 @@ namespace CriptoPublic
         public BigIntegerEx Multiplicador { get; set; }
         public BigIntegerEx[] TextoCifrado { get; set; }
         public BigIntegerEx[] ImagenCifrada { get; set; }
+        // Bit count of the data behind each ciphertext made by Cifra, so that Descifra drops the
+        // unused end of a short last block.
+        private readonly ConditionalWeakTable<BigIntegerEx[], object> bitsClaro = new ConditionalWeakTable<BigIntegerEx[], object>();
 
         public MHWorld(int size) : this(size, 10)
         {
@@ -86,7 +90,9 @@ namespace CriptoPublic
                 }
             }
 
-            return cifrado.ToArray();
+            BigIntegerEx[] resultado = cifrado.ToArray();
+            bitsClaro.Add(resultado, bits.Length);
+            return resultado;
         }
         public byte[] Descifra(BigIntegerEx[] cifrado)
         {
@@ -99,7 +105,7 @@ namespace CriptoPublic
                 BigIntegerEx sk = (y * inverso) % Modulo;
                 BitArray parcial = ResuelveMochilaSupercreciente(sk);
                 // A short final block still yields a full block of bits, and the positions past
-                // its end come out false.
+                // its end come out false: they are dropped below.
                 BitArray permuta = new BitArray(parcial.Length);
                 for (int i = 0; i < permuta.Length; i++)
                 {
@@ -110,6 +116,8 @@ namespace CriptoPublic
                 }
 
             }
+            if (bitsClaro.TryGetValue(cifrado, out object numBits))
+                parcialB.RemoveRange((int)numBits, parcialB.Count - (int)numBits);
             return Extensions_ByteArray.ToByteArray(parcialB.ToArray());
         }
 
