@@ -338,8 +338,11 @@ namespace ZENDETOR
 			if (stringBuilder.Length > 0)
 			{
 				CURVA_Info_labelEx.Text = stringBuilder.ToString();
-				// With no image, mouse moves are ignored.
+				// With no image, mouse moves are ignored, and no point stays selected for the
+				// operations.
 				CURVA_Puntos_PictureBox.Image = null;
+				CURVA_PuntosSeleccionados.Clear();
+				CURVA_SelectedPointsChanged();
 			}
 			else
 			{

@@ -366,6 +366,11 @@ namespace ZENDETOR.Tests
                 SetCurve(f, 11, 7, 1);
                 Assert.NotNull(puntos.Image);
                 Assert.DoesNotContain("4·a", Priv.Text(f, "CURVA_Info_labelEx"));
+                // A point selected before a out of range leaves no operation to press.
+                ClickPoint(f, 1, 3);
+                Assert.True(Priv.Get<Control>(f, "OP_Multiplicacion_panelEx").Enabled);
+                SetText(f, "CURVA_A_textBoxEx", "20");
+                Assert.False(Priv.Get<Control>(f, "OP_Multiplicacion_panelEx").Enabled);
             }
             finally
             {
@@ -420,6 +425,9 @@ namespace ZENDETOR.Tests
                 SetText(f, "CDT_TextoClaro_textEditor", plain);
                 Priv.Click(f, "CDT_CifraTexto_buttonText_Click");
                 Assert.True(Priv.Get<DataGridView>(f, "CDT_TextoCifrado_grid").RowCount > 0);
+                // The short last block of the 50-element knapsack gives back no bytes past the text's end.
+                object mh = Priv.Get<object>(f, "MH");
+                Assert.Equal(System.Text.Encoding.UTF8.GetBytes(plain), (byte[])Priv.Call(mh, "Descifra", Priv.Get<object>(mh, "TextoCifrado")));
 
                 var picture = Priv.Get<PictureBox>(f, "CDI_ImagenClaro_pictureBoxEx");
                 Priv.Click(f, "CDI_CifraImagen_buttonText_Click");
@@ -431,7 +439,7 @@ namespace ZENDETOR.Tests
                 // The image ciphertext must not replace the text one.
                 SetText(f, "CDT_TextoClaro_textEditor", string.Empty);
                 Priv.Click(f, "CDT_DescifraTexto_buttonText_Click");
-                Assert.Equal(plain, Priv.Text(f, "CDT_TextoClaro_textEditor").TrimEnd('\0'));
+                Assert.Equal(plain, Priv.Text(f, "CDT_TextoClaro_textEditor"));
             }
             finally
             {
