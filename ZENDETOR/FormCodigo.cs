@@ -104,10 +104,10 @@ namespace ZENDETOR
     protected override void WndProc(ref Message aMessage)
 
     {
-      // While PermiteSuspension is true, these two message numbers are returned without reaching
+      // While PermiteSuspension is false, these two message numbers are returned without reaching
       // base.WndProc, so the form's default handling never sees them. Every other message, and
-      // these two while it is false, passes through unchanged.
-      if (PermiteSuspension && (aMessage.Msg == 0x0011 || aMessage.Msg == 0x0016)) return;
+      // these two while it is true, passes through unchanged.
+      if (!PermiteSuspension && (aMessage.Msg == 0x0011 || aMessage.Msg == 0x0016)) return;
       base.WndProc(ref aMessage);
     }
 
@@ -204,15 +204,15 @@ namespace ZENDETOR
       EC_ValorRetornado_richTextBoxEx.Text = string.Empty;
       if (e.ReturnValue != null)
       {
-        // Arrays are shown as "(a, b, c)" using each element's ToString. A null element makes this
-        // throw. A null return value leaves the pane empty.
+        // Arrays are shown as "(a, b, c)" using each element's ToString. A null element, like a
+        // null return value, shows empty.
         if (e.ReturnValue is Array)
         {
           Array AR = (Array)e.ReturnValue;
           EC_ValorRetornado_richTextBoxEx.AppendText("(");
           for (int i=0;i<AR.Length;i++)
           {
-            EC_ValorRetornado_richTextBoxEx.AppendText(AR.GetValue(i).ToString());
+            EC_ValorRetornado_richTextBoxEx.AppendText(Convert.ToString(AR.GetValue(i)));
             if (i < AR.Length - 1) EC_ValorRetornado_richTextBoxEx.AppendText(", ");
           }
           EC_ValorRetornado_richTextBoxEx.AppendText(")");
@@ -765,12 +765,10 @@ namespace ZENDETOR
               int j = 0;
               while (j < cad.Length && cad[j] != '\t') j++;
 
-              // Shift+Tab looks for the first tab anywhere in the line, not only in the indent. If
-              // the tab comes first, only it is removed. Otherwise both the tab and the character
-              // before it are removed, so "ab\tc" becomes "ac". Lines with no tab are left
-              // unchanged.
+              // Shift+Tab looks for the first tab anywhere in the line, not only in the indent, and
+              // removes only it, so "ab\tc" becomes "abc". Lines with no tab are left unchanged.
               if (j == 0) cad = cad.Substring(j + 1);
-              else if (j < cad.Length) cad = cad.Substring(0, j - 1) + cad.Substring(j + 1);
+              else if (j < cad.Length) cad = cad.Substring(0, j) + cad.Substring(j + 1);
             }
             int s = tb.GetFirstCharIndexFromLine(i);
             int e1 = (i < tb.Lines.Length - 1) ? tb.GetFirstCharIndexFromLine(i + 1) - 1 : tb.Text.Length;

@@ -390,9 +390,9 @@ namespace ZENDETOR.Tests
             try
             {
                 f.Show();
-                Type(f, "EC_Codigo_codeEditor", "big[] Par()\n{\n\treturn new big[] { 3, 4 };\n}\n#R Par();");
+                Type(f, "EC_Codigo_codeEditor", "big[] Par()\n{\n\treturn new big[] { 3, null, 4 };\n}\n#R Par();");
                 RunScript(f);
-                Assert.Equal("(3, 4)", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
+                Assert.Equal("(3, , 4)", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
             }
             finally
             {
@@ -413,6 +413,13 @@ namespace ZENDETOR.Tests
                 Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor").AppendText("\n");
                 Assert.Equal("", Priv.Text(f, "EC_ValorRetornado_richTextBoxEx"));
                 Assert.Equal("", Priv.Text(f, "EC_Traza_richTextBoxEx"));
+
+                // Shift+Tab takes out the line's first tab alone.
+                var editor = Priv.Get<CodeEditor>(f, "EC_Codigo_codeEditor");
+                editor.Text = "ab\tc";
+                editor.Select(0, 0);
+                Priv.Call(f, "EC_Codigo_codeEditor_KeyDown", editor, new KeyEventArgs(Keys.Shift | Keys.Tab));
+                Assert.Equal("abc", editor.Text);
             }
             finally
             {
