@@ -381,9 +381,9 @@ namespace ZENDETOR
                 System.Windows.Forms.DataGridView dgv = vh_Kasiski_grid;
                 dgv.RowCount = 0;
                 dgv.ColumnCount = 15;
-                // The row count is deliberately generous while filling and is trimmed to the rows
-                // actually used afterwards.
-                dgv.RowCount = coincidencias.Count / dgv.ColumnCount + 100;
+                // The row count, from all the recorded values, is deliberately generous while
+                // filling and is trimmed to the rows actually used afterwards.
+                dgv.RowCount = coincidencias.Sum(par => par.Value.Count) / dgv.ColumnCount + 100;
 
                 int fila = 0;
                 int columna = 0;

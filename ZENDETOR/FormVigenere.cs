@@ -169,8 +169,7 @@ namespace ZENDETOR
                 t.InitialDirectory = AppSettings.DirPath(AppSettings.PathEnum.Textos);
                 t.DefaultExt = "TXT";
                 t.RestoreDirectory = true;
-                // If the dialog is cancelled streamTXT stays empty, so the plain-text editor is
-                // cleared and the cipher editor emptied anyway.
+                // A cancelled dialog leaves both editors as they are.
                 if (t.ShowDialog() == DialogResult.OK)
                     {
                     FileStream UTF8File = new FileStream(t.FileName, FileMode.Open, FileAccess.Read);
@@ -179,6 +178,7 @@ namespace ZENDETOR
                     sr.Close();
                     UTF8File.Close();
                     }
+                else return;
                 // Upper-casing comes first because CARACTERESVALIDOS is matched case-sensitively;
                 // lowercase letters would otherwise be dropped.
                 streamTXT = streamTXT.ToUpper();

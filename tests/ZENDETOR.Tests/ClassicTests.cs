@@ -191,6 +191,10 @@ namespace ZENDETOR.Tests
 
                 Assert.Equal("MNHLMOAMNL", VigenereEncrypt(f, "MUNDO", "HOLA MUNDO"));
                 Assert.Equal("HOLA MUNDO", VigenereDecrypt(f));
+                // A cancelled open dialog leaves both texts.
+                Priv.ClosingMessageBox(() => Priv.Click(f, "vc_AbreArchivoClaro_Click"));
+                Assert.Equal("HOLA MUNDO", Editor(f, "vc_TextoClaro_TextEditor").CleanText);
+                Assert.Equal("MNHLMOAMNL", Editor(f, "vc_TextoCifrado_TextEditor").CleanText);
             }
             finally
             {
@@ -284,6 +288,12 @@ namespace ZENDETOR.Tests
                 Priv.Call(f, "vh_Claves_dataGridViewEx_CellClick", keys, new DataGridViewCellEventArgs(0, 1));
                 Assert.Equal("Clave = " + keys[0, 1].Value, ShownKey(f));
                 Assert.StartsWith("EL ARTE DE ESCONDER MENSAJES", keys[2, 0].Value.ToString());
+
+                // Each fragment of a repeated text comes back many times: all its distances are listed.
+                string cifrado = VigenereEncrypt(f, "RUEDA", string.Concat(Enumerable.Repeat("HOLA MUNDO ", 60)));
+                Editor(f, "Cifrado_TextEditor").CleanText = cifrado;
+                Priv.Call(f, "vh_Kasiski_buttonEx_Click", null, EventArgs.Empty);
+                Assert.Equal(CC_Analizador.Kasiski(cifrado).Sum(p => p.Value.Count), Priv.Get<DataGridView>(f, "vh_Kasiski_grid").Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Count(c => c.Value != null));
             }
             finally
             {
