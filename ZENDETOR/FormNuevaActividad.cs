@@ -61,6 +61,13 @@ namespace ZENDETOR
                     mensaje = TraduceTexto(mensaje);
                     errorMessage += string.Format(mensaje, textBoxKey.Text);
                 }
+                // The key names an element of the language strings, which cannot begin with a digit.
+                else if (char.IsDigit(this.textBoxKey.Text[0]))
+                {
+                    mensaje = "<ES>La clave {0} no puede empezar por un dígito</ES><EN>Key {0} cannot begin with a digit</EN>";
+                    mensaje = TraduceTexto(mensaje);
+                    errorMessage += string.Format(mensaje, textBoxKey.Text);
+                }
                 if (string.IsNullOrEmpty(this.textBoxNameES.Text) || !System.IO.File.Exists(this.textBoxFilenameES.Tag.ToString()))
                 {
                     mensaje = "<ES>Error en el nonbre del archivo</ES><EN>Bad file name</EN>";

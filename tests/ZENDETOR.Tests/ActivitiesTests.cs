@@ -121,7 +121,7 @@ namespace ZENDETOR.Tests
         }
 
         [Fact]
-        public void NewActivity_EmptyKeyIsRefused()
+        public void NewActivity_EmptyOrDigitFirstKeyIsRefused()
         {
             string before = File.ReadAllText(config);
             var list = new ListView();
@@ -133,6 +133,9 @@ namespace ZENDETOR.Tests
                 Priv.Get<TextBox>(form, "textBoxFilenameES").Tag = Path.Combine(documentos, "rsa.pdf");
                 string message = Priv.ClosingMessageBox(() => Priv.Call(form, "linkLabelPublicar_LinkClicked", null, null));
                 Assert.Equal("La clave  ya está en uso", message);
+                Priv.Get<TextBox>(form, "textBoxKey").Text = "1rsa";
+                message = Priv.ClosingMessageBox(() => Priv.Call(form, "linkLabelPublicar_LinkClicked", null, null));
+                Assert.Equal("La clave 1rsa no puede empezar por un dígito", message);
                 Assert.Empty(list.Items);
                 Assert.Equal(before, File.ReadAllText(config));
             }
