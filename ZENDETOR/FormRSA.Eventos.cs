@@ -413,6 +413,7 @@ namespace ZENDETOR
             {
                 CLAVES_HackKey_onOffEx.Active = true;
                 CLAVES_HackKey_onOffEx.DoWork = CLAVES_HackKey_Start;
+                CLAVES_HackKey_onOffEx.WorkCompleted -= CLAVES_HackKey_WorkCompleted;
                 CLAVES_HackKey_onOffEx.WorkCompleted += CLAVES_HackKey_WorkCompleted;
             }
         }
@@ -712,7 +713,6 @@ namespace ZENDETOR
         {
             var grid = CLAVES_ClavesPrivadas_grid;
             Bitmap img = CriptoPublic.Properties.Resources.error32;
-            System.Drawing.Icon icon = System.Drawing.Icon.FromHandle(img.GetHicon());
             var g = e.Graphics;
             int iconWidth = 16;
             int iconHeight = 16;
@@ -721,7 +721,8 @@ namespace ZENDETOR
             int x = e.RowBounds.X + grid.RowHeadersWidth / 2;
             int y = e.RowBounds.Y + (grid.Rows[e.RowIndex].Height - iconHeight) / 2;
             var imageRect = new Rectangle(x, y, iconWidth, iconHeight);
-            g.DrawIcon(icon, imageRect);
+            g.DrawImage(img, imageRect);
+            img.Dispose();
         }
 
         private void CLAVES_ClavesPrivadas_grid_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -385,6 +385,7 @@ namespace ZENDETOR
                     e.KeyChar = '□';
                 char ch = e.KeyChar;
                 ch = char.ToUpper(ch);
+                e.KeyChar = ch;
                 if (!MINI_Alfabeto.Contains(ch))
                     e.Handled = true;
             }

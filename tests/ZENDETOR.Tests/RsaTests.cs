@@ -373,6 +373,10 @@ namespace ZENDETOR.Tests
                 Assert.Equal("3233", Get<TextBoxEx>(f, "MINI_N_textBoxEx").Text);
                 Assert.Equal("2753", Get<TextBoxEx>(f, "MINI_D_textBoxEx").Text);
 
+                // A lowercase key is typed as its capital.
+                tecla = new KeyPressEventArgs('e');
+                Priv.Call(f, "MINI_TextoClaro_textBox_KeyPress", null, tecla);
+                Assert.Equal('E', tecla.KeyChar);
                 Get<TextEditor>(f, "MINI_TextoClaro_textEditor").Text = "EXAMEN□RSA";
                 Priv.Click(f, "MINI_Cifra_button_Click");
                 // E=05 X=25 → block 0525, 525^17 mod 3233.
