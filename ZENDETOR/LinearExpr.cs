@@ -196,12 +196,10 @@ namespace ZENDETOR
             return new LinearExpr(e1.A, e1.B - b2, e1.X);
         }
 
-        /// <summary>
-        /// This gives e − b, not b − e. The expression's sign is kept.
-        /// </summary>
+        //! Función restar a una constante: b - (a x + c).
         public static LinearExpr operator -(BigIntegerEx b, LinearExpr e)
         {
-            return new LinearExpr(e.A, e.B - b, e.X);
+            return new LinearExpr(-e.A, b - e.B, e.X);
         }
 
         //! Producto por un escalar.
