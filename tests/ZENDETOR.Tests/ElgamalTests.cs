@@ -366,7 +366,7 @@ namespace ZENDETOR.Tests
                 SetCurve(f, 11, 7, 1);
                 Assert.NotNull(puntos.Image);
                 Assert.DoesNotContain("4·a", Priv.Text(f, "CURVA_Info_labelEx"));
-                // A point selected before a out of range leaves no operation to press.
+                // A point selected before a goes out of range leaves no operation to press.
                 ClickPoint(f, 1, 3);
                 Assert.True(Priv.Get<Control>(f, "OP_Multiplicacion_panelEx").Enabled);
                 SetText(f, "CURVA_A_textBoxEx", "20");
